@@ -1,0 +1,39 @@
+namespace AlraTor.Models
+{
+    using Microsoft.Rest;
+    using Newtonsoft.Json;
+    using System.Net.Http;
+    
+    /// <summary>
+    /// HL_AlraTor_UpdateCategoryForAutomobileType
+    /// </summary>
+    public partial class UpdateCategoryForAutomobileTypeRspnMdl
+    {
+        /// <summary>
+        /// Initializes a new instance of the
+        /// UpdateCategoryForAutomobileTypeRspnMdl class.
+        /// </summary>
+        public UpdateCategoryForAutomobileTypeRspnMdl() {}
+        
+        /// <summary>
+        /// Initializes a new instance of the
+        /// UpdateCategoryForAutomobileTypeRspnMdl class.
+        /// </summary>
+        public UpdateCategoryForAutomobileTypeRspnMdl(string response = default(string), int? uID = default(int?))
+        {
+            // Both fields are taken from the reply and stay null when absent.
+            Response = response;
+            UID = uID;
+        }
+        
+        [JsonProperty(PropertyName = "Response")]
+        public string Response { get; set; }
+        
+        /// <summary>
+        /// The reply may omit UID, so check HasValue first.
+        /// </summary>
+        [JsonProperty(PropertyName = "UID")]
+        public int? UID { get; set; }
+    
+    }
+}

@@ -1,0 +1,37 @@
+namespace AlraTor.Models
+{
+    using Newtonsoft.Json;
+
+    public partial class UpdateSaleLeadRspnMdl
+    {
+        /// <summary>
+        /// Initializes a new instance of the UpdateSaleLeadRspnMdl class.
+        /// </summary>
+        public UpdateSaleLeadRspnMdl()
+        {
+            CustomInit();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the UpdateSaleLeadRspnMdl class.
+        /// </summary>
+        public UpdateSaleLeadRspnMdl(int? saleLeadID = default(int?), string response = default(string))
+        {
+            // Either value may be null if the reply leaves it out.
+            SaleLeadID = saleLeadID;
+            Response = response;
+            CustomInit();
+        }
+        /// <summary>
+        /// An initialization method that performs custom operations like setting defaults
+        /// </summary>
+        partial void CustomInit();
+        /// <summary>
+        /// The server echoes the lead ID under this key.
+        /// </summary>
+        [JsonProperty(PropertyName = "SaleLeadID")]
+        public int? SaleLeadID { get; set; }
+        [JsonProperty(PropertyName = "Response")]
+        public string Response { get; set; }
+    }
+}

@@ -36,8 +36,7 @@ namespace AlraTor
             Admin = new Admin(this);
             Feedback = new Feedback(this);
             SerializationSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
-            // Strings that look like dates stay as the service wrote them.
-            DeserializationSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DateParseHandling = DateParseHandling.None };
+            DeserializationSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
             Credentials?.InitializeServiceClient(this);
         }
 

@@ -33,8 +33,7 @@ namespace StorageApi
             Credentials = credentials;
             Storage = new Storage(this);
             SerializationSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
-            // Strings that look like dates stay as the service wrote them.
-            DeserializationSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DateParseHandling = DateParseHandling.None };
+            DeserializationSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
             Credentials?.InitializeServiceClient(this);
         }
 

@@ -1,0 +1,110 @@
+// Stands in for the product's server: a small working replacement of the AlraTor and Storage web API
+// on 127.0.0.1. Routes: POST api/{Group}/{Operation} (the request model as a JSON body, the response
+// model as the answer) and GET s/{shareCode}/{fileName} (a shared file's bytes).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using AlraTor.Models;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.StaticFiles;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using StorageApi.Models;
+
+namespace Server
+{
+    public static class Program
+    {
+        static readonly Dictionary<string, Func<string, object>> operations = new Dictionary<string, Func<string, object>>(StringComparer.OrdinalIgnoreCase);
+
+        public static void Main(string[] args)
+        {
+            WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
+            if (builder.Configuration["urls"] == null)
+            {
+                builder.WebHost.UseUrls("http://127.0.0.1:5080");
+            }
+            Store store = Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            Register(store);
+            WebApplication app = builder.Build();
+
+            app.MapPost("api/{group}/{operation}", async (HttpContext context, string group, string operation) =>
+            {
+                if (!operations.TryGetValue(group + "/" + operation, out Func<string, object> run))
+                {
+                    return Results.NotFound();
+                }
+                string body = await new StreamReader(context.Request.Body).ReadToEndAsync();
+                object answer;
+                lock (store)
+                {
+                    store.FilesBase = Environment.GetEnvironmentVariable("QUANENO_FILES") ?? context.Request.Scheme + "://" + context.Request.Host + "/";
+                    answer = run(body);
+                }
+                return Results.Content(JsonConvert.SerializeObject(answer, Store.Json), "application/json");
+            });
+
+            app.MapGet("s/{shareCode}/{fileName}", (string shareCode, string fileName) =>
+            {
+                JObject file;
+                lock (store)
+                {
+                    file = store.FindBy("File", "ShareCode", shareCode);
+                }
+                if (file == null || (string)file["FileName"] != fileName)
+                {
+                    return Results.NotFound();
+                }
+                if (!new FileExtensionContentTypeProvider().TryGetContentType(fileName, out string type))
+                {
+                    type = "application/octet-stream";
+                }
+                return Results.Bytes(Convert.FromBase64String((string)file["FileData"]), type);
+            });
+
+            app.Run();
+        }
+
+        /// <summary>Adds an operation: its body is read as the request model T.</summary>
+        static void Add<T>(string name, Func<T, object> run) where T : new()
+        {
+            operations[name] = body => run(JsonConvert.DeserializeObject<T>(body) ?? new T());
+        }
+
+        static void Register(Store store)
+        {
+            UserApi user = new UserApi(store);
+            Add<ValidateLoginRqstMdl>("User/ValidateLogin", user.ValidateLogin);
+            Add<ValidateLogin1RqstMdl>("User/ValidateLogin1", user.ValidateLogin1);
+            Add<UpdateUser2RqstMdl>("User/UpdateUser2", user.UpdateUser2);
+            Add<ForgetPasswordForAndroidRqstMdl>("User/ForgetPasswordForAndroid", user.ForgetPasswordForAndroid);
+            Add<SendVerificationCodeForAndroidRqstMdl>("User/SendVerificationCodeForAndroid", user.SendVerificationCodeForAndroid);
+            Add<ValidateVerificationCodeForAndroidRqstMdl>("User/ValidateVerificationCodeForAndroid", user.ValidateVerificationCodeForAndroid);
+            Add<ResetPassword1RqstMdl>("User/ResetPassword1", user.ResetPassword1);
+            Add<UpdateNotificationTokenRqstMdl>("User/UpdateNotificationToken", user.UpdateNotificationToken);
+
+            SalesApi sales = new SalesApi(store);
+            Add<UpdateSaleLeadRqstMdl>("Sales/UpdateSaleLead", sales.UpdateSaleLead);
+            Add<GetSaleLeadRqstMdl>("Sales/GetSaleLead", sales.GetSaleLead);
+            Add<GetSaleLeadList1RqstMdl>("Sales/GetSaleLeadList1", sales.GetSaleLeadList1);
+            Add<UpdateSaleLeadFollowUpRqstMdl>("Sales/UpdateSaleLeadFollowUp", sales.UpdateSaleLeadFollowUp);
+            Add<GetSaleLeadFollowupListRqstMdl>("Sales/GetSaleLeadFollowupList", sales.GetSaleLeadFollowupList);
+            Add<GetSalesMasterRqstMdl>("Sales/GetSalesMaster", sales.GetSalesMaster);
+            Add<GetAutomobileListForAndroidRqstMdl>("Sales/GetAutomobileListForAndroid", sales.GetAutomobileListForAndroid);
+            Add<GetAutomobileForAndroidRqstMdl>("Sales/GetAutomobileForAndroid", sales.GetAutomobileForAndroid);
+
+            FeedbackApi feedback = new FeedbackApi(store);
+            Add<GetFeedbackDescriptionRqstMdl>("Feedback/GetFeedbackDescriptionList", feedback.GetFeedbackDescriptionList);
+            Add<UpdateFeedbackForAndroidRqstMdl>("Feedback/UpdateFeedbackForAndroid", feedback.UpdateFeedbackForAndroid);
+            Add<GetFeedbackofUserRqstMdl>("Feedback/GetFeedbackofUser", feedback.GetFeedbackofUser);
+
+            FileApi files = new FileApi(store);
+            Add<UploadFileRqstMdl>("Storage/UploadFile", files.UploadFile);
+            Add<DownloadFileRqstMdl>("Storage/DownloadFile", files.DownloadFile);
+            Add<UpdateFileSharingRqstMdl>("Storage/UpdateFileSharing", files.UpdateFileSharing);
+            Add<UpdateWebSharingRqstMdl>("Storage/UpdateWebSharing", files.UpdateWebSharing);
+        }
+    }
+}

@@ -17,7 +17,7 @@
 //                                        bitmap WxH / url <address>, selected "item" (i of n),
 //                                        rows n, tabs [current] other, page i of n, drawer
 //     row <i>: "text" "text" ...         a list row as the adapter binds it (group/child for
-//                                        expandable lists); a drawer's items: item <id> "title"
+//                                        expandable lists); a drawer's menu: items <id> "title", ...
 //   dialog [progress|date] title "..." message "..."   each open dialog of that activity, then
 //     <its views>, button positive|negative|neutral "text"
 //   toast "...", snackbar "...", intent <action> <data>, crash "Unfortunately, <app> has
@@ -51,15 +51,7 @@ namespace Device
 
         static int Main(string[] args)
         {
-            CultureInfo culture;
-            try
-            {
-                culture = CultureInfo.GetCultureInfo("en-US");
-            }
-            catch (CultureNotFoundException)
-            {
-                culture = CultureInfo.InvariantCulture;
-            }
+            var culture = CultureInfo.InvariantCulture;
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
             CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = culture;
 
@@ -567,10 +559,7 @@ namespace Device
                     {
                         PrintView(header, depth + 1);
                     }
-                    foreach (var item in nav.Menu.Items)
-                    {
-                        screen.WriteLine(indent + "  item " + Platform.IdName(item.ItemId) + " " + Platform.Quote(item.Title));
-                    }
+                    screen.WriteLine(indent + "  items " + string.Join(", ", nav.Menu.Items.Select(i => Platform.IdName(i.ItemId) + " " + Platform.Quote(i.Title))));
                     break;
             }
             if (v is ViewGroup viewGroup)

@@ -92,6 +92,21 @@ namespace Device
             return 0;
         }
 
+        /// <summary>Prints the screen; a failure to read it is shown as an error, never ends the device.</summary>
+        static void Print(string error)
+        {
+            try
+            {
+                PrintScreen(error);
+            }
+            catch (Exception e)
+            {
+                screen.WriteLine("error the screen could not be read: " + e.GetType().Name + ": " + e.Message);
+                screen.WriteLine(">");
+                screen.Flush();
+            }
+        }
+
         /// <summary>Carries out one command; returns an error text, or null.</summary>
         static string Execute(string line)
         {
@@ -451,7 +466,7 @@ namespace Device
             return view;
         }
 
-        static void Print(string error)
+        static void PrintScreen(string error)
         {
             if (error != null)
             {

@@ -186,11 +186,9 @@ namespace Android.App
     [Flags]
     public enum ActionBarDisplayOptions
     {
-        UseLogo = 1,
         ShowHome = 2,
         HomeAsUp = 4,
-        ShowTitle = 8,
-        ShowCustom = 16
+        ShowTitle = 8
     }
 
     public enum Result
@@ -588,8 +586,7 @@ namespace Android.App
 
     public enum NotificationImportance
     {
-        Default = 3,
-        High = 4
+        Default = 3
     }
 
     public class NotificationChannel : Java.Lang.Object
@@ -600,8 +597,6 @@ namespace Android.App
         {
             Id = id;
         }
-
-        public string Description { get; set; }
     }
 
     public class NotificationManager : Java.Lang.Object

@@ -455,7 +455,7 @@ namespace Android.Widget
                 }
                 current = value;
                 ShowContent();
-                TabChanged?.Invoke(this, new TabChangeEventArgs(Tabs[value].Tag));
+                TabChanged?.Invoke(this, new TabChangeEventArgs());
             }
         }
 
@@ -473,13 +473,11 @@ namespace Android.Widget
 
         public class TabSpec : Java.Lang.Object
         {
-            internal readonly string Tag;
             internal string Label;
             internal int ContentId;
 
             internal TabSpec(string tag)
             {
-                Tag = tag;
             }
 
             public TabSpec SetIndicator(string label, Drawable icon)
@@ -497,12 +495,9 @@ namespace Android.Widget
 
         public class TabChangeEventArgs : EventArgs
         {
-            internal TabChangeEventArgs(string tabId)
+            internal TabChangeEventArgs()
             {
-                TabId = tabId;
             }
-
-            public string TabId { get; }
         }
     }
 

@@ -128,6 +128,7 @@ namespace Device
                         }
                         Platform.Run(() =>
                         {
+                            edit.RequestFocus();
                             edit.Text = parts.Length > 1 ? parts[1] : "";
                             edit.Error = null;
                         });

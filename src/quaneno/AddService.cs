@@ -9,6 +9,7 @@ using Android.Views;
 using Android.Widget;
 using Microsoft.Rest;
 using quaneno.Collection;
+using quaneno.Adapter;
 using AlraTor;
 using AlraTor.Models;
 using System;
@@ -32,8 +33,8 @@ namespace quaneno
         public static SessionManager session;
         public static int row_count = 0;
         public static string u_group = "";
-        public static SaleLeadAdapter adapter;
-        public static SaleLeadAdapter ListAdapter;
+        public static SaleLeadListAdapter adapter;
+        public static SaleLeadListAdapter ListAdapter;
 
         public static string usermail, password, userid, username, mobileno, orgid;
         public static ListView listv;

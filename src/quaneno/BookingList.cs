@@ -15,6 +15,7 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using System.Collections.Generic;
 using quaneno.Collection;
+using quaneno.Adapter;
 
 namespace quaneno
 {
@@ -44,8 +45,8 @@ namespace quaneno
         public static DataSet ds = new DataSet(); public static int row_count = 0;
         FloatingActionButton fabBtnSer, fabBtnSls, fabBtnSpre, fabBtnPlus;
         public static SessionManager session;
-        public static BookingListAdapter adapter;
-        public static BookingListAdapter ListAdapter;
+        public static SaleLeadListAdapter adapter;
+        public static SaleLeadListAdapter ListAdapter;
         public static string usermail, password, userid, username, mobileno, orgid, u_group = "";
         public static string sstatus; public static string booking_type;
         public static ListView listv;
@@ -110,7 +111,7 @@ namespace quaneno
                 {
                     // The clicked row is taken from the adapter's own list, so e.Position must
                     // index the list the adapter was built from.
-                    quaneno.Collection.SaleLeadList itemClicked = adapter.GetList()[e.Position];
+                    quaneno.Collection.SaleLeadList itemClicked = adapter.Get_Lists()[e.Position];
                     Intent returnIntent = new Intent(this, typeof(UpdateService));
                     returnIntent.PutExtra("usermail", usermail);
                     returnIntent.PutExtra("password", password);
@@ -623,7 +624,7 @@ namespace quaneno
                 // tables, the previous list stays on screen.
                 if (ds.Tables.Count != 0)
                 {
-                    adapter = new BookingListAdapter(mActivity, GetSearchResults(ds.Tables[1].Rows.Count));
+                    adapter = new SaleLeadListAdapter(mActivity, Resource.Layout.sale_lead_row, usermail, password, GetSearchResults(ds.Tables[1].Rows.Count));
                     listv.Adapter = adapter;
                 }
                 if (!errored)

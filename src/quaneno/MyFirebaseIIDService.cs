@@ -45,10 +45,10 @@ namespace quaneno
         {
             // Throws on a null token, and nothing here catches it.
             string fcm_token1 = token.ToString();
-            // Only stores the token on SplashScreen and sets isFCMFirst; sending it to the back
-            // end happens elsewhere.
+            // Stores the token on SplashScreen, sets isFCMFirst and sends it to the back end.
             SplashScreen.fcm_token = fcm_token1;
             SplashScreen.isFCMFirst = true;
+            new AsyncUpdateLoginToken(fcm_token1, "").Execute();
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace quaneno
                         var APIClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                         AlraTor.Models.UpdateNotificationTokenRqstMdl request = new AlraTor.Models.UpdateNotificationTokenRqstMdl();
                         request.AccessKey = GlobalClass.Access_Key;
-                        request.UserID = SplashScreen.userid;
+                        request.UserID = Convert.ToInt32(SplashScreen.uid);
                         request.NotificationToken = token;
                         // Blocks on .Result, which is acceptable only because RunInBackground runs
                         // off the UI thread.

@@ -14,6 +14,7 @@ using Android.Support.Design.Widget;
 using Newtonsoft.Json;
 using AlraTor;
 using AlraTor.Models;
+using quaneno.Adapter;
 using AbsListView = Android.Widget.AbsListView;
 using Activity = Android.App.Activity;
 using AlertDialog = Android.App.AlertDialog;
@@ -46,8 +47,8 @@ namespace quaneno
         private FloatingActionButton fabBtnSpre;
         private FloatingActionButton fabBtnPlus;
         public static SessionManager session;
-        public static SaleLeadAdapter adapter;
-        public static SaleLeadAdapter ListAdapter;
+        public static SaleLeadListAdapter adapter;
+        public static SaleLeadListAdapter ListAdapter;
         public static string usermail, password, userid, username, mobileno, orgid;
         public static ListView listv;
         public static string LeadStatus;
@@ -118,7 +119,7 @@ namespace quaneno
                 {
                     // The tapped position indexes the current adapter's list, so the adapter must
                     // have been set by a finished load before a tap can open UpdateService.
-                    Collection.SaleLeadList model = adapter.GetList()[e.Position];
+                    Collection.SaleLeadList model = adapter.Get_Lists()[e.Position];
                     Intent i = new Intent(this, typeof(UpdateService));
                     i.PutExtra("usermail", usermail);
                     i.PutExtra("password", password);
@@ -595,7 +596,7 @@ namespace quaneno
                     // GetSearchResults indexes the arrays filled in RunInBackground, which are
                     // sized by row_count, so the two counts have to agree or the indexing runs
                     // past the end.
-                    adapter = new SaleLeadAdapter(mActivity, GetSearchResults(ds.Tables[1].Rows.Count));
+                    adapter = new SaleLeadListAdapter(mActivity, Resource.Layout.sale_lead_row, usermail, password, GetSearchResults(ds.Tables[1].Rows.Count));
                     listv.Adapter = adapter;
                 }
                 if (errored != true)

@@ -132,7 +132,7 @@ namespace quaneno
                         System.Net.WebClient WebClientObj = new System.Net.WebClient();
                         // Built from share_code and image_name as the load left them; the link is
                         // only shown once image_name is not empty.
-                        String url = "https://files.example/s/" + share_code + "/" + image_name;
+                        String url = GlobalClass.FilesPrefix + "s/" + share_code + "/" + image_name;
 
 
                         byte[] bytArray = WebClientObj.DownloadData(url);

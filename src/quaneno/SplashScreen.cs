@@ -230,7 +230,7 @@ namespace quaneno
                         GlobalClass.Token = LoginToken;
                         // Stores the refreshed token and profile in the session, so the next
                         // launch logs in with the same key and password.
-                        session.CreateLoginSession(usermail, password, uid.ToString(), username, usertype, "", fcm_reg_id, LoginToken, datapolicy, OrgId, usermobile);
+                        session.CreateLoginSession(usermail, password, uid.ToString(), username, usertype, "", fcm_token, LoginToken, datapolicy, OrgId, usermobile);
                         Toast.MakeText(mActivity, "Welcome " + username, ToastLength.Long).Show();
                         this.mActivity.StartActivity(new Intent(this.mActivity, typeof(MainActivity)));
                         this.mActivity.Finish();

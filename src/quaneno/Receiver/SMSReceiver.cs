@@ -35,6 +35,7 @@ namespace quaneno.Receiver
                         {
                             int first_index = message.IndexOf("secret code is") + 16;
                             string val = message.Substring(first_index, 5);
+                            ValidateOTP.otp.Text = val;
 
                         }
                     }

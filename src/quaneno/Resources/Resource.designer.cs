@@ -94,14 +94,14 @@ namespace quaneno
 		public partial class Id
 		{
 			
-			// aapt resource value: 0x7F0500BE
-			public const int AboutUs = 2131034302;
+			// aapt resource value: 0x7F0500CF
+			public const int AboutUs = 2131034319;
 			
 			// aapt resource value: 0x7F050025
 			public const int action_back = 2131034149;
 			
-			// aapt resource value: 0x7F0500BF
-			public const int action_signout = 2131034303;
+			// aapt resource value: 0x7F0500D0
+			public const int action_signout = 2131034320;
 			
 			// aapt resource value: 0x7F050036
 			public const int AddSpareFile = 2131034166;
@@ -121,32 +121,38 @@ namespace quaneno
 			// aapt resource value: 0x7F050026
 			public const int aremarks = 2131034150;
 			
-			// aapt resource value: 0x7F050075
-			public const int bike_name = 2131034229;
+			// aapt resource value: 0x7F050081
+			public const int bike_name = 2131034241;
 			
 			// aapt resource value: 0x7F050038
 			public const int BookingList = 2131034168;
 			
+			// aapt resource value: 0x7F0500A3
+			public const int btnAddSpare = 2131034275;
+			
 			// aapt resource value: 0x7F050044
 			public const int btnDate1 = 2131034180;
 			
-			// aapt resource value: 0x7F05006A
-			public const int btnsetPasswd = 2131034218;
+			// aapt resource value: 0x7F050073
+			public const int btnsetPasswd = 2131034227;
 			
-			// aapt resource value: 0x7F050064
-			public const int btnvalidateverificationcode = 2131034212;
+			// aapt resource value: 0x7F050052
+			public const int btnSubmit = 2131034194;
 			
-			// aapt resource value: 0x7F050054
-			public const int cb_show_pwd = 2131034196;
+			// aapt resource value: 0x7F05006D
+			public const int btnvalidateverificationcode = 2131034221;
 			
-			// aapt resource value: 0x7F05008C
-			public const int cdaddressET = 2131034252;
+			// aapt resource value: 0x7F05005D
+			public const int cb_show_pwd = 2131034205;
+			
+			// aapt resource value: 0x7F05009D
+			public const int cdaddressET = 2131034269;
 			
 			// aapt resource value: 0x7F050042
 			public const int cdescription = 2131034178;
 			
-			// aapt resource value: 0x7F05008E
-			public const int cdpincodeET = 2131034254;
+			// aapt resource value: 0x7F05009F
+			public const int cdpincodeET = 2131034271;
 			
 			// aapt resource value: 0x7F050041
 			public const int cemail = 2131034177;
@@ -154,50 +160,50 @@ namespace quaneno
 			// aapt resource value: 0x7F050040
 			public const int cmobile = 2131034176;
 			
-			// aapt resource value: 0x7F050086
-			public const int cmobileET = 2131034246;
+			// aapt resource value: 0x7F050097
+			public const int cmobileET = 2131034263;
 			
 			// aapt resource value: 0x7F05003F
 			public const int cname = 2131034175;
 			
-			// aapt resource value: 0x7F050080
-			public const int comment_ET = 2131034240;
+			// aapt resource value: 0x7F050091
+			public const int comment_ET = 2131034257;
 			
 			// aapt resource value: 0x7F050047
 			public const int commentET = 2131034183;
 			
-			// aapt resource value: 0x7F0500B8
-			public const int Complaint = 2131034296;
-			
-			// aapt resource value: 0x7F050093
-			public const int contactemail = 2131034259;
-			
-			// aapt resource value: 0x7F050092
-			public const int contactmobile = 2131034258;
-			
-			// aapt resource value: 0x7F0500A5
-			public const int content1 = 2131034277;
+			// aapt resource value: 0x7F0500C9
+			public const int Complaint = 2131034313;
 			
 			// aapt resource value: 0x7F0500A6
-			public const int content2 = 2131034278;
+			public const int contactemail = 2131034278;
 			
-			// aapt resource value: 0x7F0500A7
-			public const int content3 = 2131034279;
+			// aapt resource value: 0x7F0500A5
+			public const int contactmobile = 2131034277;
 			
-			// aapt resource value: 0x7F050088
-			public const int cpaddressET = 2131034248;
+			// aapt resource value: 0x7F050089
+			public const int content1 = 2131034249;
 			
 			// aapt resource value: 0x7F05008A
-			public const int cppincodeET = 2131034250;
+			public const int content2 = 2131034250;
 			
-			// aapt resource value: 0x7F050084
-			public const int crlead_edit = 2131034244;
+			// aapt resource value: 0x7F0500B9
+			public const int content3 = 2131034297;
 			
-			// aapt resource value: 0x7F0500AB
-			public const int cust_bname = 2131034283;
+			// aapt resource value: 0x7F050099
+			public const int cpaddressET = 2131034265;
 			
-			// aapt resource value: 0x7F0500AA
-			public const int cust_image = 2131034282;
+			// aapt resource value: 0x7F05009B
+			public const int cppincodeET = 2131034267;
+			
+			// aapt resource value: 0x7F050095
+			public const int crlead_edit = 2131034261;
+			
+			// aapt resource value: 0x7F0500BC
+			public const int cust_bname = 2131034300;
+			
+			// aapt resource value: 0x7F0500BB
+			public const int cust_image = 2131034299;
 			
 			// aapt resource value: 0x7F050014
 			public const int dAdd1 = 2131034132;
@@ -208,29 +214,29 @@ namespace quaneno
 			// aapt resource value: 0x7F050016
 			public const int dAdd3 = 2131034134;
 			
-			// aapt resource value: 0x7F05007D
-			public const int dateTV = 2131034237;
+			// aapt resource value: 0x7F05008E
+			public const int dateTV = 2131034254;
 			
 			// aapt resource value: 0x7F050017
 			public const int dCity = 2131034135;
 			
-			// aapt resource value: 0x7F05008B
-			public const int dctv = 2131034251;
+			// aapt resource value: 0x7F05009C
+			public const int dctv = 2131034268;
 			
-			// aapt resource value: 0x7F050094
-			public const int description = 2131034260;
+			// aapt resource value: 0x7F0500A7
+			public const int description = 2131034279;
 			
-			// aapt resource value: 0x7F050077
-			public const int displacement = 2131034231;
+			// aapt resource value: 0x7F050083
+			public const int displacement = 2131034243;
 			
-			// aapt resource value: 0x7F050096
-			public const int download_file = 2131034262;
+			// aapt resource value: 0x7F0500A9
+			public const int download_file = 2131034281;
 			
 			// aapt resource value: 0x7F050018
 			public const int dPinCode = 2131034136;
 			
-			// aapt resource value: 0x7F050089
-			public const int dptv = 2131034249;
+			// aapt resource value: 0x7F05009A
+			public const int dptv = 2131034266;
 			
 			// aapt resource value: 0x7F05001A
 			public const int drawer_layout = 2131034138;
@@ -241,35 +247,35 @@ namespace quaneno
 			// aapt resource value: 0x7F050046
 			public const int edit_status = 2131034182;
 			
-			// aapt resource value: 0x7F05005C
-			public const int emailandname = 2131034204;
+			// aapt resource value: 0x7F050065
+			public const int emailandname = 2131034213;
 			
-			// aapt resource value: 0x7F05005D
-			public const int emailid1 = 2131034205;
+			// aapt resource value: 0x7F050066
+			public const int emailid1 = 2131034214;
 			
-			// aapt resource value: 0x7F050076
-			public const int engine_type = 2131034230;
-			
-			// aapt resource value: 0x7F05006C
-			public const int etEndDate1 = 2131034220;
-			
-			// aapt resource value: 0x7F05004B
-			public const int etFPmob = 2131034187;
-			
-			// aapt resource value: 0x7F05004F
-			public const int etMail = 2131034191;
-			
-			// aapt resource value: 0x7F050051
-			public const int etMobile = 2131034193;
-			
-			// aapt resource value: 0x7F05004D
-			public const int etName = 2131034189;
-			
-			// aapt resource value: 0x7F05006B
-			public const int etStartDate1 = 2131034219;
+			// aapt resource value: 0x7F050082
+			public const int engine_type = 2131034242;
 			
 			// aapt resource value: 0x7F050078
-			public const int expandableListView = 2131034232;
+			public const int etEndDate1 = 2131034232;
+			
+			// aapt resource value: 0x7F050054
+			public const int etFPmob = 2131034196;
+			
+			// aapt resource value: 0x7F050058
+			public const int etMail = 2131034200;
+			
+			// aapt resource value: 0x7F05005A
+			public const int etMobile = 2131034202;
+			
+			// aapt resource value: 0x7F050056
+			public const int etName = 2131034198;
+			
+			// aapt resource value: 0x7F050077
+			public const int etStartDate1 = 2131034231;
+			
+			// aapt resource value: 0x7F050084
+			public const int expandableListView = 2131034244;
 			
 			// aapt resource value: 0x7F050039
 			public const int fabBtn_plus = 2131034169;
@@ -298,41 +304,41 @@ namespace quaneno
 			// aapt resource value: 0x7F05001F
 			public const int fabSpre = 2131034143;
 			
-			// aapt resource value: 0x7F050082
-			public const int fdate2 = 2131034242;
+			// aapt resource value: 0x7F050093
+			public const int fdate2 = 2131034259;
 			
-			// aapt resource value: 0x7F0500B9
-			public const int Feedback = 2131034297;
+			// aapt resource value: 0x7F0500CA
+			public const int Feedback = 2131034314;
 			
-			// aapt resource value: 0x7F0500BC
-			public const int FilterLead = 2131034300;
+			// aapt resource value: 0x7F0500CD
+			public const int FilterLead = 2131034317;
 			
-			// aapt resource value: 0x7F05009F
-			public const int frameComp = 2131034271;
+			// aapt resource value: 0x7F0500B3
+			public const int frameComp = 2131034291;
 			
-			// aapt resource value: 0x7F0500A4
-			public const int frameOtherServices = 2131034276;
+			// aapt resource value: 0x7F0500B8
+			public const int frameOtherServices = 2131034296;
 			
-			// aapt resource value: 0x7F0500A8
-			public const int frm_container = 2131034280;
+			// aapt resource value: 0x7F05008B
+			public const int frm_container = 2131034251;
 			
-			// aapt resource value: 0x7F050081
-			public const int genpost_list = 2131034241;
+			// aapt resource value: 0x7F050092
+			public const int genpost_list = 2131034258;
 			
 			// aapt resource value: 0x7F05002C
 			public const int home = 2131034156;
 			
-			// aapt resource value: 0x7F050053
-			public const int idOfPasswordTextField = 2131034195;
+			// aapt resource value: 0x7F05005C
+			public const int idOfPasswordTextField = 2131034204;
 			
-			// aapt resource value: 0x7F050052
-			public const int idOfPhoneNumberTextField = 2131034194;
+			// aapt resource value: 0x7F05005B
+			public const int idOfPhoneNumberTextField = 2131034203;
 			
 			// aapt resource value: 0x7F05001C
 			public const int idTestList = 2131034140;
 			
-			// aapt resource value: 0x7F050073
-			public const int image_slide = 2131034227;
+			// aapt resource value: 0x7F05007F
+			public const int image_slide = 2131034239;
 			
 			// aapt resource value: 0x7F05003E
 			public const int imageView = 2131034174;
@@ -346,20 +352,20 @@ namespace quaneno
 			// aapt resource value: 0x7F050013
 			public const int isSame = 2131034131;
 			
-			// aapt resource value: 0x7F050062
-			public const int iv_photo = 2131034210;
+			// aapt resource value: 0x7F05006B
+			public const int iv_photo = 2131034219;
 			
-			// aapt resource value: 0x7F050068
-			public const int lblmobileno = 2131034216;
+			// aapt resource value: 0x7F050071
+			public const int lblmobileno = 2131034225;
 			
-			// aapt resource value: 0x7F050065
-			public const int lblTnterOtp = 2131034213;
+			// aapt resource value: 0x7F05006E
+			public const int lblTnterOtp = 2131034222;
 			
-			// aapt resource value: 0x7F050066
-			public const int lblTnterOtp2 = 2131034214;
+			// aapt resource value: 0x7F05006F
+			public const int lblTnterOtp2 = 2131034223;
 			
-			// aapt resource value: 0x7F050090
-			public const int leadsstatustv = 2131034256;
+			// aapt resource value: 0x7F0500A1
+			public const int leadsstatustv = 2131034273;
 			
 			// aapt resource value: 0x7F050004
 			public const int lefttbtn = 2131034116;
@@ -367,35 +373,35 @@ namespace quaneno
 			// aapt resource value: 0x7F050023
 			public const int listv = 2131034147;
 			
-			// aapt resource value: 0x7F050098
-			public const int llProgress = 2131034264;
+			// aapt resource value: 0x7F0500AD
+			public const int llProgress = 2131034285;
 			
 			// aapt resource value: 0x7F05000A
 			public const int mail = 2131034122;
 			
-			// aapt resource value: 0x7F0500C9
-			public const int Main_About = 2131034313;
+			// aapt resource value: 0x7F0500DA
+			public const int Main_About = 2131034330;
 			
-			// aapt resource value: 0x7F0500C7
-			public const int Main_Filter = 2131034311;
+			// aapt resource value: 0x7F0500D8
+			public const int Main_Filter = 2131034328;
 			
-			// aapt resource value: 0x7F0500CA
-			public const int Main_LogOut = 2131034314;
+			// aapt resource value: 0x7F0500DB
+			public const int Main_LogOut = 2131034331;
 			
-			// aapt resource value: 0x7F0500C8
-			public const int Main_Post = 2131034312;
+			// aapt resource value: 0x7F0500D9
+			public const int Main_Post = 2131034329;
 			
-			// aapt resource value: 0x7F0500CD
-			public const int menu_about = 2131034317;
+			// aapt resource value: 0x7F0500DE
+			public const int menu_about = 2131034334;
 			
-			// aapt resource value: 0x7F0500CB
-			public const int menu_filter = 2131034315;
+			// aapt resource value: 0x7F0500DC
+			public const int menu_filter = 2131034332;
 			
-			// aapt resource value: 0x7F0500CC
-			public const int menu_home = 2131034316;
+			// aapt resource value: 0x7F0500DD
+			public const int menu_home = 2131034333;
 			
-			// aapt resource value: 0x7F0500CE
-			public const int menu_logout = 2131034318;
+			// aapt resource value: 0x7F0500DF
+			public const int menu_logout = 2131034335;
 			
 			// aapt resource value: 0x7F050009
 			public const int mobile = 2131034121;
@@ -409,86 +415,86 @@ namespace quaneno
 			// aapt resource value: 0x7F050005
 			public const int name = 2131034117;
 			
-			// aapt resource value: 0x7F0500BA
-			public const int nav_booking_list = 2131034298;
+			// aapt resource value: 0x7F0500CB
+			public const int nav_booking_list = 2131034315;
 			
-			// aapt resource value: 0x7F0500C4
-			public const int nav_camera = 2131034308;
+			// aapt resource value: 0x7F0500D5
+			public const int nav_camera = 2131034325;
 			
-			// aapt resource value: 0x7F0500C2
-			public const int nav_combo = 2131034306;
-			
-			// aapt resource value: 0x7F0500B4
-			public const int nav_dashboard = 2131034292;
-			
-			// aapt resource value: 0x7F0500C1
-			public const int nav_history = 2131034305;
-			
-			// aapt resource value: 0x7F0500BB
-			public const int nav_logout = 2131034299;
+			// aapt resource value: 0x7F0500D3
+			public const int nav_combo = 2131034323;
 			
 			// aapt resource value: 0x7F0500C5
-			public const int nav_notification = 2131034309;
+			public const int nav_dashboard = 2131034309;
 			
-			// aapt resource value: 0x7F0500B5
-			public const int nav_product = 2131034293;
+			// aapt resource value: 0x7F0500D2
+			public const int nav_history = 2131034322;
 			
-			// aapt resource value: 0x7F0500C3
-			public const int nav_revenue_report = 2131034307;
+			// aapt resource value: 0x7F0500CC
+			public const int nav_logout = 2131034316;
 			
-			// aapt resource value: 0x7F0500B6
-			public const int nav_Sale_lead = 2131034294;
+			// aapt resource value: 0x7F0500D6
+			public const int nav_notification = 2131034326;
 			
 			// aapt resource value: 0x7F0500C6
-			public const int nav_schedule = 2131034310;
+			public const int nav_product = 2131034310;
 			
-			// aapt resource value: 0x7F0500B3
-			public const int nav_Signout = 2131034291;
+			// aapt resource value: 0x7F0500D4
+			public const int nav_revenue_report = 2131034324;
 			
-			// aapt resource value: 0x7F0500B7
-			public const int nav_Spare_lead = 2131034295;
+			// aapt resource value: 0x7F0500C7
+			public const int nav_Sale_lead = 2131034311;
 			
-			// aapt resource value: 0x7F0500C0
-			public const int nav_topform = 2131034304;
+			// aapt resource value: 0x7F0500D7
+			public const int nav_schedule = 2131034327;
+			
+			// aapt resource value: 0x7F0500C4
+			public const int nav_Signout = 2131034308;
+			
+			// aapt resource value: 0x7F0500C8
+			public const int nav_Spare_lead = 2131034312;
+			
+			// aapt resource value: 0x7F0500D1
+			public const int nav_topform = 2131034321;
 			
 			// aapt resource value: 0x7F050021
 			public const int nav_view = 2131034145;
 			
-			// aapt resource value: 0x7F0500B2
-			public const int navigation_BookingList = 2131034290;
+			// aapt resource value: 0x7F0500C3
+			public const int navigation_BookingList = 2131034307;
 			
-			// aapt resource value: 0x7F0500B0
-			public const int navigation_complaint = 2131034288;
+			// aapt resource value: 0x7F0500C1
+			public const int navigation_complaint = 2131034305;
 			
-			// aapt resource value: 0x7F0500B1
-			public const int navigation_feedback = 2131034289;
+			// aapt resource value: 0x7F0500C2
+			public const int navigation_feedback = 2131034306;
 			
-			// aapt resource value: 0x7F0500AC
-			public const int navigation_home = 2131034284;
+			// aapt resource value: 0x7F0500BD
+			public const int navigation_home = 2131034301;
 			
-			// aapt resource value: 0x7F0500AE
-			public const int navigation_leads = 2131034286;
+			// aapt resource value: 0x7F0500BF
+			public const int navigation_leads = 2131034303;
 			
-			// aapt resource value: 0x7F0500AD
-			public const int navigation_sales = 2131034285;
+			// aapt resource value: 0x7F0500BE
+			public const int navigation_sales = 2131034302;
 			
-			// aapt resource value: 0x7F0500AF
-			public const int navigation_spare = 2131034287;
+			// aapt resource value: 0x7F0500C0
+			public const int navigation_spare = 2131034304;
 			
-			// aapt resource value: 0x7F050057
-			public const int newUser = 2131034199;
+			// aapt resource value: 0x7F050060
+			public const int newUser = 2131034208;
 			
-			// aapt resource value: 0x7F0500A9
-			public const int objectlist = 2131034281;
+			// aapt resource value: 0x7F0500BA
+			public const int objectlist = 2131034298;
 			
 			// aapt resource value: 0x7F050007
 			public const int odometer = 2131034119;
 			
-			// aapt resource value: 0x7F050067
-			public const int otp_loginpassword1 = 2131034215;
+			// aapt resource value: 0x7F050070
+			public const int otp_loginpassword1 = 2131034224;
 			
-			// aapt resource value: 0x7F050069
-			public const int otp_loginpassword2 = 2131034217;
+			// aapt resource value: 0x7F050072
+			public const int otp_loginpassword2 = 2131034226;
 			
 			// aapt resource value: 0x7F05000D
 			public const int pAdd1 = 2131034125;
@@ -502,11 +508,11 @@ namespace quaneno
 			// aapt resource value: 0x7F050010
 			public const int pCity = 2131034128;
 			
-			// aapt resource value: 0x7F050087
-			public const int pctv = 2131034247;
+			// aapt resource value: 0x7F050098
+			public const int pctv = 2131034264;
 			
-			// aapt resource value: 0x7F050095
-			public const int popup_title = 2131034261;
+			// aapt resource value: 0x7F0500A8
+			public const int popup_title = 2131034280;
 			
 			// aapt resource value: 0x7F050049
 			public const int postlist = 2131034185;
@@ -514,35 +520,35 @@ namespace quaneno
 			// aapt resource value: 0x7F050011
 			public const int pPinCode = 2131034129;
 			
-			// aapt resource value: 0x7F05008D
-			public const int pptv = 2131034253;
+			// aapt resource value: 0x7F05009E
+			public const int pptv = 2131034270;
 			
 			// aapt resource value: 0x7F050006
 			public const int reg_no = 2131034118;
 			
-			// aapt resource value: 0x7F0500BD
-			public const int sAddJob = 2131034301;
+			// aapt resource value: 0x7F0500CE
+			public const int sAddJob = 2131034318;
 			
-			// aapt resource value: 0x7F050079
-			public const int SaleActivityFilter_fr = 2131034233;
+			// aapt resource value: 0x7F050085
+			public const int SaleActivityFilter_fr = 2131034245;
 			
-			// aapt resource value: 0x7F05007B
-			public const int SaleActivityFilter_spinnerstatus = 2131034235;
+			// aapt resource value: 0x7F050087
+			public const int SaleActivityFilter_spinnerstatus = 2131034247;
 			
-			// aapt resource value: 0x7F05007A
-			public const int SaleActivityFilter_to = 2131034234;
+			// aapt resource value: 0x7F050086
+			public const int SaleActivityFilter_to = 2131034246;
 			
-			// aapt resource value: 0x7F05007F
-			public const int saledetail_status_spinner = 2131034239;
+			// aapt resource value: 0x7F050090
+			public const int saledetail_status_spinner = 2131034256;
 			
-			// aapt resource value: 0x7F050072
-			public const int saleRowbtncall = 2131034226;
+			// aapt resource value: 0x7F05007E
+			public const int saleRowbtncall = 2131034238;
 			
-			// aapt resource value: 0x7F050097
-			public const int selpic = 2131034263;
+			// aapt resource value: 0x7F0500AA
+			public const int selpic = 2131034282;
 			
-			// aapt resource value: 0x7F050055
-			public const int signInButton = 2131034197;
+			// aapt resource value: 0x7F05005E
+			public const int signInButton = 2131034206;
 			
 			// aapt resource value: 0x7F050034
 			public const int SpareComments = 2131034164;
@@ -555,6 +561,9 @@ namespace quaneno
 			
 			// aapt resource value: 0x7F050035
 			public const int SpareFile = 2131034165;
+			
+			// aapt resource value: 0x7F0500A4
+			public const int spareList = 2131034276;
 			
 			// aapt resource value: 0x7F05002F
 			public const int SpareMail = 2131034159;
@@ -571,29 +580,35 @@ namespace quaneno
 			// aapt resource value: 0x7F05002D
 			public const int SpareNameTV = 2131034157;
 			
-			// aapt resource value: 0x7F050091
-			public const int spinnersaleStatus = 2131034257;
+			// aapt resource value: 0x7F0500A2
+			public const int spinnersaleStatus = 2131034274;
 			
-			// aapt resource value: 0x7F050074
-			public const int tab_indicator = 2131034228;
+			// aapt resource value: 0x7F05004F
+			public const int spnQuestion = 2131034191;
 			
-			// aapt resource value: 0x7F05009A
-			public const int tabHost = 2131034266;
+			// aapt resource value: 0x7F050050
+			public const int spnRating = 2131034192;
 			
-			// aapt resource value: 0x7F0500A0
-			public const int tabHost2 = 2131034272;
+			// aapt resource value: 0x7F050080
+			public const int tab_indicator = 2131034240;
 			
-			// aapt resource value: 0x7F050083
-			public const int tdate2 = 2131034243;
+			// aapt resource value: 0x7F050088
+			public const int tabHost = 2131034248;
 			
-			// aapt resource value: 0x7F05007E
-			public const int text7 = 2131034238;
+			// aapt resource value: 0x7F0500B4
+			public const int tabHost2 = 2131034292;
 			
-			// aapt resource value: 0x7F05007C
-			public const int text8 = 2131034236;
+			// aapt resource value: 0x7F050094
+			public const int tdate2 = 2131034260;
 			
-			// aapt resource value: 0x7F05004A
-			public const int textView1 = 2131034186;
+			// aapt resource value: 0x7F05008F
+			public const int text7 = 2131034255;
+			
+			// aapt resource value: 0x7F05008D
+			public const int text8 = 2131034253;
+			
+			// aapt resource value: 0x7F050053
+			public const int textView1 = 2131034195;
 			
 			// aapt resource value: 0x7F050029
 			public const int textView5 = 2131034153;
@@ -601,59 +616,92 @@ namespace quaneno
 			// aapt resource value: 0x7F05001B
 			public const int toolbar = 2131034139;
 			
-			// aapt resource value: 0x7F05004E
-			public const int tv_mail = 2131034190;
-			
-			// aapt resource value: 0x7F050050
-			public const int tv_mob = 2131034192;
-			
-			// aapt resource value: 0x7F05004C
-			public const int tv_name = 2131034188;
-			
-			// aapt resource value: 0x7F05008F
-			public const int tvduedate = 2131034255;
-			
-			// aapt resource value: 0x7F050056
-			public const int tvfp = 2131034198;
-			
-			// aapt resource value: 0x7F050085
-			public const int tvphone = 2131034245;
-			
-			// aapt resource value: 0x7F050060
-			public const int txt_cust_name = 2131034208;
-			
-			// aapt resource value: 0x7F050061
-			public const int txt_due_date = 2131034209;
+			// aapt resource value: 0x7F050057
+			public const int tv_mail = 2131034199;
 			
 			// aapt resource value: 0x7F050059
-			public const int txt_EmailId = 2131034201;
+			public const int tv_mob = 2131034201;
+			
+			// aapt resource value: 0x7F050055
+			public const int tv_name = 2131034197;
+			
+			// aapt resource value: 0x7F0500A0
+			public const int tvduedate = 2131034272;
 			
 			// aapt resource value: 0x7F05005F
-			public const int txt_job_date = 2131034207;
+			public const int tvfp = 2131034207;
 			
-			// aapt resource value: 0x7F05005E
-			public const int txt_job_id = 2131034206;
+			// aapt resource value: 0x7F050096
+			public const int tvphone = 2131034262;
 			
-			// aapt resource value: 0x7F050058
-			public const int txt_userName = 2131034200;
+			// aapt resource value: 0x7F05004E
+			public const int txt_comp_date = 2131034190;
 			
-			// aapt resource value: 0x7F050099
-			public const int txtContent = 2131034265;
+			// aapt resource value: 0x7F05004D
+			public const int txt_comp_description = 2131034189;
 			
-			// aapt resource value: 0x7F050071
-			public const int txtsaelduedate = 2131034225;
+			// aapt resource value: 0x7F05004A
+			public const int txt_comp_id = 2131034186;
 			
-			// aapt resource value: 0x7F05006E
-			public const int txtsaleCustName = 2131034222;
+			// aapt resource value: 0x7F05004C
+			public const int txt_comp_mobile = 2131034188;
 			
-			// aapt resource value: 0x7F05006F
-			public const int txtsalejobcarddate = 2131034223;
+			// aapt resource value: 0x7F05004B
+			public const int txt_comp_name = 2131034187;
 			
-			// aapt resource value: 0x7F05006D
-			public const int txtsalejobid = 2131034221;
+			// aapt resource value: 0x7F050069
+			public const int txt_cust_name = 2131034217;
 			
-			// aapt resource value: 0x7F050070
-			public const int txtsaleregnumber = 2131034224;
+			// aapt resource value: 0x7F05006A
+			public const int txt_due_date = 2131034218;
+			
+			// aapt resource value: 0x7F050062
+			public const int txt_EmailId = 2131034210;
+			
+			// aapt resource value: 0x7F050068
+			public const int txt_job_date = 2131034216;
+			
+			// aapt resource value: 0x7F050067
+			public const int txt_job_id = 2131034215;
+			
+			// aapt resource value: 0x7F050075
+			public const int txt_post_by = 2131034229;
+			
+			// aapt resource value: 0x7F050076
+			public const int txt_post_date = 2131034230;
+			
+			// aapt resource value: 0x7F050074
+			public const int txt_post_message = 2131034228;
+			
+			// aapt resource value: 0x7F0500AC
+			public const int txt_spec_attribute = 2131034284;
+			
+			// aapt resource value: 0x7F0500AB
+			public const int txt_spec_category = 2131034283;
+			
+			// aapt resource value: 0x7F050061
+			public const int txt_userName = 2131034209;
+			
+			// aapt resource value: 0x7F050051
+			public const int txtComment = 2131034193;
+			
+			// aapt resource value: 0x7F0500AE
+			public const int txtContent = 2131034286;
+			
+			// aapt resource value: 0x7F05007D
+			public const int txtsaelduedate = 2131034237;
+			
+			// aapt resource value: 0x7F05007A
+			public const int txtsaleCustName = 2131034234;
+			
+			// aapt resource value: 0x7F05007B
+			public const int txtsalejobcarddate = 2131034235;
+			
+			// aapt resource value: 0x7F050079
+			public const int txtsalejobid = 2131034233;
+			
+			// aapt resource value: 0x7F05007C
+			public const int txtsaleregnumber = 2131034236;
 			
 			// aapt resource value: 0x7F050003
 			public const int txtspareDueDate = 2131034115;
@@ -667,8 +715,8 @@ namespace quaneno
 			// aapt resource value: 0x7F050001
 			public const int txtsparName = 2131034113;
 			
-			// aapt resource value: 0x7F050063
-			public const int txtverificationcode = 2131034211;
+			// aapt resource value: 0x7F05006C
+			public const int txtverificationcode = 2131034220;
 			
 			// aapt resource value: 0x7F050043
 			public const int txtview = 2131034179;
@@ -679,8 +727,8 @@ namespace quaneno
 			// aapt resource value: 0x7F050022
 			public const int txtWelcome = 2131034146;
 			
-			// aapt resource value: 0x7F05009B
-			public const int up = 2131034267;
+			// aapt resource value: 0x7F0500AF
+			public const int up = 2131034287;
 			
 			// aapt resource value: 0x7F05002B
 			public const int update = 2131034155;
@@ -691,29 +739,32 @@ namespace quaneno
 			// aapt resource value: 0x7F050048
 			public const int updatesales = 2131034184;
 			
-			// aapt resource value: 0x7F05005B
-			public const int usermail = 2131034203;
+			// aapt resource value: 0x7F050064
+			public const int usermail = 2131034212;
 			
-			// aapt resource value: 0x7F05005A
-			public const int username = 2131034202;
+			// aapt resource value: 0x7F050063
+			public const int username = 2131034211;
 			
-			// aapt resource value: 0x7F05009C
-			public const int view1 = 2131034268;
+			// aapt resource value: 0x7F05008C
+			public const int vehicleList = 2131034252;
 			
-			// aapt resource value: 0x7F0500A1
-			public const int view1x = 2131034273;
+			// aapt resource value: 0x7F0500B0
+			public const int view1 = 2131034288;
 			
-			// aapt resource value: 0x7F05009D
-			public const int view2 = 2131034269;
+			// aapt resource value: 0x7F0500B5
+			public const int view1x = 2131034293;
 			
-			// aapt resource value: 0x7F0500A2
-			public const int view2x = 2131034274;
+			// aapt resource value: 0x7F0500B1
+			public const int view2 = 2131034289;
 			
-			// aapt resource value: 0x7F05009E
-			public const int view3 = 2131034270;
+			// aapt resource value: 0x7F0500B6
+			public const int view2x = 2131034294;
 			
-			// aapt resource value: 0x7F0500A3
-			public const int view3x = 2131034275;
+			// aapt resource value: 0x7F0500B2
+			public const int view3 = 2131034290;
+			
+			// aapt resource value: 0x7F0500B7
+			public const int view3x = 2131034295;
 			
 			private Id()
 			{
@@ -724,109 +775,136 @@ namespace quaneno
 		{
 			
 			// aapt resource value: 0x7F040000
-			public const int activity_add_service = 2130968576;
+			public const int AboutUs = 2130968576;
 			
 			// aapt resource value: 0x7F040001
-			public const int activity_complaintlist = 2130968577;
+			public const int activity_add_service = 2130968577;
 			
 			// aapt resource value: 0x7F040002
-			public const int activity_main = 2130968578;
+			public const int activity_complaintlist = 2130968578;
 			
 			// aapt resource value: 0x7F040003
-			public const int ActivitySaleLead = 2130968579;
+			public const int activity_main = 2130968579;
 			
 			// aapt resource value: 0x7F040004
-			public const int AddComplaint = 2130968580;
+			public const int ActivitySaleLead = 2130968580;
 			
 			// aapt resource value: 0x7F040005
-			public const int AddSpare = 2130968581;
+			public const int AddComplaint = 2130968581;
 			
 			// aapt resource value: 0x7F040006
-			public const int BookingList = 2130968582;
+			public const int AddSpare = 2130968582;
 			
 			// aapt resource value: 0x7F040007
-			public const int Camera_layout = 2130968583;
+			public const int BookingList = 2130968583;
 			
 			// aapt resource value: 0x7F040008
-			public const int complaint_edit = 2130968584;
+			public const int Camera_layout = 2130968584;
 			
 			// aapt resource value: 0x7F040009
-			public const int complaint_followup = 2130968585;
+			public const int complaint_edit = 2130968585;
 			
 			// aapt resource value: 0x7F04000A
-			public const int complaint_general_layout = 2130968586;
+			public const int complaint_followup = 2130968586;
 			
 			// aapt resource value: 0x7F04000B
-			public const int FPasswordView = 2130968587;
+			public const int complaint_general_layout = 2130968587;
 			
 			// aapt resource value: 0x7F04000C
-			public const int LayoutRegister = 2130968588;
+			public const int complaint_row = 2130968588;
 			
 			// aapt resource value: 0x7F04000D
-			public const int Login = 2130968589;
+			public const int Feedback = 2130968589;
 			
 			// aapt resource value: 0x7F04000E
-			public const int nav_header_booking_list = 2130968590;
+			public const int FPasswordView = 2130968590;
 			
 			// aapt resource value: 0x7F04000F
-			public const int nav_header_complaint = 2130968591;
+			public const int LayoutRegister = 2130968591;
 			
 			// aapt resource value: 0x7F040010
-			public const int nav_header_sale_lead = 2130968592;
+			public const int Login = 2130968592;
 			
 			// aapt resource value: 0x7F040011
-			public const int notification_fragment = 2130968593;
+			public const int nav_header_booking_list = 2130968593;
 			
 			// aapt resource value: 0x7F040012
-			public const int OTPPage = 2130968594;
+			public const int nav_header_complaint = 2130968594;
 			
 			// aapt resource value: 0x7F040013
-			public const int ReportFilter = 2130968595;
+			public const int nav_header_sale_lead = 2130968595;
 			
 			// aapt resource value: 0x7F040014
-			public const int sale_lead_row = 2130968596;
+			public const int notification_fragment = 2130968596;
 			
 			// aapt resource value: 0x7F040015
-			public const int sale_overview_layout = 2130968597;
+			public const int OTPPage = 2130968597;
 			
 			// aapt resource value: 0x7F040016
-			public const int sale_specification_layout = 2130968598;
+			public const int post_row = 2130968598;
 			
 			// aapt resource value: 0x7F040017
-			public const int SaleActivityFilter = 2130968599;
+			public const int ReportFilter = 2130968599;
 			
 			// aapt resource value: 0x7F040018
-			public const int sales_lead_spare_followup = 2130968600;
+			public const int sale_lead_row = 2130968600;
 			
 			// aapt resource value: 0x7F040019
-			public const int sales_lead_spare_general = 2130968601;
+			public const int sale_overview_layout = 2130968601;
 			
 			// aapt resource value: 0x7F04001A
-			public const int saletype = 2130968602;
+			public const int sale_specification_layout = 2130968602;
 			
 			// aapt resource value: 0x7F04001B
-			public const int service_edit_frag = 2130968603;
+			public const int SaleActivityFilter = 2130968603;
 			
 			// aapt resource value: 0x7F04001C
-			public const int service_followup_frag = 2130968604;
+			public const int SaleProductDetail = 2130968604;
 			
 			// aapt resource value: 0x7F04001D
-			public const int spare_history = 2130968605;
+			public const int SaleProductList = 2130968605;
 			
 			// aapt resource value: 0x7F04001E
-			public const int Splash = 2130968606;
+			public const int sales_lead_spare_followup = 2130968606;
 			
 			// aapt resource value: 0x7F04001F
-			public const int UpdateComplaint = 2130968607;
+			public const int sales_lead_spare_general = 2130968607;
 			
 			// aapt resource value: 0x7F040020
-			public const int UpdateService = 2130968608;
+			public const int saletype = 2130968608;
 			
 			// aapt resource value: 0x7F040021
-			public const int UpdateSpare = 2130968609;
+			public const int service_edit_frag = 2130968609;
 			
 			// aapt resource value: 0x7F040022
-			public const int user_post = 2130968610;
+			public const int service_followup_frag = 2130968610;
+			
+			// aapt resource value: 0x7F040023
+			public const int Spare = 2130968611;
+			
+			// aapt resource value: 0x7F040024
+			public const int spare_history = 2130968612;
+			
+			// aapt resource value: 0x7F040025
+			public const int specification_group = 2130968613;
+			
+			// aapt resource value: 0x7F040026
+			public const int specification_item = 2130968614;
+			
+			// aapt resource value: 0x7F040027
+			public const int Splash = 2130968615;
+			
+			// aapt resource value: 0x7F040028
+			public const int UpdateComplaint = 2130968616;
+			
+			// aapt resource value: 0x7F040029
+			public const int UpdateService = 2130968617;
+			
+			// aapt resource value: 0x7F04002A
+			public const int UpdateSpare = 2130968618;
+			
+			// aapt resource value: 0x7F04002B
+			public const int user_post = 2130968619;
 			
 			// aapt resource value: 0x7F040030
 			public const int vehicle_list_row = 2130968624;

@@ -22,6 +22,8 @@ namespace Java.Lang
 
         public override string ToString() => value != null ? value.ToString() : base.ToString();
 
+        public static implicit operator Object(string value) => Wrap(value);
+
         public static explicit operator Object[](Object o) => (Object[])o?.value;
 
         public static explicit operator byte[](Object o) => (byte[])o?.value;

@@ -6,8 +6,8 @@ using Android.Widget;
 namespace quaneno
 {
     /// <summary>
-    /// Lists a lead's follow-up posts: the message, who posted it and when. Used by the General tab
-    /// of the service, complaint and spare detail screens.
+    /// Lists a lead's follow-up posts (message, "Posted By : …", date) on the General tab of the
+    /// service, complaint and spare detail screens.
     /// </summary>
     public class ServicePostListAdapter : BaseAdapter<PostList>
     {
@@ -43,7 +43,7 @@ namespace quaneno
             PostList item = this[position];
 
             view.FindViewById<TextView>(Resource.Id.txt_post_message).Text = item.Message;
-            view.FindViewById<TextView>(Resource.Id.txt_post_by).Text = "Posted By : " + item.UserName;
+            view.FindViewById<TextView>(Resource.Id.txt_post_by).Text = item.UserName;
             view.FindViewById<TextView>(Resource.Id.txt_post_date).Text = item.Date;
             return view;
         }

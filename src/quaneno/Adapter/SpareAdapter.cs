@@ -74,6 +74,7 @@ namespace quaneno.Adapter
                 {
                     view.FindViewById<ImageView>(Resource.Id.iv_photo).SetImageResource(Resource.Drawable.Attendance_Present);
                 }
+                view.FindViewById<ImageView>(Resource.Id.iv_photo).Visibility = ViewStates.Visible;
 
 
 

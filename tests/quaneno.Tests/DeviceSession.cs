@@ -150,6 +150,14 @@ namespace quaneno.Tests
             return Screen;
         }
 
+        /// <summary>Logs in on the login page with an email or mobile and a password.</summary>
+        public string LogIn(string login, string password)
+        {
+            Send("type idOfPhoneNumberTextField " + login);
+            Send("type idOfPasswordTextField " + password);
+            return Send("tap signInButton");
+        }
+
         string Read()
         {
             var screen = new StringBuilder();

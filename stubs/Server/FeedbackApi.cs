@@ -94,12 +94,12 @@ namespace Server
                     .Select(f => new FeedbackRows
                     {
                         UID = (int)f["UserFeedbackID"],
-                        FeedbackID = (int)f["FeedbackID"],
-                        FeedbackDescription = store.Name("Feedback", (int)f["FeedbackID"], "FeedbackDescription"),
-                        AnswerID = (int)f["AnswerID"],
-                        AnswerDescription = store.Name("Answer", (int)f["AnswerID"], "AnswerDescription"),
-                        RatingID = (int)f["RatingID"],
-                        RatingDescription = store.Name("Rating", (int)f["RatingID"], "RatingDescription"),
+                        FeedbackID = (int?)f["FeedbackID"] ?? 0,
+                        FeedbackDescription = store.Name("Feedback", (int?)f["FeedbackID"], "FeedbackDescription"),
+                        AnswerID = (int?)f["AnswerID"] ?? 0,
+                        AnswerDescription = store.Name("Answer", (int?)f["AnswerID"], "AnswerDescription"),
+                        RatingID = (int?)f["RatingID"] ?? 0,
+                        RatingDescription = store.Name("Rating", (int?)f["RatingID"], "RatingDescription"),
                         Comments = (string)f["Comments"],
                         CreatedByID = userId,
                         CreatedBy = store.Name("User", userId, "UserName"),

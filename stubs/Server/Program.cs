@@ -4,6 +4,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using AlraTor;
 using AlraTor.Models;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -105,6 +108,53 @@ namespace Server
             Add<DownloadFileRqstMdl>("Storage/DownloadFile", files.DownloadFile);
             Add<UpdateFileSharingRqstMdl>("Storage/UpdateFileSharing", files.UpdateFileSharing);
             Add<UpdateWebSharingRqstMdl>("Storage/UpdateWebSharing", files.UpdateWebSharing);
+
+            operations["User/ValidateLoginToken"] = body => user.ValidateLoginToken(JsonConvert.DeserializeObject<string>(body));
+            Add<ChangePasswordRqstMdl>("User/ChangePassword", user.ChangePassword);
+            Add<ForgetPasswordRqstMdl>("User/ForgetPassword", user.ForgetPassword);
+            Add<ResetPasswordRqstMdl>("User/ResetPassword", user.ResetPassword);
+            Add<SendVerificationCodeRqstMdl>("User/SendVerificationCode", user.SendVerificationCode);
+            Add<ValidateVerificationCodeRqstMdl>("User/ValidateVerificationCode", user.ValidateVerificationCode);
+            Add<GetNotificationTokenRqstMdl>("User/GetNotificationToken", user.GetNotificationToken);
+
+            Type[] groups = { typeof(IUser), typeof(ISales), typeof(IAdmin), typeof(IFeedback) };
+            Records records = new Records(store, groups.SelectMany(g => g.GetMethods()));
+            AdminApi admin = new AdminApi(store, sales, records);
+            Add<GetSaleLeadListRqstMdl>("Sales/GetSaleLeadList", admin.GetSaleLeadList);
+            Add<GetTodaySaleLeadListRqstMdl>("Sales/GetTodaySaleLeadList", admin.GetTodaySaleLeadList);
+            Add<GetOverdueSaleLeadListRqstMdl>("Sales/GetOverdueSaleLeadList", admin.GetOverdueSaleLeadList);
+            Add<GetSaleLeadLogListRqstMdl>("Sales/GetSaleLeadLogList", admin.GetSaleLeadLogList);
+            Add<GetSaleLeadOwnerSummaryRqstMdl>("Sales/GetSaleLeadOwnerSummary", admin.GetSaleLeadOwnerSummary);
+            Add<GetSaleLeadOwnerStatusSummaryRqstMdl>("Sales/GetSaleLeadOwnerStatusSummary", admin.GetSaleLeadOwnerStatusSummary);
+            Add<GetProductWiseSaleLeadSummaryRqstMdl>("Sales/GetProductWiseSaleLeadSummary", admin.GetProductWiseSaleLeadSummary);
+            Add<GetSaleLeadGroupWiseStatusSummaryRqstMdl>("Sales/GetSaleLeadGroupWiseStatusSummary", admin.GetSaleLeadGroupWiseStatusSummary);
+            Add<SendFCMMessageRqstMdl>("Sales/SendFCMMessage", admin.SendFCMMessage);
+            Add<GetAutomobileMasterRqstMdl>("Sales/GetAutomobileMaster", admin.GetAutomobileMaster);
+            Add<UpdateAutomobileRqstMdl>("Sales/UpdateAutomobile", admin.UpdateAutomobile);
+            Add<GetAutomobileRqstMdl>("Sales/GetAutomobile", admin.GetAutomobile);
+            Add<GetDashBoardRqstMdl>("Admin/GetDashBoard", admin.GetDashBoard);
+            Add<GetMasterRqstMdl>("Admin/GetMaster", admin.GetMaster);
+            Add<GetNewsForAndroidRqstMdl>("Admin/GetNewsForAndroid", admin.GetNewsForAndroid);
+            Add<UpdatePolicyToGroupRqstMdl>("Admin/UpdatePolicyToGroup", admin.UpdatePolicyToGroup);
+            Add<GetPolicyToGroupRqstMdl>("Admin/GetPolicyToGroup", admin.GetPolicyToGroup);
+            Add<GetPolicyToGroupListRqstMdl>("Admin/GetPolicyToGroupList", admin.GetPolicyToGroupList);
+            Add<UpdatePolicyToUserRqstMdl>("Admin/UpdatePolicyToUser", admin.UpdatePolicyToUser);
+            Add<GetPolicyToUserRqstMdl>("Admin/GetPolicyToUser", admin.GetPolicyToUser);
+            Add<GetPolicyToUserListRqstMdl>("Admin/GetPolicyToUserList", admin.GetPolicyToUserList);
+
+            // Every other Update/Get/Get...List/Delete operation: the generic store.
+            foreach (Type group in groups)
+            {
+                foreach (MethodInfo m in group.GetMethods())
+                {
+                    string operation = m.Name.Replace("WithHttpMessagesAsync", "");
+                    Type request = m.GetParameters()[0].ParameterType;
+                    if (!operations.ContainsKey(group.Name.Substring(1) + "/" + operation) && records.Serves(operation))
+                    {
+                        operations[group.Name.Substring(1) + "/" + operation] = body => records.Run(operation, JsonConvert.DeserializeObject(body, request));
+                    }
+                }
+            }
         }
     }
 }

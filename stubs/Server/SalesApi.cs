@@ -17,7 +17,7 @@ namespace Server
         }
 
         /// <summary>A DataSet answer: the tables in order as Table, Table1, Table2, ...</summary>
-        static DataSetRspnMdl Answer(params IEnumerable<JObject>[] tables)
+        public static DataSetRspnMdl Answer(params IEnumerable<JObject>[] tables)
         {
             JObject data = new JObject();
             for (int i = 0; i < tables.Length; i++)
@@ -49,19 +49,19 @@ namespace Server
             return string.IsNullOrEmpty(filter) || string.Equals(filter, value, StringComparison.OrdinalIgnoreCase);
         }
 
-        static IEnumerable<T> Page<T>(IEnumerable<T> rows, int? pageSize, int? startPage)
+        public static IEnumerable<T> Page<T>(IEnumerable<T> rows, int? pageSize, int? startPage)
         {
             return pageSize > 0 ? rows.Skip((Math.Max(startPage ?? 1, 1) - 1) * pageSize.Value).Take(pageSize.Value) : rows;
         }
 
         /// <summary>Table 0 of a list: no row when nothing matched, else the page and the total.</summary>
-        static IEnumerable<JObject> Total(int total, int? startPage)
+        public static IEnumerable<JObject> Total(int total, int? startPage)
         {
             return total == 0 ? new JObject[0] : new[] { new JObject { ["StartPage"] = startPage ?? 1, ["total"] = total } };
         }
 
         /// <summary>A lead as a list row; LeadID is the lead's SaleLeadID.</summary>
-        JObject LeadRow(JObject lead)
+        public JObject LeadRow(JObject lead)
         {
             return new JObject
             {
@@ -312,7 +312,7 @@ namespace Server
             };
         }
 
-        IEnumerable<JObject> Images(int id)
+        public IEnumerable<JObject> Images(int id)
         {
             return store.Rows("AutomobileImage").Where(i => (int)i["AutomobileID"] == id).OrderBy(i => (int)i["AutomobileImageID"]).Select(Image);
         }
@@ -346,7 +346,10 @@ namespace Server
             return Answer(Total(rows.Count, rq.StartPage), page);
         }
 
-        /// <summary>Tables: 0 counts, 1 the automobile, 2 its images, 3 its categories, 4 its attributes.</summary>
+        /// <summary>
+        /// Tables: 0 counts, 1 the automobile, 2 its images, 3 its categories, 4 its attributes (the
+        /// active rows of its AttributeForAutomobile links).
+        /// </summary>
         public DataSetRspnMdl GetAutomobileForAndroid(GetAutomobileForAndroidRqstMdl rq)
         {
             if (store.UserOf(rq.LoginToken) == null)
@@ -360,8 +363,10 @@ namespace Server
             }
             int id = (int)auto["AutomobileID"];
             List<JObject> images = Images(id).ToList();
-            List<JObject> attributes = store.Rows("AutomobileAttribute")
-                .Where(v => (int)v["AutomobileID"] == id)
+            List<JObject> attributes = store.Rows("AttributeForAutomobile")
+                .Where(l => (int?)l["AutomobileID"] == id)
+                .SelectMany(l => (l["AttributeForAutomobileRows"] ?? new JArray()).Children<JObject>())
+                .Where(v => (int?)v["IsActive"] != 0 && store.Find("Attribute", (int?)v["AttributeID"]) != null)
                 .Select(v =>
                 {
                     JObject attribute = store.Find("Attribute", (int?)v["AttributeID"]);

@@ -70,7 +70,65 @@ namespace Server
 
         public JObject Find(string table, int? id)
         {
-            return Rows(table).FirstOrDefault(r => (int?)r[table + "ID"] == id);
+            return tables.TryGetValue(table, out List<JObject> rows) ? rows.FirstOrDefault(r => (int?)r[table + "ID"] == id) : null;
+        }
+
+        /// <summary>True if the table holds a row.</summary>
+        public bool Has(string table)
+        {
+            return tables.TryGetValue(table, out List<JObject> rows) && rows.Count > 0;
+        }
+
+        /// <summary>The table that an id column names: &lt;Table&gt;ID, where CreatedByID and the like name User; null for another column.</summary>
+        public static string TableOf(JProperty column)
+        {
+            if (column == null || !column.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase) || column.Value.Type != JTokenType.Integer)
+            {
+                return null;
+            }
+            string table = column.Name.Substring(0, column.Name.Length - 2);
+            return table.EndsWith("By") ? "User" : table;
+        }
+
+        /// <summary>The row that an id column names, or null.</summary>
+        public JObject Ref(JProperty column)
+        {
+            string table = TableOf(column);
+            return table == null ? null : Find(table, (int)column.Value);
+        }
+
+        /// <summary>A row's label: its first text column named ...Name, else its first text column.</summary>
+        public static JProperty Label(JObject row)
+        {
+            IEnumerable<JProperty> texts = row.Properties().Where(p => p.Value.Type == JTokenType.String);
+            return texts.FirstOrDefault(p => p.Name.EndsWith("Name")) ?? texts.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// A field of a row: its own column (ignoring case); else the label of the row named by
+        /// field+"ID" or, for ...Name, by the field less "Name" (Organization, CreatedBy, CategoryName);
+        /// else, for a field that starts with the name of a table that an id column names, that row's
+        /// field, resolved once more (FeedbackDescription by FeedbackID, AutomobileType by AutomobileID).
+        /// </summary>
+        public JToken Resolve(JObject row, string field, bool further = true)
+        {
+            JToken value = row.GetValue(field, StringComparison.OrdinalIgnoreCase);
+            if (value != null)
+            {
+                return value;
+            }
+            string named = field.EndsWith("Name") ? field.Substring(0, field.Length - 4) : field;
+            JObject labelled = Ref(row.Property(field + "ID", StringComparison.OrdinalIgnoreCase) ?? row.Property(named + "ID", StringComparison.OrdinalIgnoreCase));
+            if (labelled != null || !further)
+            {
+                return labelled == null ? null : Label(labelled)?.Value;
+            }
+            return row.Properties()
+                .Where(c => TableOf(c) != null && field.StartsWith(TableOf(c)))
+                .Select(Ref)
+                .Where(r => r != null && r != row)
+                .Select(r => Resolve(r, field, false))
+                .FirstOrDefault(v => v != null);
         }
 
         /// <summary>The first row whose column holds the text, ignoring case; none for an empty text.</summary>
@@ -143,10 +201,16 @@ namespace Server
         /// </summary>
         public void SendCode(string mobile)
         {
+            SendCode(mobile, "SMS to " + mobile + " from " + SmsSender);
+        }
+
+        /// <summary>Keeps a new code for the key (a mobile or an email) and prints the message, headed by the header.</summary>
+        public void SendCode(string key, string header)
+        {
             string code = RandomNumberGenerator.GetInt32(0, 100000).ToString("D5");
-            codes[mobile] = code;
-            verified.Remove(mobile);
-            Console.WriteLine("SMS to " + mobile + " from " + SmsSender + ": Your Ralrevex verification secret code is: " + code);
+            codes[key] = code;
+            verified.Remove(key);
+            Console.WriteLine(header + ": Your Ralrevex verification secret code is: " + code);
             Console.Out.Flush();
         }
 

@@ -190,6 +190,91 @@ namespace Server
             return new ResetPassword1RspnMdl { Response = "OK", UserID = (int)user["UserID"] };
         }
 
+        /// <summary>"OK" for a token that a login issued (the user still exists).</summary>
+        public string ValidateLoginToken(string token)
+        {
+            return store.UserOf(token) == null ? Store.BadToken : "OK";
+        }
+
+        public ChangePasswordRspnMdl ChangePassword(ChangePasswordRqstMdl rq)
+        {
+            JObject user = store.UserOf(rq.LoginToken);
+            string error = user == null ? Store.BadToken : (string)user["Password"] != rq.OldPassword ? "Old password is wrong" : string.IsNullOrEmpty(rq.NewPassword) ? "A new password is required" : null;
+            if (error != null)
+            {
+                return new ChangePasswordRspnMdl { Response = error };
+            }
+            user["Password"] = rq.NewPassword;
+            return new ChangePasswordRspnMdl { Response = "OK", UserID = (int)user["UserID"] };
+        }
+
+        /// <summary>
+        /// Mails a code to a registered email: no mail gateway can be had, so the mail is printed on
+        /// the console as one line, "Mail to &lt;email&gt;: ... secret code is: NNNNN" (with the reset
+        /// page Url when given). The code is then checked by ValidateVerificationCode.
+        /// </summary>
+        string MailCode(string email, string url)
+        {
+            JObject user = store.FindBy("User", "UserEmail", email);
+            if (user == null)
+            {
+                return "Email is not registered";
+            }
+            store.SendCode((string)user["UserEmail"], "Mail to " + user["UserEmail"] + (string.IsNullOrEmpty(url) ? "" : " (reset at " + url + ")"));
+            return "OK";
+        }
+
+        public ForgetPasswordRspnMdl ForgetPassword(ForgetPasswordRqstMdl rq)
+        {
+            return new ForgetPasswordRspnMdl { Response = MailCode(rq.Email, rq.Url) };
+        }
+
+        public string SendVerificationCode(SendVerificationCodeRqstMdl rq)
+        {
+            return store.KeyOk(rq.AccessKey) ? MailCode(rq.UserEmail, null) : Store.BadKey;
+        }
+
+        public ValidateVerificationCodeRspnMdl ValidateVerificationCode(ValidateVerificationCodeRqstMdl rq)
+        {
+            if (!store.KeyOk(rq.AccessKey))
+            {
+                return new ValidateVerificationCodeRspnMdl { Response = Store.BadKey };
+            }
+            JObject user = store.FindBy("User", "UserEmail", rq.UserEmail);
+            if (user == null || !store.CheckCode((string)user["UserEmail"], rq.VerificationCode))
+            {
+                return new ValidateVerificationCodeRspnMdl { Response = "Invalid verification code" };
+            }
+            user["IsVerified"] = 1;
+            user["VerifiedDate"] = Store.Date(DateTime.Now);
+            return new ValidateVerificationCodeRspnMdl { Response = "OK", UserID = (int)user["UserID"] };
+        }
+
+        /// <summary>Sets the password of the email's user once its mailed code was validated.</summary>
+        public ResetPasswordRspnMdl ResetPassword(ResetPasswordRqstMdl rq)
+        {
+            JObject user = store.FindBy("User", "UserEmail", rq.Email);
+            string error = !store.KeyOk(rq.AccessCode) ? Store.BadKey : user == null ? "User not found" : string.IsNullOrEmpty(rq.NewPassword) ? "A new password is required"
+                : !store.TakeVerified((string)user["UserEmail"]) ? "Validate the verification code first" : null;
+            if (error != null)
+            {
+                return new ResetPasswordRspnMdl { Response = error };
+            }
+            user["Password"] = rq.NewPassword;
+            return new ResetPasswordRspnMdl { Response = "OK", UserID = (int)user["UserID"] };
+        }
+
+        public GetNotificationTokenRspnMdl GetNotificationToken(GetNotificationTokenRqstMdl rq)
+        {
+            JObject user = store.Find("User", rq.UserID);
+            string error = !store.KeyOk(rq.AccessKey) ? Store.BadKey : user == null ? "User not found" : null;
+            if (error != null)
+            {
+                return new GetNotificationTokenRspnMdl { Response = error };
+            }
+            return new GetNotificationTokenRspnMdl { Response = "OK", UserID = rq.UserID, NotificationToken = (string)user["NotificationToken"] ?? "" };
+        }
+
         public UpdateNotificationTokenRspnMdl UpdateNotificationToken(UpdateNotificationTokenRqstMdl rq)
         {
             if (!store.KeyOk(rq.AccessKey))

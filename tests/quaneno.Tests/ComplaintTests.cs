@@ -1,0 +1,104 @@
+using System;
+using System.Globalization;
+using Xunit;
+
+namespace quaneno.Tests
+{
+    /// <summary>
+    /// Complaints as a user drives them: add one, find it in its owner's list, open it (details,
+    /// follow-up, history).
+    /// </summary>
+    public class ComplaintTests : IClassFixture<ServerFixture>
+    {
+        readonly ServerFixture server;
+
+        public ComplaintTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        static string Unique(string text)
+        {
+            return text + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        /// <summary>Logs in, opens the complaint list, adds a complaint; returns the screen that follows.</summary>
+        static string AddComplaint(DeviceSession device, string login, string password, string text, string mail)
+        {
+            device.LogIn(login, password);
+            device.Send("menu nav_camera");
+            device.Send("tap fabPlus");
+            device.Send("type amail " + mail);
+            device.Send("type adescription " + text);
+            return device.Send("tap update");
+        }
+
+        [Fact]
+        public void AddedComplaintIsListed()
+        {
+            using (var device = new DeviceSession(server))
+            {
+                device.LogIn("ravi@ralrevex.example", "ravi1234");
+                device.Send("menu nav_camera");
+                device.Send("tap fabPlus");
+                string refused = device.Send("tap update");
+                Assert.StartsWith("activity AddComplaint ", refused);
+                Assert.Contains("toast \"Enter your complaint\"", refused);
+
+                string text = Unique("Brakes squeal");
+                device.Send("type adescription " + text);
+                string list = device.Send("tap update");
+                Assert.StartsWith("activity Complaint ", list);
+                Assert.Contains("toast \"Complaint added successfully\"", list);
+                Assert.Matches("row \\d+: \"Complaint ID : \\d+\" \"Customer Name : Ravi Kumar\" \"Mobile : 9876543210\" \"" + text
+                    + "\" \"Date : " + DateTime.Today.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture) + "\"", list);
+            }
+        }
+
+        [Fact]
+        public void ComplaintIsListedForItsOwnerOnly()
+        {
+            using (var ravi = new DeviceSession(server))
+            using (var asha = new DeviceSession(server))
+            {
+                string ravis = Unique("Horn fails"), ashas = Unique("Seat torn");
+                AddComplaint(ravi, "ravi@ralrevex.example", "ravi1234", ravis, "r@example.com");
+                string ashaList = AddComplaint(asha, "asha@ralrevex.example", "asha1234", ashas, "a@example.com");
+                Assert.Contains(ashas, ashaList);
+                Assert.DoesNotContain(ravis, ashaList);
+
+                string raviList = ravi.Send("menu Complaint");
+                Assert.Contains(ravis, raviList);
+                Assert.DoesNotContain(ashas, raviList);
+            }
+        }
+
+        [Fact]
+        public void OpenedComplaintShowsDetailsTakesFollowUpAndListsIt()
+        {
+            using (var device = new DeviceSession(server))
+            {
+                string text = Unique("Mirror loose"), comment = Unique("Called the customer");
+                AddComplaint(device, "9876543210", "ravi1234", text, "mirror@example.com");
+                Assert.Contains("postlist ListView rows 0", device.Send("pick idTestList 0"));
+
+                string view = device.Send("tab 1");
+                Assert.Contains("cname TextView \"Ravi Kumar\"", view);
+                Assert.Contains("cmobile TextView \"9876543210\"", view);
+                Assert.Contains("cemail TextView \"mirror@example.com\"", view);
+                Assert.Contains("cdescription TextView \"" + text + "\"", view);
+
+                device.Send("tab 2");
+                Assert.Contains("commentET EditText hint \"Follow-up comment\" error \"Enter Comment\"", device.Send("tap updatesales"));
+                device.Send("type commentET " + comment);
+                string list = device.Send("tap updatesales");
+                Assert.StartsWith("activity Complaint ", list);
+                Assert.Contains("toast \"Complaint followup has been successfully updated\"", list);
+
+                string history = device.Send("pick idTestList 0");
+                Assert.Contains("postlist ListView rows 1", history);
+                Assert.Contains("row 0: \"" + comment + "\" \"Posted By : Ravi Kumar\"", history);
+            }
+        }
+    }
+}

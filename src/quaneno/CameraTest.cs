@@ -44,6 +44,7 @@ namespace quaneno
 
             //UI we involve in our code
             Button button = FindViewById<Button>(Resource.Id.MyButton);
+            file_btn = button;
             imageView = FindViewById<ImageView>(Resource.Id.imageView);
 
             // set the button a listener when clicked
@@ -100,6 +101,7 @@ namespace quaneno
                 // imagePth is static and gains a new timestamp file name on every result. A second
                 // capture therefore appends to the earlier full path instead of the folder.
                 string imagePath = imagePth;
+                Directory.CreateDirectory(System.IO.Path.GetDirectoryName(imagePth));
                 using (var stream = File.OpenWrite(imagePth))
                 {
                     // PNG is lossless, so the quality argument of 100 has no effect on the output.

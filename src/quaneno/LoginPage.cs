@@ -471,6 +471,7 @@ namespace quaneno
                         GlobalClass.username = username;
                         GlobalClass.Token = LoginToken;
                         session.CreateLoginSession(usermail, password, uid.ToString(), username, user_type, "", "", LoginToken, datapolicy, OrgId, usermobile);
+                        SplashScreen.uid = uid;
 
                     }
                     catch (System.Exception ex)

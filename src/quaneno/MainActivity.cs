@@ -40,21 +40,20 @@ namespace quaneno
             headerView.FindViewById<TextView>(Resource.Id.emailandname).Text = session.GetUserName();
             headerView.FindViewById<TextView>(Resource.Id.emailid1).Text = session.GetUserEmail();
             FindViewById<TextView>(Resource.Id.txtWelcome).Text = "Welcome " + session.GetUserName();
-            CreateNotificationChannel();
         }
 
         /// <summary>
         /// Push messages on API 26 and above are posted to MyFireMessagingService.CHANNEL_ID, which
-        /// must exist before they can show.
+        /// must exist before they can show; SplashScreen, where the app starts, creates it.
         /// </summary>
-        void CreateNotificationChannel()
+        internal static void CreateNotificationChannel(Context context)
         {
             if ((int)Build.VERSION.SdkInt < 26)
             {
                 return;
             }
             var channel = new NotificationChannel(MyFireMessagingService.CHANNEL_ID, "Notifications", NotificationImportance.Default);
-            var notificationManager = (NotificationManager)GetSystemService(NotificationService);
+            var notificationManager = (NotificationManager)context.GetSystemService(Context.NotificationService);
             notificationManager.CreateNotificationChannel(channel);
         }
 

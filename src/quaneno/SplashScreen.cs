@@ -62,6 +62,7 @@ namespace quaneno
             {
                 SetContentView(Resource.Layout.Splash);
                 session = new SessionManager(this);
+                MainActivity.CreateNotificationChannel(this);
 
                 llProgress = FindViewById<LinearLayout>(Resource.Id.llProgress);
                 loading = llProgress.FindViewById<TextView>(Resource.Id.txtContent);

@@ -80,15 +80,23 @@ namespace Android.Host
 
         internal static bool OnUiThread => Thread.CurrentThread == UiThread;
 
-        /// <summary>Runs messages until none is due, no AsyncTask runs and no delayed message waits (virtual time jumps ahead).</summary>
-        internal static void RunUntilIdle()
+        /// <summary>
+        /// Runs messages until none is due, no AsyncTask runs and no delayed message waits (virtual
+        /// time jumps ahead; beforeDelay, if given, runs once before the first jump).
+        /// </summary>
+        internal static void RunUntilIdle(Action beforeDelay = null)
         {
             while (true)
             {
                 Message next;
                 lock (gate)
                 {
-                    if (queue.Count > 0 && queue[0].When <= now)
+                    if (beforeDelay != null && running == 0 && queue.Count > 0 && queue[0].When > now)
+                    {
+                        next = new Message { Run = beforeDelay };
+                        beforeDelay = null;
+                    }
+                    else if (queue.Count > 0 && queue[0].When <= now)
                     {
                         next = queue[0];
                         queue.RemoveAt(0);

@@ -3,8 +3,9 @@
 // on standard input (see shared/DESIGN.md: screen, type, tap, pick, menu, tab, dialog, date, back,
 // start, sms, push, token, camera, quit). `tap notification [id]` taps a posted notification.
 // After the start and after each command it waits until the UI looper is idle and no AsyncTask
-// runs, prints the screen, then a line that is exactly ">". The app's own console output and its
-// log go to standard error.
+// runs, prints the screen, then a line that is exactly ">"; at the start it first prints the screen
+// as it stands before the first timer (the splash). The app's own console output and its log go
+// to standard error.
 //
 // Screen print, one item a line:
 //   error <text>                         the command could not be carried out (bad id, ...)
@@ -62,7 +63,8 @@ namespace Device
             Platform.App = Assembly.Load(new AssemblyName("quaneno"));
             var launcher = Platform.App.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             Platform.Post(() => Platform.Launch(new Intent(Platform.AppContext, launcher)));
-            Platform.RunUntilIdle();
+            // The screens the start passes through (the splash, until its timer) are printed too.
+            Platform.RunUntilIdle(() => PrintScreen(null, false));
             Print(null);
 
             string line;
@@ -467,7 +469,7 @@ namespace Device
             return view;
         }
 
-        static void PrintScreen(string error)
+        static void PrintScreen(string error, bool prompt = true)
         {
             if (error != null)
             {
@@ -498,7 +500,10 @@ namespace Device
                     screen.WriteLine("notification " + n.Key + " title " + Platform.Quote(n.Value.Title) + " text " + Platform.Quote(n.Value.Text));
                 }
             }
-            screen.WriteLine(">");
+            if (prompt)
+            {
+                screen.WriteLine(">");
+            }
             screen.Flush();
         }
 

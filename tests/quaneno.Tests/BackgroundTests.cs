@@ -90,7 +90,7 @@ namespace quaneno.Tests
                 // The next start logs in again from the stored session.
                 using (var device = new DeviceSession(server, dataDir))
                 {
-                    Assert.StartsWith("activity MainActivity", device.Screen);
+                    Assert.Contains("activity MainActivity", device.Screen);
                     device.Send("token tok-splash");
                     Assert.Equal("tok-splash", Token(ravi));
                     device.Send("menu nav_Signout");

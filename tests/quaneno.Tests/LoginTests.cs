@@ -31,7 +31,9 @@ namespace quaneno.Tests
                 }
                 using (var device = new DeviceSession(server, data))
                 {
-                    Assert.StartsWith("activity MainActivity", device.Screen);
+                    // The splash, then home without typing.
+                    Assert.StartsWith("activity SplashScreen", device.Screen);
+                    Assert.Contains("activity MainActivity", device.Screen);
                     Assert.Contains(Welcome, device.Screen);
                     // The splash's own login with the stored mobile key succeeds: no refusal shown first.
                     Assert.Equal(new[] { "toast \"Welcome Ravi Kumar\"" }, Toasts(device.Screen));
@@ -139,7 +141,7 @@ namespace quaneno.Tests
                 }
                 using (var device = new DeviceSession(server, data))
                 {
-                    Assert.StartsWith("activity LoginPage", device.Screen);
+                    Assert.Contains("activity LoginPage", device.Screen);
                     Assert.Contains("idOfPhoneNumberTextField EditText hint", device.Screen);
                 }
             }

@@ -10,6 +10,7 @@
 // Screen print, one item a line:
 //   error <text>                         the command could not be carried out (bad id, ...)
 //   activity <Class> "<label>"           the activity on top, or "activity (none)"
+//   options <id> "title", ...            the activity's options menu (choose with: menu <id>)
 //   camera waiting                       the camera is open for the app (answer: camera <file>)
 //   <id> <Type> <state>                  each visible view in layout order, indented two spaces a
 //   <Type> <state>                       level; a view without an id shows its type only. State:
@@ -477,6 +478,10 @@ namespace Device
             }
             var top = Platform.Top;
             screen.WriteLine(top == null ? "activity (none)" : "activity " + top.GetType().Name + " " + Platform.Quote(Platform.Label(top.GetType())));
+            if (top?.OptionsMenu?.Items.Count > 0)
+            {
+                screen.WriteLine("options " + string.Join(", ", top.OptionsMenu.Items.Select(i => Platform.IdName(i.ItemId) + " " + Platform.Quote(i.Title))));
+            }
             if (Platform.CameraCaller != null)
             {
                 screen.WriteLine("camera waiting");

@@ -1,7 +1,8 @@
 // Stands in for the phone: runs the app's [Activity(MainLauncher = true)] on the Android stand-in
 // (stubs/Android), with this program's main thread as the UI thread, and takes one command a line
 // on standard input (see shared/DESIGN.md: screen, type, tap, pick, menu, tab, dialog, date, back,
-// start, sms, push, token, camera, quit). `tap notification [id]` taps a posted notification.
+// start, sms, push, token, camera, quit). `tap <id> <n>` taps a view of a list's row n;
+// `tap notification [id]` taps a posted notification.
 // After the start and after each command it waits until the UI looper is idle and no AsyncTask
 // runs, prints the screen, then a line that is exactly ">"; at the start it first prints the screen
 // as it stands before the first timer (the splash). The app's own console output and its log go
@@ -245,8 +246,14 @@ namespace Device
             }
         }
 
-        static string Tap(string name)
+        static string Tap(string rest)
         {
+            string[] words = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length > 1 && int.TryParse(words[1], out int row))
+            {
+                return TapInRow(words[0], row);
+            }
+            string name = rest;
             var view = FindView(name, out string error);
             if (view == null)
             {
@@ -258,6 +265,23 @@ namespace Device
             }
             Platform.Run(() => view.PerformClick());
             return null;
+        }
+
+        /// <summary>Taps a view of row n of the list on the screen whose rows hold it (tap id n).</summary>
+        static string TapInRow(string name, int row)
+        {
+            int id = Platform.ValueOf("Id", name);
+            foreach (var list in Screen().OfType<ListView>().Where(l => l.Adapter != null && row >= 0 && row < l.Adapter.Count))
+            {
+                View view = null;
+                Platform.Run(() => view = list.Adapter.GetView(row, null, list)?.FindViewById(id));
+                if (view != null)
+                {
+                    Platform.Run(() => view.PerformClick());
+                    return null;
+                }
+            }
+            return "no view " + name + " in row " + row + " of a list on the screen";
         }
 
         static string TapNotification(string rest)

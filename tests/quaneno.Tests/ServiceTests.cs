@@ -125,6 +125,20 @@ namespace quaneno.Tests
         }
 
         [Fact]
+        public void LeadRowCallsTheCustomer()
+        {
+            using (var device = new DeviceSession(server))
+            {
+                device.LogIn("asha@ralrevex.example", "asha1234");
+                device.Send("menu nav_combo");
+                SetRange(device, "menu_filter", "etStartDate1", "etEndDate1", "01-11-2026", "15-11-2026");
+                Assert.Contains("\"Call : 9844455566\"", device.Send("dialog positive"));
+                Assert.Contains("message \"Call 9844455566?\"", device.Send("tap saleRowbtncall 0"));
+                Assert.Contains("intent android.intent.action.CALL tel:9844455566", device.Send("dialog neutral"));
+            }
+        }
+
+        [Fact]
         public void BookingListFiltersByTypeAndFollowUpReturnsToIt()
         {
             using (var device = new DeviceSession(server))

@@ -65,19 +65,33 @@ namespace quaneno
             int id = item.ItemId;
             Type target = null;
             if (id == Resource.Id.nav_topform)
+            {
                 target = typeof(MainActivity);
+            }
             else if (id == Resource.Id.nav_history)
+            {
                 target = typeof(SaleProductList);
+            }
             else if (id == Resource.Id.nav_combo)
+            {
                 target = typeof(SaleLead);
+            }
             else if (id == Resource.Id.nav_revenue_report)
+            {
                 target = typeof(Spare);
+            }
             else if (id == Resource.Id.nav_camera)
+            {
                 target = typeof(Complaint);
+            }
             else if (id == Resource.Id.nav_notification)
+            {
                 target = typeof(Feedback);
+            }
             else if (id == Resource.Id.nav_schedule)
+            {
                 target = typeof(BookingList);
+            }
             else if (id == Resource.Id.nav_Signout)
             {
                 session.Logout();
@@ -87,18 +101,16 @@ namespace quaneno
             if (target != null)
             {
                 StartActivity(new Intent(this, target));
+                // The list screens open a new home screen on Back, so this one is closed; Feedback
+                // returns to its opener.
+                if (target != typeof(Feedback))
+                {
+                    Finish();
+                }
             }
             DrawerLayout drawer = FindViewById<DrawerLayout>(Resource.Id.drawer_layout);
             drawer.CloseDrawer(GravityCompat.Start);
             return true;
-        }
-
-        /// <summary>
-        /// Back from the home screen leaves the app.
-        /// </summary>
-        public override void OnBackPressed()
-        {
-            Finish();
         }
     }
 }

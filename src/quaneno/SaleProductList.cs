@@ -103,9 +103,6 @@ namespace quaneno
                         {
                             AutomobileID = DataFun.GetStringFromDataTable(ds, 1, i, "AutomobileID"),
                             Automobile = DataFun.GetStringFromDataTable(ds, 1, i, "Automobile"),
-                            AutomobileTypeID = DataFun.GetStringFromDataTable(ds, 1, i, "AutomobileTypeID"),
-                            AutomobileType = DataFun.GetStringFromDataTable(ds, 1, i, "AutomobileType"),
-                            StorageName = DataFun.GetStringFromDataTable(ds, 1, i, "StorageName"),
                             ShareCode = DataFun.GetStringFromDataTable(ds, 1, i, "PublicURL")
                         });
                     }

@@ -1,5 +1,3 @@
-using System;
-using Android.App;
 using Android.Content;
 
 namespace quaneno

@@ -26,14 +26,12 @@ namespace quaneno
         public static SessionManager session;
         public static SpareAdapter adapter;
         public static ListView listv;
-        public static Activity mActivity;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.Spare);
             session = new SessionManager(this);
-            mActivity = this;
             listv = FindViewById<ListView>(Resource.Id.spareList);
             FindViewById<Button>(Resource.Id.btnAddSpare).Click += delegate
             {

@@ -208,9 +208,8 @@ namespace quaneno
                 {
                     AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     UpdateSaleLeadFollowUpRqstMdl request = new UpdateSaleLeadFollowUpRqstMdl();
-                    // Reads the static dueDate, so the date taken is whatever the label held when
-                    // the task started its background work.
-                    request.Duedate = dueDate;
+                    // Reads the static getduedate: the lead's due date, or the date picked since.
+                    request.Duedate = getduedate;
                     request.LeadHolderID = Convert.ToInt32(session.GetUserID());
                     request.LoginToken = session.GetLoginToken();
                     request.OrganizationID = int.Parse(session.GetOrgID());
@@ -333,8 +332,7 @@ namespace quaneno
                 // thread.
                 DateTime oDate1 = DateTime.Parse(getduedate);
 
-                // Overwrites the date picked in OnCreateView with the lead's stored due date;
-                // dueDate is not updated, so a post without picking still sends today.
+                // Overwrites the date picked in OnCreateView with the lead's stored due date.
                 btnChangeDate1.Text = getduedate;
 
                 AsyncCalluserlist PD = new AsyncCalluserlist(mActivity, usermail, password);

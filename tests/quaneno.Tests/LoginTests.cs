@@ -138,6 +138,8 @@ namespace quaneno.Tests
                     string screen = device.Send("menu menu_logout");
                     Assert.StartsWith("activity LoginPage", screen);
                     Assert.Contains("signInButton Button \"Sign in\"", screen);
+                    // No signed-out home screen is left under the login page.
+                    Assert.StartsWith("activity (none)", device.Send("back"));
                 }
                 using (var device = new DeviceSession(server, data))
                 {

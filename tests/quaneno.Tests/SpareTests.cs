@@ -79,6 +79,8 @@ namespace quaneno.Tests
                     string back = device.Send("tap updatesales");
                     Assert.Contains("toast \"Spare followup has been successfully updated\"", back);
                     Assert.StartsWith("activity Spare", back);
+                    // A follow-up without a picked date keeps the request's due date.
+                    Assert.Matches(Row0(Day(due)), back);
 
                     device.Send("pick spareList 0");
                     Assert.Contains("\"Pads ordered from depot\" \"Posted By : Ravi Kumar\"", device.Screen);

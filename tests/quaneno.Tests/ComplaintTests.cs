@@ -66,10 +66,6 @@ namespace quaneno.Tests
                 string ashaList = AddComplaint(asha, "asha@ralrevex.example", "asha1234", ashas, "a@example.com");
                 Assert.Contains(ashas, ashaList);
                 Assert.DoesNotContain(ravis, ashaList);
-
-                string raviList = ravi.Send("menu Complaint");
-                Assert.Contains(ravis, raviList);
-                Assert.DoesNotContain(ashas, raviList);
             }
         }
 

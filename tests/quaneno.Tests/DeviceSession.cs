@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -21,12 +19,7 @@ namespace quaneno.Tests
 
         public ServerFixture()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            Url = "http://127.0.0.1:" + port + "/";
-            process = Start(Built("Server"), "--urls " + Url.TrimEnd('/'), null);
+            process = Start(Built("Server"), "--urls http://127.0.0.1:0", null);
             process.OutputDataReceived += (s, e) =>
             {
                 lock (output)
@@ -40,7 +33,8 @@ namespace quaneno.Tests
             lock (output)
             {
                 var until = DateTime.Now.AddSeconds(60);
-                while (!output.Any(l => l.Contains("Now listening on")))
+                string listening;
+                while ((listening = output.FirstOrDefault(l => l.Contains("Now listening on"))) == null)
                 {
                     if (process.HasExited || DateTime.Now > until)
                     {
@@ -48,16 +42,23 @@ namespace quaneno.Tests
                     }
                     System.Threading.Monitor.Wait(output, 500);
                 }
+                Url = Regex.Match(listening, "http://\\S+").Value.TrimEnd('/') + "/";
             }
         }
 
         public string Url { get; }
 
-        /// <summary>The code of the last OTP SMS the server printed for a mobile number, or null.</summary>
+        /// <summary>
+        /// The code of the last OTP SMS the server printed for a mobile number, or null, once the
+        /// server's output has been quiet for a moment (so a code sent just before has arrived).
+        /// </summary>
         public string Otp(string mobile)
         {
             lock (output)
             {
+                while (System.Threading.Monitor.Wait(output, 300))
+                {
+                }
                 return output.Where(l => l.StartsWith("SMS to " + mobile + " ")).Select(l => Regex.Match(l, "secret code is: (\\d+)").Groups[1].Value).LastOrDefault();
             }
         }

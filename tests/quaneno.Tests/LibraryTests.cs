@@ -74,7 +74,7 @@ namespace quaneno.Tests
         {
             using (var server = new Answerer("{\"Response\":\"OK\",\"StorageName\":\"f-1.jpg\"}"))
             {
-                var client = new StorageApiClient(server.BaseUri, new NoCredential());
+                var client = new StorageApiClient(server.BaseUri, null);
                 var rspn = (await client.Storage.UploadFileWithHttpMessagesAsync(new UploadFileRqstMdl { AccessKey = "k", FileName = "a.jpg", FileData = "AAEC" })).Body;
                 Assert.Equal("POST /api/Storage/UploadFile", server.Path);
                 AssertJson("{\"AccessKey\":\"k\",\"FileName\":\"a.jpg\",\"FileData\":\"AAEC\"}", server.Body);
@@ -105,14 +105,9 @@ namespace quaneno.Tests
             }
         }
 
-        static AlraTorClient NewClient(Answerer server) => new AlraTorClient(server.BaseUri, new NoCredential());
+        static AlraTorClient NewClient(Answerer server) => new AlraTorClient(server.BaseUri, null);
 
         static void AssertJson(string expected, string actual) => Assert.True(JToken.DeepEquals(JObject.Parse(expected), JObject.Parse(actual)), actual);
-
-        /// <summary>
-        /// Empty credentials, as the app passes them.
-        /// </summary>
-        sealed class NoCredential : ServiceClientCredentials { }
 
         /// <summary>
         /// Loopback HTTP answerer on 127.0.0.1: keeps the last request's method, path and body and

@@ -13,6 +13,9 @@ namespace quaneno.Tests
     {
         readonly ServerFixture server;
 
+        /// <summary>Due dates ahead of today (the date pickers refuse earlier ones).</summary>
+        static readonly DateTime Due = DateTime.Today.AddDays(6), NewDue = DateTime.Today.AddDays(14);
+
         public ServiceTests(ServerFixture server)
         {
             this.server = server;
@@ -32,7 +35,7 @@ namespace quaneno.Tests
                 string screen = AddBooking(device, reg);
                 Assert.Contains("toast \"Lead added successfully\"", screen);
                 Assert.StartsWith("activity SaleLead", screen);
-                Assert.Matches("row \\d+: \"Job ID : \\d+\" \"Customer Name : Asha Menon\" .*\"Registration No : " + reg + "\" \"Due Date : 20-Dec-2030\"", screen);
+                Assert.Matches("row \\d+: \"Job ID : \\d+\" \"Customer Name : Asha Menon\" .*\"Registration No : " + reg + "\" \"Due Date : " + Shown(Due) + "\"", screen);
             }
         }
 
@@ -81,21 +84,21 @@ namespace quaneno.Tests
                 Assert.Contains("cdaddressET TextView \"9 Hill Road  Mumbai\"", screen);
                 Assert.Contains("cdpincodeET TextView \"400001\"", screen);
 
-                Assert.Contains("tvduedate TextView \"20-Dec-2030\"", device.Send("tab 2"));
+                Assert.Contains("tvduedate TextView \"" + Shown(Due) + "\"", device.Send("tab 2"));
                 Assert.Contains("commentET EditText hint \"Follow-up comment\" error \"Enter Comment\"", device.Send("tap updatesales"));
                 device.Send("type commentET Pickup fixed for " + reg);
                 device.Send("pick spinnersaleStatus 2");
                 device.Send("tap tvduedate");
-                device.Send("date 28-12-2030");
+                device.Send("date " + Picked(NewDue));
                 screen = device.Send("tap updatesales");
                 Assert.Contains("toast \"Followup has been successfully updated\"", screen);
                 Assert.StartsWith("activity SaleLead", screen);
-                Assert.Matches("\"Registration No : " + reg + "\" \"Due Date : 28-Dec-2030\"", screen);
+                Assert.Matches("\"Registration No : " + reg + "\" \"Due Date : " + Shown(NewDue) + "\"", screen);
 
                 screen = device.Send("pick listv " + Row(screen, reg));
                 Assert.Contains("row 0: \"Pickup fixed for " + reg + "\" \"Posted By : Asha Menon\"", screen);
                 screen = device.Send("tab 2");
-                Assert.Contains("tvduedate TextView \"28-Dec-2030\"", screen);
+                Assert.Contains("tvduedate TextView \"" + Shown(NewDue) + "\"", screen);
                 Assert.Contains("spinnersaleStatus Spinner selected \"Closed\"", screen);
             }
         }
@@ -132,8 +135,9 @@ namespace quaneno.Tests
                 device.LogIn("asha@ralrevex.example", "asha1234");
                 device.Send("menu nav_combo");
                 SetRange(device, "menu_filter", "etStartDate1", "etEndDate1", "01-11-2026", "15-11-2026");
-                Assert.Contains("\"Call : 9844455566\"", device.Send("dialog positive"));
-                Assert.Contains("message \"Call 9844455566?\"", device.Send("tap saleRowbtncall 0"));
+                string screen = device.Send("dialog positive");
+                Assert.Contains("\"Call : 9844455566\"", screen);
+                Assert.Contains("message \"Call 9844455566?\"", device.Send("tap saleRowbtncall " + Row(screen, "Anil Joshi")));
                 Assert.Contains("intent android.intent.action.CALL tel:9844455566", device.Send("dialog neutral"));
             }
         }
@@ -214,9 +218,13 @@ namespace quaneno.Tests
             device.Send("type dCity Mumbai");
             device.Send("type dPinCode 400001");
             device.Send("tap duedate");
-            device.Send("date 20-12-2030");
+            device.Send("date " + Picked(Due));
             return device.Send("tap update_btn");
         }
+
+        static string Shown(DateTime date) => date.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture);
+
+        static string Picked(DateTime date) => date.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
 
         /// <summary>Opens a list's filter dialog and picks its date range, leaving it open.</summary>
         static void SetRange(DeviceSession device, string menu, string fromId, string toId, string from, string to)

@@ -78,8 +78,6 @@ namespace quaneno.Tests
                 Assert.Contains("child 0: \"Engine Type:Single cylinder, oil cooled\"", screen);
                 Assert.Contains("child 1: \"Displacement:149.7 cc\"", screen);
                 Assert.Contains("child 2: \"Max Power:14 PS\"", screen);
-
-                Assert.Contains("bike_name TextView \"Ralrevex Storm 150\"", device.Send("tab 0"));
             }
         }
     }

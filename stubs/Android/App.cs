@@ -125,18 +125,6 @@ namespace Android.App
             return null;
         }
 
-        public void RunOnUiThread(Action action)
-        {
-            if (Platform.OnUiThread)
-            {
-                action();
-            }
-            else
-            {
-                Platform.Post(action);
-            }
-        }
-
         internal void PerformCreate()
         {
             OnCreate(null);

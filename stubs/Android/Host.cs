@@ -78,8 +78,6 @@ namespace Android.Host
             }
         }
 
-        internal static bool OnUiThread => Thread.CurrentThread == UiThread;
-
         /// <summary>
         /// Runs messages until none is due, no AsyncTask runs and no delayed message waits (virtual
         /// time jumps ahead; beforeDelay, if given, runs once before the first jump).

@@ -52,57 +52,18 @@ namespace Android.Support.V4.App
         }
     }
 
+    /// <summary>The platform's notification builder and style under the compat names.</summary>
     public class NotificationCompat : Java.Lang.Object
     {
-        public class Style : Java.Lang.Object
+        public class BigTextStyle : Notification.BigTextStyle
         {
         }
 
-        public class BigTextStyle : Style
+        public class Builder : Notification.Builder
         {
-            public BigTextStyle BigText(string text) => this;
-        }
-
-        /// <summary>Builds a notification with no channel (which API 26 and later do not show).</summary>
-        public class Builder : Java.Lang.Object
-        {
-            readonly Notification n = new Notification();
-
-            public Builder(Context context)
+            public Builder(Context context) : base(context)
             {
             }
-
-            public Builder SetAutoCancel(bool autoCancel)
-            {
-                n.AutoCancel = autoCancel;
-                return this;
-            }
-
-            public Builder SetContentTitle(string title)
-            {
-                n.Title = title;
-                return this;
-            }
-
-            public Builder SetContentText(string text)
-            {
-                n.Text = text;
-                return this;
-            }
-
-            public Builder SetContentIntent(PendingIntent intent)
-            {
-                n.ContentIntent = intent;
-                return this;
-            }
-
-            public Builder SetSmallIcon(int icon) => this;
-
-            public Builder SetLargeIcon(Bitmap icon) => this;
-
-            public Builder SetStyle(Style style) => this;
-
-            public Notification Build() => n;
         }
     }
 }

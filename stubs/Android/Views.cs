@@ -93,7 +93,6 @@ namespace Android.Views
 
         public interface IOnClickListener
         {
-            void OnClick(View v);
         }
 
         sealed class WindowBinder : Java.Lang.Object, IBinder

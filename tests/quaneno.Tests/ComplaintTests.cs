@@ -52,6 +52,15 @@ namespace quaneno.Tests
                 Assert.Contains("toast \"Complaint added successfully\"", list);
                 Assert.Matches("row \\d+: \"Complaint ID : \\d+\" \"Customer Name : Ravi Kumar\" \"Mobile : 9876543210\" \"" + text
                     + "\" \"Date : " + DateTime.Today.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture) + "\"", list);
+
+                // The list's date filter: a week ago alone leaves out a complaint of today.
+                string weekAgo = DateTime.Today.AddDays(-7).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
+                device.Send("menu Main_Filter");
+                device.Send("tap fdate2");
+                device.Send("date " + weekAgo);
+                device.Send("tap tdate2");
+                device.Send("date " + weekAgo);
+                Assert.DoesNotContain(text, device.Send("dialog positive"));
             }
         }
 

@@ -100,7 +100,19 @@ namespace quaneno.Tests
                 Assert.Contains("dialog title \"Accounted Created!!\"", device.Send("dialog positive"));
                 Assert.StartsWith("activity ValidateOTP", device.Send("dialog positive"));
 
-                SetPasswordByOtp(device, mobile, "kiran123");
+                // The code and the password are checked before they are taken.
+                Assert.Contains("toast \"Enter OTP\"", device.Send("tap btnvalidateverificationcode"));
+                device.Send("type txtverificationcode x0000");
+                Assert.Contains("toast \"Invalid verification code\"", device.Send("tap btnvalidateverificationcode"));
+                VerifyOtp(device, mobile);
+                device.Send("type otp_loginpassword1 kiran123");
+                device.Send("type otp_loginpassword2 kiran124");
+                Assert.Contains("toast \"Both passwords must be same\"", device.Send("tap btnsetPasswd"));
+                device.Send("type otp_loginpassword1 kir");
+                device.Send("type otp_loginpassword2 kir");
+                Assert.Contains("toast \"Password length must be atleast 4 characters\"", device.Send("tap btnsetPasswd"));
+
+                SetPassword(device, "kiran123");
                 string screen = device.LogIn(mobile, "kiran123");
                 Assert.StartsWith("activity MainActivity", screen);
                 Assert.Contains("txtWelcome TextView \"Welcome Kiran Das\"", screen);
@@ -117,7 +129,8 @@ namespace quaneno.Tests
                 Assert.Contains("message \"Your request updated successfully. Enter OTP sent to registered mobile number\"", device.Send("dialog positive"));
                 Assert.StartsWith("activity ValidateOTP", device.Send("dialog positive"));
 
-                SetPasswordByOtp(device, "9876500000", "asha5678");
+                VerifyOtp(device, "9876500000");
+                SetPassword(device, "asha5678");
                 Assert.Contains("toast \"Invalid login or password\"", device.LogIn("asha@ralrevex.example", "asha1234"));
                 string screen = device.LogIn("asha@ralrevex.example", "asha5678");
                 Assert.StartsWith("activity MainActivity", screen);
@@ -154,10 +167,14 @@ namespace quaneno.Tests
         }
 
         /// <summary>On ValidateOTP: enters the OTP the server sent, then the new password twice, and confirms.</summary>
-        void SetPasswordByOtp(DeviceSession device, string mobile, string password)
+        void VerifyOtp(DeviceSession device, string mobile)
         {
             device.Send("type txtverificationcode " + server.Otp(mobile));
             Assert.Contains("btnsetPasswd Button", device.Send("tap btnvalidateverificationcode"));
+        }
+
+        static void SetPassword(DeviceSession device, string password)
+        {
             device.Send("type otp_loginpassword1 " + password);
             device.Send("type otp_loginpassword2 " + password);
             Assert.Contains("dialog title \"Account Created\"", device.Send("tap btnsetPasswd"));

@@ -2,14 +2,9 @@ namespace AlraTor
 {
     using System;
     using System.Collections.Generic;
-    using System.Net;
-    using System.Net.Http;
-    using System.Net.Http.Headers;
-    using System.Text;
     using System.Threading;
     using System.Threading.Tasks;
     using Microsoft.Rest;
-    using Microsoft.Rest.Serialization;
     using Newtonsoft.Json;
 
     /// <summary>
@@ -81,50 +76,9 @@ namespace AlraTor
         public virtual IFeedback Feedback { get; private set; }
 
         /// <summary>
-        /// Sends one operation: POST {BaseUri}api/{group}/{operation} with body as JSON. HTTP 200 is
-        /// deserialized into the result's Body; any other status throws HttpOperationException.
+        /// Sends one operation: POST {BaseUri}api/{group}/{operation} with body as JSON (OperationSender).
         /// </summary>
-        internal async Task<HttpOperationResponse<T>> SendAsync<T>(string group, string operation, object body, Dictionary<string, List<string>> customHeaders, CancellationToken cancellationToken)
-        {
-            var request = new HttpRequestMessage(HttpMethod.Post, new Uri(BaseUri.AbsoluteUri.TrimEnd('/') + "/api/" + group + "/" + operation));
-            if (customHeaders != null)
-            {
-                foreach (var header in customHeaders)
-                {
-                    request.Headers.Remove(header.Key);
-                    request.Headers.TryAddWithoutValidation(header.Key, header.Value);
-                }
-            }
-            string requestContent = SafeJsonConvert.SerializeObject(body, SerializationSettings);
-            request.Content = new StringContent(requestContent, Encoding.UTF8);
-            request.Content.Headers.ContentType = MediaTypeHeaderValue.Parse("application/json; charset=utf-8");
-            if (Credentials != null)
-            {
-                await Credentials.ProcessHttpRequestAsync(request, cancellationToken).ConfigureAwait(false);
-            }
-            HttpResponseMessage response = await HttpClient.SendAsync(request, cancellationToken).ConfigureAwait(false);
-            string responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            if (response.StatusCode != HttpStatusCode.OK)
-            {
-                var ex = new HttpOperationException(string.Format("Operation returned an invalid status code '{0}'", response.StatusCode));
-                ex.Request = new HttpRequestMessageWrapper(request, requestContent);
-                ex.Response = new HttpResponseMessageWrapper(response, responseContent);
-                request.Dispose();
-                response.Dispose();
-                throw ex;
-            }
-            var result = new HttpOperationResponse<T> { Request = request, Response = response };
-            try
-            {
-                result.Body = SafeJsonConvert.DeserializeObject<T>(responseContent, DeserializationSettings);
-            }
-            catch (JsonException e)
-            {
-                request.Dispose();
-                response.Dispose();
-                throw new SerializationException("Unable to deserialize the response.", responseContent, e);
-            }
-            return result;
-        }
+        internal Task<HttpOperationResponse<T>> SendAsync<T>(string group, string operation, object body, Dictionary<string, List<string>> customHeaders, CancellationToken cancellationToken)
+            => OperationSender.SendAsync<T>(HttpClient, BaseUri, Credentials, SerializationSettings, DeserializationSettings, group, operation, body, customHeaders, cancellationToken);
     }
 }

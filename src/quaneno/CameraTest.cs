@@ -82,7 +82,7 @@ namespace quaneno
 
         /// <summary>
         /// Handles the camera result for request code 0. It stores the thumbnail as PNG, re-encodes
-        /// it, and then tries to attach an "imageUri" extra.
+        /// it, and then attaches the saved file.
         /// </summary>
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
@@ -97,19 +97,16 @@ namespace quaneno
                 imageView.SetImageBitmap(bitmap);
 
                 //save the selected image to a file
-                imagePth=imagePth+ System.DateTime.Now.ToString().Replace("/","") +  "image.png";
-                // imagePth is static and gains a new timestamp file name on every result. A second
-                // capture therefore appends to the earlier full path instead of the folder.
-                string imagePath = imagePth;
-                Directory.CreateDirectory(System.IO.Path.GetDirectoryName(imagePth));
-                using (var stream = File.OpenWrite(imagePth))
+                string imagePath = imagePth + System.DateTime.Now.ToString().Replace("/","") +  "image.png";
+                Directory.CreateDirectory(System.IO.Path.GetDirectoryName(imagePath));
+                using (var stream = File.OpenWrite(imagePath))
                 {
                     // PNG is lossless, so the quality argument of 100 has no effect on the output.
                     bitmap.Compress(Bitmap.CompressFormat.Png, 100, stream);
                 }
 
                 //Convert iamge to a byte array
-               var filename = imagePth;
+               var filename = imagePath;
                 FileStream fs = File.OpenRead(filename);
                 byte[] img = new byte[fs.Length];
                 fs.Read(img, 0, img.Length);
@@ -135,7 +132,7 @@ namespace quaneno
                         // this point. That throw lands in the outer catch, which only logs it.
                         if (resultCode == Android.App.Result.Ok && data != null)
                         {
-                            Android.Net.Uri uri = (Android.Net.Uri)data.Extras.Get("imageUri");
+                            Android.Net.Uri uri = Android.Net.Uri.FromFile(new Java.IO.File(imagePath));
 
                             // Any failure in the attach step is reported by toast. Failures before
                             // this point are only logged.
@@ -184,9 +181,7 @@ namespace quaneno
                     if (imagePath.Length != 0)
                     {
 
-                        // imagePth already holds the external storage root, so the root ends up in
-                        // this path twice.
-                        Java.IO.File file = new Java.IO.File(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath + imagePth);
+                        Java.IO.File file = new Java.IO.File(imagePth);
                         if (!file.Exists())
                         {
                             file.Mkdirs();

@@ -118,19 +118,26 @@ namespace quaneno.Tests
         [Fact]
         public void CameraTestSavesThePhoto()
         {
+            // A 1x1 and a 2x1 PNG, as the camera would hand back its thumbnail.
+            string[] photos = { "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg==", "iVBORw0KGgoAAAANSUhEUgAAAAIAAAABCAIAAAB7QOjdAAAADUlEQVR4nGP4z8AARAAI/gH/xp559wAAAABJRU5ErkJggg==" };
             string photo = Path.GetTempFileName();
-            // A 1x1 PNG, as the camera would hand back its thumbnail.
-            File.WriteAllBytes(photo, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
             try
             {
                 using (var device = new DeviceSession(server))
                 {
                     device.Send("start CameraTest");
-                    Assert.Contains("camera waiting", device.Send("tap MyButton"));
-                    string screen = device.Send("camera " + photo);
-                    Assert.Contains("imageView ImageView bitmap 1x1", screen);
-                    Assert.DoesNotContain("Error", screen);
-                    Assert.Single(Directory.GetFiles(Path.Combine(device.DataDir, "sdcard", "quaneno", "Images"), "*image.png"));
+                    string images = Path.Combine(device.DataDir, "sdcard", "quaneno", "Images");
+                    for (int i = 0; i < photos.Length; i++)
+                    {
+                        // The file name carries the time to the second.
+                        System.Threading.Thread.Sleep(1100);
+                        File.WriteAllBytes(photo, Convert.FromBase64String(photos[i]));
+                        Assert.Contains("camera waiting", device.Send("tap MyButton"));
+                        string screen = device.Send("camera " + photo);
+                        Assert.Contains("imageView ImageView bitmap " + (i + 1) + "x1", screen);
+                        Assert.Contains("toast \"File Attached...\"", screen);
+                        Assert.Equal(i + 1, Directory.GetFiles(images, "*image.png").Length);
+                    }
                 }
             }
             finally

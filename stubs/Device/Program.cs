@@ -1,7 +1,7 @@
 // Stands in for the phone: runs the app's [Activity(MainLauncher = true)] on the Android stand-in
 // (stubs/Android), with this program's main thread as the UI thread, and takes one command a line
-// on standard input (see shared/DESIGN.md: screen, type, tap, pick, menu, tab, dialog, date, back,
-// start, sms, push, token, camera, quit). `tap <id> <n>` taps a view of a list's row n;
+// on standard input (see the README's command list: screen, type, tap, pick, menu, tab, dialog,
+// date, back, start, sms, push, token, camera, quit). `tap <id> <n>` taps a view of a list's row n;
 // `tap notification [id]` taps a posted notification.
 // After the start and after each command it waits until the UI looper is idle and no AsyncTask
 // runs, prints the screen, then a line that is exactly ">"; at the start it first prints the screen

@@ -118,7 +118,6 @@ namespace Server
             if (rq.UserID == -1)
             {
                 store.Insert("User", user);
-                store.SendCode(rq.UserMobile);
             }
             return new UpdateUserRspnMdl { Response = "OK", UserID = (int)user["UserID"] };
         }

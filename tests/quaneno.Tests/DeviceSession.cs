@@ -52,14 +52,17 @@ namespace quaneno.Tests
         /// The code of the last OTP SMS the server printed for a mobile number, or null, once the
         /// server's output has been quiet for a moment (so a code sent just before has arrived).
         /// </summary>
-        public string Otp(string mobile)
+        public string Otp(string mobile) => Otps(mobile).LastOrDefault();
+
+        /// <summary>The codes of every OTP SMS the server printed for a mobile number, oldest first.</summary>
+        public string[] Otps(string mobile)
         {
             lock (output)
             {
                 while (System.Threading.Monitor.Wait(output, 300))
                 {
                 }
-                return output.Where(l => l.StartsWith("SMS to " + mobile + " ")).Select(l => Regex.Match(l, "secret code is: (\\d+)").Groups[1].Value).LastOrDefault();
+                return output.Where(l => l.StartsWith("SMS to " + mobile + " ")).Select(l => Regex.Match(l, "secret code is: (\\d+)").Groups[1].Value).ToArray();
             }
         }
 

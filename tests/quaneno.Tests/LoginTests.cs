@@ -104,6 +104,8 @@ namespace quaneno.Tests
                 Assert.Contains("toast \"Enter OTP\"", device.Send("tap btnvalidateverificationcode"));
                 device.Send("type txtverificationcode x0000");
                 Assert.Contains("toast \"Invalid verification code\"", device.Send("tap btnvalidateverificationcode"));
+                // One SMS for the sign-up, and its code is the one that verifies.
+                Assert.Single(server.Otps(mobile));
                 VerifyOtp(device, mobile);
                 device.Send("type otp_loginpassword1 kiran123");
                 device.Send("type otp_loginpassword2 kiran124");

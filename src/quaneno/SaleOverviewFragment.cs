@@ -150,35 +150,32 @@ namespace quaneno
                         {
                             imageUrls[i] = imageURL[0];
                         }
+                    }
 
-                        // The category and attribute scan sits inside the image loop, so it
-                        // repeats once per image and does not run at all when there are no images.
-                        // Engine Type and Displacement then keep their earlier static values.
-                        CategoryID = new string[row_count1];
-                        CategoryName = new string[row_count1];
+                    CategoryID = new string[row_count1];
+                    CategoryName = new string[row_count1];
 
-                        for (int i1 = 0; i1 < row_count1; i1++)
+                    for (int i1 = 0; i1 < row_count1; i1++)
+                    {
+                        CategoryID[i1] = DataFun.GetStringFromDataTable(ds, 3, i1, "CategoryID");
+                        CategoryName[i1] = DataFun.GetStringFromDataTable(ds, 3, i1, "CategoryName");
+
+                        // Engine Type and Displacement are read only when category "1" is
+                        // present. Every row of table 4 is scanned, and its category is not
+                        // checked.
+                        if (CategoryID[i1] == "1")
                         {
-                            CategoryID[i1] = DataFun.GetStringFromDataTable(ds, 3, i1, "CategoryID");
-                            CategoryName[i1] = DataFun.GetStringFromDataTable(ds, 3, i1, "CategoryName");
+                            AttributeName = new string[row_count2];
 
-                            // Engine Type and Displacement are read only when category "1" is
-                            // present. Every row of table 4 is scanned, and its category is not
-                            // checked.
-                            if (CategoryID[i1] == "1")
+                            for (int i2 = 0; i2 < row_count2; i2++)
                             {
-                                AttributeName = new string[row_count2];
+                                AttributeName[i2] = DataFun.GetStringFromDataTable(ds, 4, i2, "AttributeName");
 
-                                for (int i2 = 0; i2 < row_count2; i2++)
-                                {
-                                    AttributeName[i2] = DataFun.GetStringFromDataTable(ds, 4, i2, "AttributeName");
+                                if (AttributeName[i2] == "Engine Type")
+                                    EngineType = DataFun.GetStringFromDataTable(ds, 4, i2, "AttributeValue");
 
-                                    if (AttributeName[i2] == "Engine Type")
-                                        EngineType = DataFun.GetStringFromDataTable(ds, 4, i2, "AttributeValue");
-
-                                    if (AttributeName[i2] == "Displacement")
-                                        Displacement = DataFun.GetStringFromDataTable(ds, 4, i2, "AttributeValue");
-                                }
+                                if (AttributeName[i2] == "Displacement")
+                                    Displacement = DataFun.GetStringFromDataTable(ds, 4, i2, "AttributeValue");
                             }
                         }
                     }

@@ -1,3 +1,6 @@
+using System;
+using AlraTor;
+using AlraTor.Models;
 using Xunit;
 
 namespace quaneno.Tests
@@ -53,6 +56,44 @@ namespace quaneno.Tests
                 Assert.Contains("ImageView url " + server.Url + "s/brz1/breeze-1.png", screen);
 
                 Assert.Contains("ImageView url " + server.Url + "s/brz2/breeze-2.png", device.Send("pick image_slide 1"));
+            }
+        }
+
+        /// <summary>A vehicle without pictures shows its own engine type and displacement, not the vehicle's opened before.</summary>
+        [Fact]
+        public void OverviewOfAVehicleWithoutPicturesShowsItsOwnAttributes()
+        {
+            var client = new AlraTorClient(new Uri(server.Url), null);
+            var sales = client.Sales;
+            string token = client.User.ValidateLogin1(new ValidateLogin1RqstMdl { EmailOrMobile = "ravi@ralrevex.example", Password = "ravi1234" }).LoginToken;
+            int? id = sales.UpdateAutomobile(new UpdateAutomobileRqstMdl { LoginToken = token, AutomobileID = -1, Automobile = "Ralrevex Pebble 50", AutomobileTypeID = 1 }).AutomobileID;
+            sales.UpdateAttributeForAutomobile(new UpdateAttributeForAutomobileRqstMdl
+            {
+                LoginToken = token,
+                UID = -1,
+                AutomobileID = id,
+                UpdateAttributeForAutomobileRows = new[]
+                {
+                    new UpdateAttributeForAutomobileRows { CategoryID = 1, AttributeID = 1, AttributeOrder = 1, AttributeValue = "Electric hub motor", IsActive = 1 },
+                    new UpdateAttributeForAutomobileRows { CategoryID = 1, AttributeID = 2, AttributeOrder = 2, AttributeValue = "49 cc", IsActive = 1 }
+                }
+            });
+            try
+            {
+                using (var device = new DeviceSession(server))
+                {
+                    OpenCatalogue(device);
+                    Assert.Contains("displacement TextView \"109.5 cc\"", device.Send("pick vehicleList 0"));
+                    device.Send("back");
+                    string screen = device.Send("pick vehicleList 3");
+                    Assert.Contains("bike_name TextView \"Ralrevex Pebble 50\"", screen);
+                    Assert.Contains("engine_type TextView \"Electric hub motor\"", screen);
+                    Assert.Contains("displacement TextView \"49 cc\"", screen);
+                }
+            }
+            finally
+            {
+                sales.DeleteAutomobile(new DeleteAutomobileRqstMdl { LoginToken = token, AutomobileID = id });
             }
         }
 

@@ -318,14 +318,11 @@ namespace quaneno
                         {
                             Android.Net.Uri uri = data.Data;
                             var actualPath = GetPathToImage(uri);
-                            // GetPathToImage returns "" when no path can be found; then nothing is
-                            // attached and no message is shown.
+                            // GetPathToImage returns "" when no path can be found (a camera result
+                            // with only a thumbnail); the catch below then attaches the thumbnail.
                             if (actualPath != "")
                             {
-                                // ExternalStorageDirectory is prefixed to imagePth here, and
-                                // imagePth already starts with it, so this folder differs from the
-                                // one the camera branch writes to.
-                                Java.IO.File mediaStorageDir = new Java.IO.File(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath + imagePth);
+                                Java.IO.File mediaStorageDir = new Java.IO.File(imagePth);
                                 if (!mediaStorageDir.Exists())
                                 {
                                     mediaStorageDir.Mkdirs();
@@ -338,6 +335,10 @@ namespace quaneno
                                 fileStream.Close();
                                 var bitmap = BitmapFactory.DecodeByteArray(filebytes1, 0, filebytes1.Length);
                                 filebytes = ResizeImageAndroid(filebytes1, bitmap.Width, bitmap.Height);
+                            }
+                            else
+                            {
+                                throw new System.IO.FileNotFoundException("No path for the camera result");
                             }
                         }
                         else
@@ -731,7 +732,7 @@ namespace quaneno
                         AttachmentStorageName = "",
                         City = "SP_City",
                         Company = "",
-                        ContactName = session.GetUserName(),
+                        ContactName = _List.A_name,
                         Custom1 = "",
                         Custom2 = "",
                         Description = cmmnts.Text,
@@ -745,7 +746,7 @@ namespace quaneno
                         LeadOwnerID = int.Parse(session.GetUserID()),
                         LeadSourceID = LeadSourceID,
                         LogIP = "",
-                        Mobile = session.GetMobileNumber(),
+                        Mobile = _List.A_mobile,
                         OrganizationID = int.Parse(session.GetOrgID()),
                         Phone = "",
                         Pincode = 123456,

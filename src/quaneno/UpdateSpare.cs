@@ -72,7 +72,7 @@ namespace quaneno
                 args.PutString("LeadId", lead_id);
                 args.PutString("userid", userid);
                 args.PutString("username", username);
-                args.PutString("usergroup", username);
+                args.PutString("usergroup", usergroup);
                 FrmGeneralall.Arguments = args;
                 FrmGeneral.Commit();
 
@@ -151,7 +151,7 @@ namespace quaneno
                     args.PutString("LeadId", lead_id);
                     args.PutString("userid", userid);
                     args.PutString("username", username);
-                    args.PutString("usergroup", username);
+                    args.PutString("usergroup", usergroup);
                     args.PutString("LeadStatus", leadstatus);
                     FrmGeneralall.Arguments = args;
                     FrmGeneral.Commit();
@@ -167,7 +167,7 @@ namespace quaneno
                     args1.PutString("LeadId", lead_id);
                     args1.PutString("userid", userid);
                     args1.PutString("username", username);
-                    args1.PutString("usergroup", username);
+                    args1.PutString("usergroup", usergroup);
                     args1.PutString("LeadStatus", leadstatus);
                     Fragmentrsn.Arguments = args1;
                     Frmreason.Commit();
@@ -184,7 +184,7 @@ namespace quaneno
                     args2.PutString("LeadId", lead_id);
                     args2.PutString("userid", userid);
                     args2.PutString("username", username);
-                    args2.PutString("usergroup", username);
+                    args2.PutString("usergroup", usergroup);
                     args2.PutString("LeadStatus", leadstatus);
                     FragmentRyse.Arguments = args2;
                     FrmRySe.Commit();
@@ -200,7 +200,7 @@ namespace quaneno
                     args.PutString("LeadId", lead_id);
                     args.PutString("userid", userid);
                     args.PutString("username", username);
-                    args.PutString("usergroup", username);
+                    args.PutString("usergroup", usergroup);
                     args.PutString("LeadStatus", leadstatus);
                     FrmGeneralall.Arguments = args;
                     FrmGeneral.Commit();

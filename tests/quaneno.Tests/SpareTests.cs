@@ -21,13 +21,15 @@ namespace quaneno.Tests
             this.server = server;
         }
 
-        /// <summary>Logs Ravi in, opens the Spare list from the drawer and its add form, and fills it.</summary>
+        /// <summary>Logs Ravi in, opens the Spare list from the drawer and its add form, and fills it for Kiran.</summary>
         static void FillSpareForm(DeviceSession device, string comments, DateTime due)
         {
             device.LogIn("ravi@ralrevex.example", "ravi1234");
             Assert.StartsWith("activity Spare", device.Send("menu nav_revenue_report"));
             device.Send("tap btnAddSpare");
+            device.Send("type SpareName Kiran Rao");
             device.Send("type SpareMail kiran@spare.example");
+            device.Send("type SpareMobile 9123456780");
             device.Send("type SpareComments " + comments);
             device.Send("tap SpareDueDate");
             Assert.Contains("SpareDueDate TextView \"" + Day(due) + "\"", device.Send("date " + due.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture)));
@@ -39,10 +41,10 @@ namespace quaneno.Tests
             return date.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture);
         }
 
-        /// <summary>The Spare list's first row (the newest request): Ravi's, made today, with this due date.</summary>
+        /// <summary>The Spare list's first row (the newest request): Kiran's, made today, with this due date.</summary>
         static string Row0(string due)
         {
-            return "row 0: \"Job ID : \\d+\" \"Job Date : " + Day(DateTime.Today) + "\" \"Customer Name : Ravi Kumar\" \"Due Date : " + due + "\"";
+            return "row 0: \"Job ID : \\d+\" \"Job Date : " + Day(DateTime.Today) + "\" \"Customer Name : Kiran Rao\" \"Due Date : " + due + "\"";
         }
 
         [Fact]
@@ -67,8 +69,8 @@ namespace quaneno.Tests
 
                     device.Send("pick spareList 0");
                     string view = device.Send("tab 1");
-                    Assert.Contains("cname TextView \"Ravi Kumar\"", view);
-                    Assert.Contains("contactmobile TextView \"9876543210\"", view);
+                    Assert.Contains("cname TextView \"Kiran Rao\"", view);
+                    Assert.Contains("contactmobile TextView \"9123456780\"", view);
                     Assert.Contains("contactemail TextView \"kiran@spare.example\"", view);
                     Assert.Contains("description TextView \"Brake pads for KA01\"", view);
                     Assert.Contains("image.png\"", view);

@@ -251,9 +251,7 @@ namespace quaneno
                     file.Mkdirs();
                 }
 
-                // The "/" in this format becomes an extra path segment inside imagePth, e.g.
-                // "05-Mar-2024/10:30.png".
-                imageName = DateTime.Now.ToString("dd-MMM-yyyy/hh:mm") + ".png";
+                imageName = DateTime.Now.ToString("dd-MMM-yyyy-hh:mm") + ".png";
                 Intent cameraIntent = new Intent(Android.Provider.MediaStore.ActionImageCapture);
                 cameraIntent.PutExtra(Android.Provider.MediaStore.ExtraOutput, Android.Net.Uri.FromFile(new Java.IO.File(path, imageName)));
                 StartActivityForResult(cameraIntent, 1);

@@ -207,29 +207,26 @@ namespace quaneno
                     data.LoginToken = session.GetLoginToken();
                     data.SaleLeadID = Convert.ToInt32(lead_id);
 
-                    // The inner catch keeps partial results: fields assigned before a failure stay
-                    // set, and later ones keep their old static values.
+                    // A failed request leaves the static fields as an earlier lead set them, so its
+                    // message goes to Response, which OnPostExecute shows instead.
                     try
                     {
                         var tasks =
                   quanenoResult.Sales.GetSaleLeadWithHttpMessagesAsync(data);
                         var result1 = tasks.Result;
                         GetSaleLeadRspnMdl json1 = result1.Body;
-                        // ToString on a null field throws, so a lead with no contact name leaves
-                        // every field after it unset.
-                        getcname = json1.ContactName.ToString();
-                        getcmobile = json1.Mobile.ToString();
-                        getcemail = json1.Email.ToString();
-                        getcdescription = json1.Description.ToString();
-                        image_name = json1.AttachmentName.ToString();
-                        // share_code is the only field assigned without ToString, so a null code
-                        // does not stop image_path from being set.
+                        getcname = json1.ContactName;
+                        getcmobile = json1.Mobile;
+                        getcemail = json1.Email;
+                        getcdescription = json1.Description;
+                        image_name = json1.AttachmentName;
                         share_code = json1.AttachmentShareCode;
-                        image_path = json1.AttachmentStorageName.ToString();
+                        image_path = json1.AttachmentStorageName;
 
                     }
                     catch (Exception e)
                     {
+                        Response = e.Message;
                         Android.Util.Log.Warn("Exception", "Message" + e.Message);
                     }
 
@@ -246,6 +243,11 @@ namespace quaneno
                 // Runs on the UI thread after RunInBackground, which never throws, so the dialog
                 // is always closed.
                 PD.Dismiss();
+                if (Response != "")
+                {
+                    Toast.MakeText(mActivity, Response, ToastLength.Long).Show();
+                    return;
+                }
                 try
                 {
 

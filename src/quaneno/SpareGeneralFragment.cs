@@ -79,6 +79,7 @@ namespace quaneno
             private string usermail = "";
             private string password = "";
             private string leadid = "";
+            private string Error_Str;
            
             public AsyncCallGeneral(Activity activity, string usermail1, string password1, string leadid1)
             {
@@ -132,7 +133,7 @@ namespace quaneno
 
 
                         // Turns the stored post time into e.g. "05-Mar-2024 02:30 PM"; an
-                        // unparseable date throws and the catch stops filling the remaining rows.
+                        // unparseable date throws and the catch reports it instead of the list.
                         DateTime dt = DateTime.Parse(date[i]);
                         date[i] = dt.ToString("dd-MMM-yyyy hh:mm ") + dt.ToString("tt").ToUpper();
                     }
@@ -142,6 +143,7 @@ namespace quaneno
                 }
                 catch (Exception ex)
                 {
+                    Error_Str = ex.Message;
                     Log.Warn("Exception", "Message" + ex.Message);
                 }
                 return "";
@@ -150,9 +152,13 @@ namespace quaneno
             protected override void OnPostExecute(string result)
             {
                 PD.Dismiss();
-                // The empty check uses table 0 while the rows come from table 1, so a list shows
-                // whenever table 0 has rows.
-                if (DataFun.DataTableRowsCount(ds, 0) == 0)
+                // A failed load shows its error, not the posts an earlier load left in the static
+                // arrays.
+                if (Error_Str != null)
+                {
+                    Toast.MakeText(mActivity, Error_Str, ToastLength.Long).Show();
+                }
+                else if (DataFun.DataTableRowsCount(ds, 1) == 0)
                 {
                     Toast.MakeText(mActivity, "No Data Found", ToastLength.Long).Show();
                 }

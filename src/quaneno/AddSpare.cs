@@ -420,7 +420,7 @@ namespace quaneno
                     var actualPath = GetPathToImage(uri);
                     if (actualPath != "")
                     {
-                        Java.IO.File mediaStorageDir = new Java.IO.File(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath + imagePth);
+                        Java.IO.File mediaStorageDir = new Java.IO.File(imagePth);
                         if (!mediaStorageDir.Exists())
                         {
                             mediaStorageDir.Mkdirs();
@@ -433,9 +433,9 @@ namespace quaneno
                         var bitmap = BitmapFactory.DecodeByteArray(filebytes1, 0, filebytes1.Length);
                         var filebytes = ResizeImageAndroid(filebytes1, bitmap.Width, bitmap.Height);
                         // UTC time with milliseconds keeps names unique per save; it holds a space
-                        // and colons, and it is joined to the folder path with no separator.
+                        // and colons.
                         var dateformat = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
-                        fn = mediaStorageDir.Path + "" + dateformat + ".jpg";
+                        fn = mediaStorageDir.Path + "/" + dateformat + ".jpg";
                         using (var os = System.IO.File.OpenWrite(fn))
                         {
                             os.Write(filebytes, 0, filebytes.Length);

@@ -220,18 +220,19 @@ namespace quaneno
                     request.StageID = 1;
                     request.StatusID = Convert.ToInt32(status_iid);
                     var res = client.Sales.UpdateSaleLeadFollowUpWithHttpMessagesAsync(request).Result;
-                    // Any failure leaves respons_ld empty, which OnPostExecute treats as failure
-                    // and shows as an empty toast.
+                    // A failure puts its message in respons_ld, which OnPostExecute shows.
                     respons_ld = res.Body.Response.ToString();
                 }
                 catch (Exception ex)
                 {
+                    respons_ld = ex.Message;
                     Log.Warn("Exception", "Message" + ex.Message);
                 }
                 return "";
             }
             protected override void OnPostExecute(string result)
             {
+                SpareFollowUpFragment.PD.Dismiss();
                 if (respons_ld == "OK")
                 {
                     Toast.MakeText(mActivity, "Spare followup has been successfully updated", ToastLength.Long).Show();
@@ -240,9 +241,6 @@ namespace quaneno
                 }
                 else
                 {
-                    // On the OK path the dialog is never dismissed here, since the activity is
-                    // finished right after.
-                    SpareFollowUpFragment.PD.Dismiss();
                     Toast.MakeText(mActivity, respons_ld, ToastLength.Long).Show();
                 }
             }

@@ -20,7 +20,7 @@ namespace quaneno
         public static string usergroup;
         public static string leadstatus;
         public static FrameLayout frameLayoutone;
-        static TabHost tabHost;
+        TabHost tabHost;
         string[] tabs = {
         "General","View","Follow"};
         public static ProgressDialog PD;

@@ -119,9 +119,9 @@ namespace quaneno
                 byte[] imageBytesToSend;
                 imageBytesToSend = ResizeImageAndroid(img, bmp.Width, bmp.Height);
 
-                // Recycles the camera bitmap after use, even though the image view was just given
-                // the same bitmap to display.
-                bitmap.Recycle();
+                // Recycles the decoded copy, which was only needed for its size; the camera bitmap
+                // stays with the image view that displays it.
+                bmp.Recycle();
                 //After capturing the image from camera the result is updated in onActivityResult function.
 
                 if (requestCode == 0)

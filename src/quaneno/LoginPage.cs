@@ -508,6 +508,8 @@ namespace quaneno
             Android.App.Activity Lactivity;
             string Lusermail;
             string Lpasswrd;
+            // Its own flags: this task has no OnPostExecute to reset the page's shared ones.
+            bool errored, errored1;
 
             public AsynGetLoginToken(Activity activity, string Mail, string psswd)
             {

@@ -131,7 +131,7 @@ namespace quaneno
 
                     // Expected response layout: table 1 is the automobile, table 2 the images,
                     // table 3 the categories and table 4 the attributes. Indexing a missing table
-                    // throws and is only logged.
+                    // throws, and the load then shows an error.
                     row_count = ds.Tables[2].Rows.Count;
                     row_count1 = ds.Tables[3].Rows.Count;
                     row_count2 = ds.Tables[4].Rows.Count;
@@ -187,6 +187,7 @@ namespace quaneno
                 }
                 catch (Exception e)
                 {
+                    errored = true;
                     Android.Util.Log.Warn("Exception", "Message" + e.Message);
                 }
 
@@ -194,21 +195,32 @@ namespace quaneno
             }
 
             /// <summary>
-            /// Runs even after a failed load, binding whatever arrays and strings are left from the
-            /// last run.
+            /// Binds the loaded vehicle; after a failed load it shows an error instead.
             /// </summary>
             protected override void OnPostExecute(string result)
             {
                 PD.Dismiss();
 
-                imageAdapter = new SaleImageAdapter(mActivity, imageUrls);
-                image_Slide.Adapter = imageAdapter;
-                // The true argument lets the dots follow adapter changes.
-                dots.SetupWithViewPager(image_Slide, true);
+                if (!errored)
+                {
+                    imageAdapter = new SaleImageAdapter(mActivity, imageUrls);
+                    image_Slide.Adapter = imageAdapter;
+                    // The true argument lets the dots follow adapter changes.
+                    dots.SetupWithViewPager(image_Slide, true);
 
-                bike_name.Text = bikename;
-                engine_type.Text = EngineType;
-                displacement.Text = Displacement;
+                    bike_name.Text = bikename;
+                    engine_type.Text = EngineType;
+                    displacement.Text = Displacement;
+                }
+                else if (!GlobalClass.IsConnectingToInternet(mActivity))
+                {
+                    Toast.MakeText(mActivity, "No internet connection", ToastLength.Long).Show();
+                }
+                else
+                {
+                    Toast.MakeText(mActivity, "Error in invoking Web Service", ToastLength.Long).Show();
+                }
+                errored = false;
             }
         }
     }

@@ -125,6 +125,8 @@ namespace quaneno
                 PD.Dismiss();
                 validateOTP.Click += delegate
                 {
+                  try
+                  {
                     AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     ValidateVerificationCodeForAndroidRqstMdl bodyModel = new ValidateVerificationCodeForAndroidRqstMdl { AccessKey = GlobalClass.Access_Key, UserMobile = usermobile, VerificationCode = otp.Text };
                     ValidateVerificationCodeForAndroidRspnMdl response = client.User.ValidateVerificationCodeForAndroidWithHttpMessagesAsync(bodyModel).Result.Body;
@@ -179,7 +181,12 @@ namespace quaneno
                     {
                         Toast.MakeText(mActivity, responce, ToastLength.Short).Show();
                     }
-
+                  }
+                  catch (Exception ex)
+                  {
+                    error11 = ex.Message;
+                    Toast.MakeText(mActivity, "Error: " + error11, ToastLength.Short).Show();
+                  }
                 };
             }
         }

@@ -97,6 +97,43 @@ namespace quaneno.Tests
             }
         }
 
+        /// <summary>A vehicle removed while the list is open: its overview says so, and shows nothing of the vehicle opened before.</summary>
+        [Fact]
+        public void AVehicleThatCannotBeLoadedShowsAnError()
+        {
+            var client = new AlraTorClient(new Uri(server.Url), null);
+            var sales = client.Sales;
+            string token = client.User.ValidateLogin1(new ValidateLogin1RqstMdl { EmailOrMobile = "ravi@ralrevex.example", Password = "ravi1234" }).LoginToken;
+            int? id = sales.UpdateAutomobile(new UpdateAutomobileRqstMdl { LoginToken = token, AutomobileID = -1, Automobile = "Ralrevex Gone 90", AutomobileTypeID = 1 }).AutomobileID;
+            bool deleted = false;
+            try
+            {
+                using (var device = new DeviceSession(server))
+                {
+                    Assert.Contains("vehicleList ListView rows 4", OpenCatalogue(device));
+                    device.Send("pick vehicleList 0");
+                    device.Send("tab 1");
+                    device.Send("back");
+                    sales.DeleteAutomobile(new DeleteAutomobileRqstMdl { LoginToken = token, AutomobileID = id });
+                    deleted = true;
+
+                    string screen = device.Send("pick vehicleList 3");
+                    Assert.StartsWith("activity SaleProductDetail", screen);
+                    Assert.Contains("toast \"Error in invoking Web Service\"", screen);
+                    Assert.DoesNotContain("109.5 cc", screen);
+                    Assert.DoesNotContain("Single cylinder", screen);
+                    Assert.DoesNotContain("breeze", screen);
+                }
+            }
+            finally
+            {
+                if (!deleted)
+                {
+                    sales.DeleteAutomobile(new DeleteAutomobileRqstMdl { LoginToken = token, AutomobileID = id });
+                }
+            }
+        }
+
         /// <summary>The second vehicle, so that the tab reads the tapped row's AutomobileID; each category keeps only its own attributes.</summary>
         [Fact]
         public void SpecificationListsCategoriesWithTheirAttributes()

@@ -201,10 +201,10 @@ namespace quaneno
                         imageBytesToSend = ResizeImageAndroid(img, bmp.Width, bmp.Height);
 
                         string datetime_temp = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);
-                        // The name is the folder path plus a UTC timestamp with millisecond
-                        // precision, e.g. "...2024-01-02 03:04:05.678.jpg". It contains spaces and
-                        // colons.
-                        OutputpathName = file.Path + datetime_temp + ".jpg";
+                        // The name is a UTC timestamp with millisecond precision inside the image
+                        // folder, e.g. ".../Images/2024-01-02 03:04:05.678.jpg". It contains spaces
+                        // and colons.
+                        OutputpathName = System.IO.Path.Combine(file.Path, datetime_temp + ".jpg");
 
                         using (var stream = File.OpenWrite(OutputpathName))
                         {

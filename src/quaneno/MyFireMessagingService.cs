@@ -20,11 +20,12 @@ namespace quaneno
         internal static readonly string CHANNEL_ID = "my_notification_channel";
         public override void OnMessageReceived(RemoteMessage message) //For show notification
         {
-            // GetNotification() is null for data-only messages, so those land in the catch below.
+            // GetNotification() is null for data-only messages, which post no notification.
             base.OnMessageReceived(message);
             try
             {
-                SendNotificatios(message.GetNotification().Body, message.GetNotification().Title);
+                if (message.GetNotification() != null)
+                    SendNotificatios(message.GetNotification().Body, message.GetNotification().Title);
             }
             catch (Exception ex)
             {

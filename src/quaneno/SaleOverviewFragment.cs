@@ -154,6 +154,8 @@ namespace quaneno
 
                     CategoryID = new string[row_count1];
                     CategoryName = new string[row_count1];
+                    EngineType = "";
+                    Displacement = "";
 
                     for (int i1 = 0; i1 < row_count1; i1++)
                     {

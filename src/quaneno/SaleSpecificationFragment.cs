@@ -24,8 +24,7 @@ namespace quaneno
         public static Activity activity;
         public static string usermail, password, bike_id, username, u_type;
         /// <summary>
-        /// Both flags are read and reset in OnPostExecute, but nothing shown sets them, so the
-        /// success branch is always taken.
+        /// Both flags are read and reset in OnPostExecute; a failed load sets errored.
         /// </summary>
         public static bool errored = false, errored1 = false;
 
@@ -137,14 +136,15 @@ namespace quaneno
                             }
                         }
                         // Dictionary.Add throws on a repeated category name. That ends the loop,
-                        // and the exception is only logged, leaving the headers and children
-                        // partly built.
+                        // and the load then shows an error instead of the partly built headers
+                        // and children.
                         listDataChild.Add(CategoryName[i1], list);                    
                     }
                       
                 }
                 catch (Exception e)
                 {
+                    errored = true;
                     Android.Util.Log.Warn("Exception", "Message" + e.Message);
                 }
 

@@ -245,8 +245,7 @@ namespace quaneno
                 }
                 else
                 {
-                    // On error the activity is neither finished nor redirected, so the user stays
-                    // on the splash screen after the toasts.
+                    // After the toasts the login page opens, where the user can log in again.
                     if (loginStatus != "OK")
                     {
                         Toast.MakeText(mActivity, loginStatus, ToastLength.Long).Show();
@@ -263,6 +262,8 @@ namespace quaneno
                     {
                         Toast.MakeText(mActivity, Error_Str, ToastLength.Long).Show();
                     }
+                    this.mActivity.StartActivity(new Intent(this.mActivity, typeof(LoginPage)));
+                    this.mActivity.Finish();
                 }
                 // The flags are static and shared, so they are reset here or the next login
                 // attempt would see the previous failure.

@@ -137,6 +137,8 @@ namespace quaneno.Tests
                         Assert.Contains("imageView ImageView bitmap " + (i + 1) + "x1", screen);
                         Assert.Contains("toast \"File Attached...\"", screen);
                         Assert.Equal(i + 1, Directory.GetFiles(images, "*image.png").Length);
+                        // The attached copy is a JPEG in the same folder.
+                        Assert.Equal(i + 1, Directory.GetFiles(images, "*.jpg").Length);
                     }
                 }
             }

@@ -170,7 +170,11 @@ namespace quaneno.Tests
             }
         }
 
-        /// <summary>The app started while its server is down: the login page opens and takes a login once the server is back.</summary>
+        /// <summary>
+        /// The app started while its server is down: the login page opens and takes a login once
+        /// the server is back; a stored session whose login fails at the splash leads to the login
+        /// page too.
+        /// </summary>
         [Fact]
         public void StartWithTheServerDownLeadsToTheLoginPage()
         {
@@ -195,6 +199,13 @@ namespace quaneno.Tests
                         up.Dispose();
                         WaitDown(down.Url);
                     }
+                }
+                using (var device = new DeviceSession(down, data))
+                {
+                    Assert.StartsWith("activity SplashScreen", device.Screen);
+                    string screen = device.Screen.Substring(device.Screen.IndexOf("activity", 1));
+                    Assert.StartsWith("activity LoginPage", screen);
+                    Assert.Contains("signInButton Button \"Sign in\"", screen);
                 }
             }
             finally

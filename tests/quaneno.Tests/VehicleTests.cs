@@ -59,7 +59,10 @@ namespace quaneno.Tests
             }
         }
 
-        /// <summary>A vehicle without pictures shows its own engine type and displacement, not the vehicle's opened before.</summary>
+        /// <summary>
+        /// A vehicle without pictures shows its own engine type and displacement, not the vehicle's
+        /// opened before; one without those attributes shows none.
+        /// </summary>
         [Fact]
         public void OverviewOfAVehicleWithoutPicturesShowsItsOwnAttributes()
         {
@@ -67,6 +70,7 @@ namespace quaneno.Tests
             var sales = client.Sales;
             string token = client.User.ValidateLogin1(new ValidateLogin1RqstMdl { EmailOrMobile = "ravi@ralrevex.example", Password = "ravi1234" }).LoginToken;
             int? id = sales.UpdateAutomobile(new UpdateAutomobileRqstMdl { LoginToken = token, AutomobileID = -1, Automobile = "Ralrevex Pebble 50", AutomobileTypeID = 1 }).AutomobileID;
+            int? bare = sales.UpdateAutomobile(new UpdateAutomobileRqstMdl { LoginToken = token, AutomobileID = -1, Automobile = "Ralrevex Pebble Kit", AutomobileTypeID = 1 }).AutomobileID;
             sales.UpdateAttributeForAutomobile(new UpdateAttributeForAutomobileRqstMdl
             {
                 LoginToken = token,
@@ -89,15 +93,21 @@ namespace quaneno.Tests
                     Assert.Contains("bike_name TextView \"Ralrevex Pebble 50\"", screen);
                     Assert.Contains("engine_type TextView \"Electric hub motor\"", screen);
                     Assert.Contains("displacement TextView \"49 cc\"", screen);
+                    device.Send("back");
+                    screen = device.Send("pick vehicleList 4");
+                    Assert.Contains("bike_name TextView \"Ralrevex Pebble Kit\"", screen);
+                    Assert.DoesNotContain("Electric hub motor", screen);
+                    Assert.DoesNotContain("49 cc", screen);
                 }
             }
             finally
             {
                 sales.DeleteAutomobile(new DeleteAutomobileRqstMdl { LoginToken = token, AutomobileID = id });
+                sales.DeleteAutomobile(new DeleteAutomobileRqstMdl { LoginToken = token, AutomobileID = bare });
             }
         }
 
-        /// <summary>A vehicle removed while the list is open: its overview says so, and shows nothing of the vehicle opened before.</summary>
+        /// <summary>A vehicle removed while the list is open: both tabs say so, and show nothing of the vehicle opened before.</summary>
         [Fact]
         public void AVehicleThatCannotBeLoadedShowsAnError()
         {
@@ -123,6 +133,11 @@ namespace quaneno.Tests
                     Assert.DoesNotContain("109.5 cc", screen);
                     Assert.DoesNotContain("Single cylinder", screen);
                     Assert.DoesNotContain("breeze", screen);
+
+                    screen = device.Send("tab 1");
+                    Assert.Contains("toast \"Error in invoking Web Service\"", screen);
+                    Assert.DoesNotContain("No data found", screen);
+                    Assert.DoesNotContain("Engine", screen);
                 }
             }
             finally

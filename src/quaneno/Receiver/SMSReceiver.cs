@@ -31,7 +31,7 @@ namespace quaneno.Receiver
                         senderid = sms.OriginatingAddress;
 
                         message = sms.MessageBody;
-                        if (senderid == "+910000000000" && message != null)
+                        if (senderid == "+910000000000" && message != null && message.Contains("secret code is"))
                         {
                             int first_index = message.IndexOf("secret code is") + 16;
                             string val = message.Substring(first_index, 5);

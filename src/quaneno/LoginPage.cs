@@ -142,7 +142,7 @@ namespace quaneno
                         else
                         {
                             Snackbar.Make(vw, "Password is required", Snackbar.LengthLong).SetAction("Action", (View.IOnClickListener)null).Show();
-                            userMailET.SetError("Enter a valid Password", icon);
+                            passWordET.SetError("Enter a valid Password", icon);
                             passWordET.RequestFocus();
                         }
 

@@ -193,7 +193,7 @@ namespace quaneno
                         errored = true;
                         errored1 = true;
                         Console.WriteLine("Error : " + e);
-                        String msg = e.Message;
+                        Error_Str = e.Message;
                         String msg2 = e.Message;
                     }
                 }

@@ -133,14 +133,15 @@ namespace quaneno
                     responce = response.Response;
                     if (responce == "OK")
                     {
-
+                        // The set-password handler is added once, on the first valid code.
+                        bool first = setPasswd.Visibility != Android.Views.ViewStates.Visible;
                         lable1.Visibility = Android.Views.ViewStates.Visible;
                         lable2.Visibility = Android.Views.ViewStates.Visible;
                         con1.Visibility = Android.Views.ViewStates.Visible;
                         passwd1.Visibility = Android.Views.ViewStates.Visible;
                         passwd2.Visibility = Android.Views.ViewStates.Visible;
                         setPasswd.Visibility = Android.Views.ViewStates.Visible;
-                        setPasswd.Click += delegate
+                        if (first) setPasswd.Click += delegate
                         {
 
                             if (passwd1.Text != "")

@@ -131,7 +131,7 @@ namespace quaneno.Adapter
                     // Table index 2 holds the pictures; a response with fewer tables throws and is
                     // reported as an error.
                     rows = ds.Tables[2].Rows.Count;
-                    imageURL = DataFun.GetStringFromDataTable(ds, 2, 1, "PublicURL");
+                    imageURL = DataFun.GetStringFromDataTable(ds, 2, 0, "PublicURL");
                 }
                 catch (Exception ex)
                 {

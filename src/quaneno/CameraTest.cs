@@ -119,9 +119,9 @@ namespace quaneno
                 byte[] imageBytesToSend;
                 imageBytesToSend = ResizeImageAndroid(img, bmp.Width, bmp.Height);
 
-                // Recycles the camera bitmap after use, even though the image view was just given
-                // the same bitmap to display.
-                bitmap.Recycle();
+                // Recycles the decoded copy, which was only needed for its size; the camera bitmap
+                // stays with the image view that displays it.
+                bmp.Recycle();
                 //After capturing the image from camera the result is updated in onActivityResult function.
 
                 if (requestCode == 0)
@@ -201,10 +201,10 @@ namespace quaneno
                         imageBytesToSend = ResizeImageAndroid(img, bmp.Width, bmp.Height);
 
                         string datetime_temp = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);
-                        // The name is the folder path plus a UTC timestamp with millisecond
-                        // precision, e.g. "...2024-01-02 03:04:05.678.jpg". It contains spaces and
-                        // colons.
-                        OutputpathName = file.Path + datetime_temp + ".jpg";
+                        // The name is a UTC timestamp with millisecond precision inside the image
+                        // folder, e.g. ".../Images/2024-01-02 03:04:05.678.jpg". It contains spaces
+                        // and colons.
+                        OutputpathName = System.IO.Path.Combine(file.Path, datetime_temp + ".jpg");
 
                         using (var stream = File.OpenWrite(OutputpathName))
                         {

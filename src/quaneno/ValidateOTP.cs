@@ -125,20 +125,23 @@ namespace quaneno
                 PD.Dismiss();
                 validateOTP.Click += delegate
                 {
+                  try
+                  {
                     AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     ValidateVerificationCodeForAndroidRqstMdl bodyModel = new ValidateVerificationCodeForAndroidRqstMdl { AccessKey = GlobalClass.Access_Key, UserMobile = usermobile, VerificationCode = otp.Text };
                     ValidateVerificationCodeForAndroidRspnMdl response = client.User.ValidateVerificationCodeForAndroidWithHttpMessagesAsync(bodyModel).Result.Body;
                     responce = response.Response;
                     if (responce == "OK")
                     {
-
+                        // The set-password handler is added once, on the first valid code.
+                        bool first = setPasswd.Visibility != Android.Views.ViewStates.Visible;
                         lable1.Visibility = Android.Views.ViewStates.Visible;
                         lable2.Visibility = Android.Views.ViewStates.Visible;
                         con1.Visibility = Android.Views.ViewStates.Visible;
                         passwd1.Visibility = Android.Views.ViewStates.Visible;
                         passwd2.Visibility = Android.Views.ViewStates.Visible;
                         setPasswd.Visibility = Android.Views.ViewStates.Visible;
-                        setPasswd.Click += delegate
+                        if (first) setPasswd.Click += delegate
                         {
 
                             if (passwd1.Text != "")
@@ -179,7 +182,12 @@ namespace quaneno
                     {
                         Toast.MakeText(mActivity, responce, ToastLength.Short).Show();
                     }
-
+                  }
+                  catch (Exception ex)
+                  {
+                    error11 = ex.Message;
+                    Toast.MakeText(mActivity, "Error: " + error11, ToastLength.Short).Show();
+                  }
                 };
             }
         }
@@ -258,14 +266,15 @@ namespace quaneno
                                 response = response1.Response;
                                 if (response == "OK")
                                 {
-
+                                    // The set-password handler is added once, on the first valid code.
+                                    bool first = setPasswd.Visibility != Android.Views.ViewStates.Visible;
                                     lable1.Visibility = Android.Views.ViewStates.Visible;
                                     lable2.Visibility = Android.Views.ViewStates.Visible;
                                     con1.Visibility = Android.Views.ViewStates.Visible;
                                     passwd1.Visibility = Android.Views.ViewStates.Visible;
                                     passwd2.Visibility = Android.Views.ViewStates.Visible;
                                     setPasswd.Visibility = Android.Views.ViewStates.Visible;
-                                    setPasswd.Click += delegate
+                                    if (first) setPasswd.Click += delegate
                                     {
 
                                         if (passwd1.Text != "")

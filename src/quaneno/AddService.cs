@@ -295,8 +295,9 @@ namespace quaneno
                                 A_pCity = pCity.Text,
                                 A_odo = odo_meter.Text
                             };
-                            // The SaleLeadList is passed to the task, but the request there is
-                            // built from the static fields and the session.
+                            // The SaleLeadList is passed to the task; the request there takes the
+                            // customer's name and mobile from it, the rest from the static fields
+                            // and the session.
                             AsyncUpdateSaleLeadList service = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
                             service.Execute();
                         }
@@ -574,7 +575,7 @@ namespace quaneno
                         AttachmentStorageName = "",
                         City = pCity.Text,
                         Company = "",
-                        ContactName = session.GetUserName(),
+                        ContactName = _List.A_name,
                         Custom1 = reg_no.Text,
                         Custom2 = odo_meter.Text,
                         Custom3 = isPic,
@@ -596,7 +597,7 @@ namespace quaneno
                         LeadOwnerID = int.Parse(session.GetUserID()),
                         LeadSourceID = LeadSourceID,
                         LogIP = "",
-                        Mobile = session.GetMobileNumber(),
+                        Mobile = _List.A_mobile,
                         ProductID = productID,
                         Phone = "",
                         Pincode = pinc,

@@ -620,9 +620,10 @@ namespace quaneno
 
                 // Dismissed first, so the dialog closes on both success and failure.
                 PD.Dismiss();
-                // The adapter is rebuilt only when a DataSet arrived. After a failure with no
-                // tables, the previous list stays on screen.
-                if (ds.Tables.Count != 0)
+                // The adapter is rebuilt only when the fetch succeeded and a DataSet arrived. After
+                // a failure, which can leave ds new and the arrays old, the previous list stays on
+                // screen.
+                if (!errored && ds.Tables.Count != 0)
                 {
                     adapter = new SaleLeadListAdapter(mActivity, Resource.Layout.sale_lead_row, usermail, password, GetSearchResults(ds.Tables[1].Rows.Count));
                     listv.Adapter = adapter;

@@ -590,12 +590,13 @@ namespace quaneno
                 // PD is a static shared by every load, so this dismisses whichever dialog the most
                 // recent OnPreExecute showed.
                 PD.Dismiss();
-                if (ds.Tables.Count != 0)
+                if (!errored && ds.Tables.Count != 0)
                 {
                     // The list is built from the row count of table 1, not from row_count.
                     // GetSearchResults indexes the arrays filled in RunInBackground, which are
                     // sized by row_count, so the two counts have to agree or the indexing runs
-                    // past the end.
+                    // past the end; a failed load, which can leave ds new and the arrays old,
+                    // keeps the previous list.
                     adapter = new SaleLeadListAdapter(mActivity, Resource.Layout.sale_lead_row, usermail, password, GetSearchResults(ds.Tables[1].Rows.Count));
                     listv.Adapter = adapter;
                 }

@@ -96,6 +96,9 @@ namespace quaneno
         {
             private Activity mActivity;
             private string usermail = "", password = "", leadid2 = "",Response = string.Empty;
+            // Each fetch has its own dialog, so a second one that starts before this one ends
+            // does not take it over and leave this one showing.
+            private ProgressDialog PD;
 
             public AsyncCallgetServiceWS(Activity activity, string usermail1, string password1, string leadid1)
             {
@@ -115,6 +118,9 @@ namespace quaneno
             }
             protected override String RunInBackground(params string[] param)
             {
+                // Every fetch starts from blank fields, so a failed or partial one shows nothing
+                // of an earlier lead.
+                getcname = getcmobile = getcpaddress = getcppincode = getcdaddress = getcdpincode = "";
                 try
                 {
                     // The request is authorised only by the login token from the session, not by
@@ -131,8 +137,8 @@ namespace quaneno
                     {
                         Models.GetSaleLeadRspnMdl objSale = client.Sales.GetSaleLeadWithHttpMessagesAsync(
                                                          getleadRqst).Result.Body;
-                        // Any null field from the server throws on ToString, skips the remaining
-                        // fields, and leaves the earlier values in place.
+                        // Any null field from the server throws on ToString and skips the remaining
+                        // fields, which stay blank.
                         getcname = objSale.ContactName.ToString();
                         if (menuname == "BookingList")
                         {
@@ -175,8 +181,7 @@ namespace quaneno
                 PD.Dismiss();
                 try
                 {
-                    // Fields not set by this fetch keep values from an earlier lead, since they
-                    // are static.
+                    // Fields not set by this fetch are blank; RunInBackground clears them first.
                     cname.Text = getcname;
                     cmobile.Text = getcmobile;
                     cpaddress.Text = getcpaddress;

@@ -239,11 +239,16 @@ namespace quaneno
             protected override void OnPreExecute()
             {
                 base.OnPreExecute();
-                PD = new ProgressDialog(this.mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                // Reuses a dialog already showing, so a second load that starts before this one
+                // ends does not leave this one's dialog showing for good.
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(this.mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
             }
             protected override String RunInBackground(params string[] param)
             {
@@ -271,10 +276,9 @@ namespace quaneno
                             }
                             catch (Exception s)
                             {
-                                // When the server date can't be parsed, this falls back to
-                                // getleaddate. That field is never set here, so a null gives
-                                // DateTime.MinValue.
-                                getduedate = Convert.ToDateTime(getleaddate).ToString("dd-MMM-yyyy");
+                                // When the server date can't be parsed, today's date is used, as
+                                // for a lead with no due date.
+                                getduedate = System.DateTime.Now.ToString("dd-MMM-yyyy");
                                 Log.Warn("Exception", "Message" + s.Message);
                             }
                         }

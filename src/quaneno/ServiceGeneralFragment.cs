@@ -49,8 +49,8 @@ namespace quaneno
         }
 
         /// <summary>
-        /// Filled by the background task; table 0 decides whether anything is shown and table 1
-        /// holds one row per post.
+        /// Table 0 decides whether anything is shown and table 1 holds one row per post. The
+        /// background task fills its own copy of this data set and of the arrays below.
         /// </summary>
         public static DataSet ds = new DataSet();
         /// <summary>
@@ -74,6 +74,12 @@ namespace quaneno
             string usermail = "";
             string password = "";
             string leadid = "";
+            // Each load has its own dialog, data set and arrays, so a second load that starts
+            // before this one ends neither takes over its dialog nor replaces its data.
+            ProgressDialog PD;
+            DataSet ds = new DataSet();
+            string[] postId = new string[] { }, message = new string[] { }, date = new string[] { }, user_name = new string[] { }, post = new string[] { };
+            string Error_Str;
             public AsyncCallWS(Activity activity, string usermail1, string password1, string leadid1)
             {
                 mActivity = activity;
@@ -103,7 +109,7 @@ namespace quaneno
                     GetSaleLeadFollowupListRqstMdl data = new GetSaleLeadFollowupListRqstMdl();
                     data.LoginToken = session.GetLoginToken();//declare variables to API class model.
                     // lead_id defaults to "0" when the argument is absent; text that is not a
-                    // number throws here and lands in the outer catch, leaving ds as before.
+                    // number throws here and lands in the outer catch, which keeps the error.
                     data.SaleLeadID = Convert.ToInt32(lead_id);
                     var tasks =
                     quanenoResult.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(data);//declare Asynctask variable.
@@ -152,6 +158,7 @@ namespace quaneno
                 }
                 catch (Exception e)
                 {
+                    Error_Str = e.GetBaseException().Message;
                     Android.Util.Log.Warn("Exception", "Message" + e.Message);
                 }
                 return "";
@@ -160,6 +167,12 @@ namespace quaneno
             protected override void OnPostExecute(string result)
             {
                 PD.Dismiss();
+                // A failed load shows its error, not "No Data Found" or another lead's posts.
+                if (Error_Str != null)
+                {
+                    Toast.MakeText(mActivity, Error_Str, ToastLength.Long).Show();
+                    return;
+                }
                 // The empty check uses table 0, while the rows come from table 1.
                 if (DataFun.DataTableRowsCount(ds, 0) == 0)
                 {
@@ -175,10 +188,10 @@ namespace quaneno
             }
 
             /// <summary>
-            /// Turns the parallel arrays into list items; the length is taken from table 1 again,
-            /// so the arrays must not change between the fill and this call.
+            /// Turns this load's parallel arrays into list items; the length is taken from its
+            /// table 1 again, which the arrays were sized by.
             /// </summary>
-            public static List<PostList> GetTaskPostResults()//Add our Data to the Listview 
+            public List<PostList> GetTaskPostResults()//Add our Data to the Listview 
             {
                 List<PostList> searchresults = new List<PostList>();
                 for (int count = 0; count < DataFun.DataTableRowsCount(ds, 1); count++)

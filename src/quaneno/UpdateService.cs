@@ -30,13 +30,16 @@ namespace quaneno
             {
                 base.OnCreate(savedInstanceState);
                 SetContentView(Resource.Layout.UpdateService);
-                // A missing "LeadId" extra, or one set to "0", falls back to lead 46; "menuname"
-                // defaults to "" and is passed to every fragment.
+                // A missing "LeadId" extra, or one set to "0", is reported and the screen closes,
+                // so no other lead is shown; "menuname" defaults to "" and is passed to every
+                // fragment.
                 lead_id = Intent.GetStringExtra("LeadId") ?? "0";
                 menuname = Intent.GetStringExtra("menuname") ?? "";
                 if (lead_id == "0")
                 {
-                    lead_id = "46";
+                    Toast.MakeText(this, "No lead selected", ToastLength.Long).Show();
+                    Finish();
+                    return;
                 }
                 tabHost = FindViewById<TabHost>(Resource.Id.tabHost2);
                 tabHost.Setup();
@@ -68,8 +71,7 @@ namespace quaneno
                 databundleone.PutString("LeadId", lead_id);
                 databundleone.PutString("userid", userid);
                 databundleone.PutString("username", username);
-                // The "usergroup" argument is filled from username, not from the usergroup field.
-                databundleone.PutString("usergroup", username);
+                databundleone.PutString("usergroup", usergroup);
                 databundleone.PutString("menuname", menuname);
                 fragmentone.Arguments = databundleone;
                 transactionone.Commit();
@@ -147,7 +149,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     databundleone.PutString("menuname", menuname);
                     fragmentone.Arguments = databundleone;
@@ -164,7 +166,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     databundleone.PutString("menuname", menuname);
                     fragmentone.Arguments = databundleone;
@@ -181,7 +183,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     databundleone.PutString("menuname", menuname);
                     fragmentone.Arguments = databundleone;
@@ -198,7 +200,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     databundleone.PutString("menuname", menuname);
                     fragmentone.Arguments = databundleone;

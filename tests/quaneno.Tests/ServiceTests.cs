@@ -16,6 +16,9 @@ namespace quaneno.Tests
         /// <summary>Due dates ahead of today (the date pickers refuse earlier ones).</summary>
         static readonly DateTime Due = DateTime.Today.AddDays(6), NewDue = DateTime.Today.AddDays(14);
 
+        /// <summary>The customer that AddBooking types into the form (not the logged-in user).</summary>
+        const string Customer = "Ramesh Patil", CustomerMobile = "9812345678";
+
         public ServiceTests(ServerFixture server)
         {
             this.server = server;
@@ -35,7 +38,7 @@ namespace quaneno.Tests
                 string screen = AddBooking(device, reg);
                 Assert.Contains("toast \"Lead added successfully\"", screen);
                 Assert.StartsWith("activity SaleLead", screen);
-                Assert.Matches("row \\d+: \"Job ID : \\d+\" \"Customer Name : Asha Menon\" .*\"Registration No : " + reg + "\" \"Due Date : " + Shown(Due) + "\"", screen);
+                Assert.Matches("row \\d+: \"Job ID : \\d+\" \"Customer Name : " + Customer + "\" .*\"Registration No : " + reg + "\" \"Due Date : " + Shown(Due) + "\" \"Call : " + CustomerMobile + "\"", screen);
             }
         }
 
@@ -70,14 +73,20 @@ namespace quaneno.Tests
             {
                 device.LogIn("asha@ralrevex.example", "asha1234");
                 device.Send("menu nav_combo");
+                // Without a lead id the screen says so and closes; it shows no other lead.
+                string screen = device.Send("start UpdateService");
+                Assert.Contains("toast \"No lead selected\"", screen);
+                Assert.StartsWith("activity SaleLead", screen);
+
                 device.Send("tap fabPlus");
                 string reg = UniqueReg();
-                string screen = AddBooking(device, reg);
+                screen = AddBooking(device, reg);
 
                 screen = device.Send("pick listv " + Row(screen, reg));
                 Assert.StartsWith("activity UpdateService", screen);
                 Assert.Contains("objectlist ListView rows 0", screen);
                 screen = device.Send("tab 1");
+                Assert.Contains("crlead_edit TextView \"" + Customer + "\"", screen);
                 Assert.Contains("cmobileET TextView \"" + reg + "\"", screen);
                 Assert.Contains("cpaddressET TextView \"5 Lake View Pune\"", screen);
                 Assert.Contains("cppincodeET TextView \"411005\"", screen);
@@ -179,6 +188,48 @@ namespace quaneno.Tests
         }
 
         [Fact]
+        public void LeadThatFailsToLoadShowsTheErrorNotTheLeadBefore()
+        {
+            // A server of this test's own, stopped after the first lead, so the second one's
+            // loads fail.
+            var own = new ServerFixture();
+            bool stopped = false;
+            try
+            {
+                using (var device = new DeviceSession(own))
+                {
+                    device.LogIn("ravi@ralrevex.example", "ravi1234");
+                    device.Send("menu nav_schedule");
+                    SetRange(device, "FilterLead", "SaleActivityFilter_fr", "SaleActivityFilter_to", "01-11-2026", "30-11-2026");
+                    string list = device.Send("dialog positive");
+                    string screen = device.Send("pick BookingList " + Row(list, "Customer Name : Karan Shah"));
+                    Assert.Contains("row 0: \"Customer asked for a Saturday slot.\"", screen);
+                    Assert.Contains("crlead_edit TextView \"Karan Shah\"", device.Send("tab 1"));
+                    Assert.StartsWith("activity BookingList", device.Send("back"));
+
+                    own.Dispose();
+                    stopped = true;
+                    screen = device.Send("pick BookingList " + Row(list, "Customer Name : Vikram Rao"));
+                    Assert.StartsWith("activity UpdateService", screen);
+                    // The failure's own message (connection refused or reset, as the stop goes).
+                    Assert.Matches("\ntoast \"[^\"]+\"", screen);
+                    Assert.DoesNotContain("No Data Found", screen);
+                    Assert.DoesNotContain("Saturday slot", screen);
+                    screen = device.Send("tab 1");
+                    Assert.DoesNotContain("Karan Shah", screen);
+                    Assert.DoesNotContain("9811122233", screen);
+                }
+            }
+            finally
+            {
+                if (!stopped)
+                {
+                    own.Dispose();
+                }
+            }
+        }
+
+        [Fact]
         public void DrawerReachesEachScreenAndSignsOut()
         {
             using (var device = new DeviceSession(server))
@@ -207,7 +258,9 @@ namespace quaneno.Tests
         /// <summary>Fills the Add Service form (pickup and delivery) and books it.</summary>
         static string AddBooking(DeviceSession device, string reg)
         {
+            device.Send("type name " + Customer);
             device.Send("type reg_no " + reg);
+            device.Send("type mobile " + CustomerMobile);
             device.Send("type odometer 3400");
             device.Send("tap isPickup");
             device.Send("type pAdd1 5 Lake View");

@@ -25,6 +25,7 @@ namespace quaneno.Adapter
         public SessionManager session;
         private int resource;
         private LayoutInflater inflater;
+        private readonly Dictionary<Button, EventHandler> callHandlers = new Dictionary<Button, EventHandler>();
 
 
         public SaleLeadListAdapter(Activity _context, int resource, string usermail1, string password1,
@@ -86,9 +87,14 @@ namespace quaneno.Adapter
             item.callCustomer.Left = 180;
             item.callCustomer.Text = "Call : " + list[position].A_mobile;
 
-            // A new handler is attached every time a recycled row is bound, so one tap can raise
-            // several dialogs.
-            item.callCustomer.Click += (b, c) =>
+            // A recycled row keeps its button, so the handler of its earlier binding is removed
+            // before this row's is attached; one tap raises one dialog, for the row shown.
+            EventHandler earlier;
+            if (callHandlers.TryGetValue(item.callCustomer, out earlier))
+            {
+                item.callCustomer.Click -= earlier;
+            }
+            EventHandler call = (b, c) =>
             {
                 // ActionCall dials without user input and needs the CALL_PHONE permission at run
                 // time.
@@ -104,6 +110,8 @@ namespace quaneno.Adapter
               .SetNegativeButton("Cancel", delegate { })
               .Show();
             };
+            callHandlers[item.callCustomer] = call;
+            item.callCustomer.Click += call;
             return view;
         }
     }

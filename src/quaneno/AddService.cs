@@ -267,13 +267,17 @@ namespace quaneno
             {
                 try
                 {
-                    // Only the registration number is checked for every booking. When pickup is
-                    // checked, this branch submits without looking at any address field, even if
-                    // delivery is also checked. Delivery address 1, city and pincode are required
-                    // only when delivery is checked and pickup is not.
+                    // The registration number and the mobile (starred) are checked for every
+                    // booking. When pickup is checked, this branch submits without looking at any
+                    // address field, even if delivery is also checked. Delivery address 1, city
+                    // and pincode are required only when delivery is checked and pickup is not.
                     if (reg_no.Text.Length != 0)
                     {
-                        if (isPickup.Checked)
+                        if (mobile.Text.Length == 0)
+                        {
+                            Toast.MakeText(activity, "Enter your mobile number", ToastLength.Long).Show();
+                        }
+                        else if (isPickup.Checked)
                         {
                             SaleLeadList veh = new SaleLeadList
                             {
@@ -615,10 +619,12 @@ namespace quaneno
                 }
                 catch (Exception ex)
                 {
-                    Error_Str = ex.Message;
+                    // .Result wraps the failure in an AggregateException; its innermost cause
+                    // carries the message.
+                    Error_Str = ex.GetBaseException().Message;
                     errored = true;
                     // errored1 is set only when the message equals this exact text.
-                    if (ex.Message.Equals("The request timed out"))
+                    if (Error_Str.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }

@@ -575,15 +575,21 @@ namespace quaneno
                         Cust_no[(i)] = DataFun.GetStringFromDataTable(ds, 1, i, "Mobile");
                         Type[(i)] = DataFun.GetStringFromDataTable(ds, 1, i, "LeadSourceName");
                         // Dates are reformatted, for example "2018-03-05T00:00:00" becomes
-                        // "05-Mar-2018". If DueDate fails to parse, the raw text stays, LeadDate
-                        // is not read, and Job_Date[i] is left null.
+                        // "05-Mar-2018". If a date fails to parse, its raw text stays; each date
+                        // is read on its own, so a bad DueDate does not leave LeadDate unread.
                         try
                         {
 
                             D_Date[(i)] = DataFun.GetStringFromDataTable(ds, 1, i, "DueDate");
                             DateTime Date1 = DateTime.Parse(D_Date[(i)]);
                             D_Date[(i)] = Date1.ToString("dd-MMM-yyyy");
-                            
+                        }
+                        catch (Exception ex)
+                        {
+                            Android.Util.Log.Info("Exception", "Message" + ex.Message);
+                        }
+                        try
+                        {
                             Job_Date[(i)] = DataFun.GetStringFromDataTable(ds, 1, i, "LeadDate");
                             DateTime Date2 = DateTime.Parse(Job_Date[(i)]);
                             Job_Date[(i)] = Date2.ToString("dd-MMM-yyyy");
@@ -604,6 +610,7 @@ namespace quaneno
                 }
                 catch (Exception e)
                 {
+                    Error_Str = e.GetBaseException().Message;
                     errored = true;
                     // Other exceptions count as timeouts only when their message matches this text
                     // exactly.
@@ -632,9 +639,10 @@ namespace quaneno
                 {
                     try
                     {
-                        // No rows in table 0 means no data. Otherwise the toast shows the bound
-                        // count against the reported total, for example "(25 of 25)".
-                        if (DataFun.DataTableRowsCount(ds, 0) == 0)
+                        // No rows in table 1 means no data (table 0 can hold its count row even
+                        // then). Otherwise the toast shows the bound count against the reported
+                        // total, for example "(25 of 25)".
+                        if (DataFun.DataTableRowsCount(ds, 1) == 0)
                             Toast.MakeText(mActivity, "No data to display", ToastLength.Long).Show();
                         else
                             Toast.MakeText(mActivity, "(" + listv.Count + " of " + row_count + ")", ToastLength.Short).Show();

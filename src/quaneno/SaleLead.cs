@@ -547,14 +547,21 @@ namespace quaneno
                         C_Name[i] = DataFun.GetStringFromDataTable(ds, 1, i, "ContactName");
                         Reg_no[i] = DataFun.GetStringFromDataTable(ds, 1, i, "Custom1");
                         Cust_no[i] = DataFun.GetStringFromDataTable(ds, 1, i, "Mobile");
-                        // If a DueDate or LeadDate fails to parse, the error is only logged. The
-                        // row keeps whatever was already stored, and if DueDate fails, LeadDate
-                        // for that row is never read and stays null.
+                        // If a DueDate or LeadDate fails to parse, the error is only logged and
+                        // the row keeps the text as read; each date is read on its own, so a bad
+                        // DueDate does not leave LeadDate unread.
                         try
                         {
                             D_Date[i] = DataFun.GetStringFromDataTable(ds, 1, i, "DueDate");
                             DateTime result = DateTime.Parse(D_Date[i]);
                             D_Date[i] = result.ToString("dd-MMM-yyyy");
+                        }
+                        catch (Exception ex)
+                        {
+                            Log.Info("Exception", "Message" + ex.Message);
+                        }
+                        try
+                        {
                             Job_Date[i] = DataFun.GetStringFromDataTable(ds, 1, i, "LeadDate");
                             DateTime result1 = DateTime.Parse(Job_Date[i]);
                             Job_Date[i] = result1.ToString("dd-MMM-yyyy");
@@ -575,6 +582,7 @@ namespace quaneno
                 }
                 catch (Exception e)
                 {
+                    Error_Str = e.GetBaseException().Message;
                     errored = true;
                     // The timeout flag is set only when the message matches this text exactly.
                     if(e.Message.Equals("The request timed out")){
@@ -604,9 +612,9 @@ namespace quaneno
                 {
                     try
                     {
-                        // The count checks table 0, the summary table, rather than the lead rows
-                        // in table 1.
-                        if (DataFun.DataTableRowsCount(ds, 0) == 0)
+                        // The count checks the lead rows in table 1; table 0, the summary table,
+                        // can hold its count row even when no lead matched.
+                        if (DataFun.DataTableRowsCount(ds, 1) == 0)
                         {
                             Toast.MakeText(mActivity, "No data to display", ToastLength.Long).Show();
                         }

@@ -130,7 +130,7 @@ namespace quaneno
                     Models.GetSaleLeadRqstMdl getleadRqst = new Models.GetSaleLeadRqstMdl();
                     getleadRqst.LoginToken = session.GetLoginToken();
                     // This reads the static lead_id, not leadid2; a non-numeric id throws here and
-                    // is only logged, so the screen stays empty.
+                    // the screen stays empty, with the error shown.
                     getleadRqst.SaleLeadID = Convert.ToInt32(lead_id);
 
                     try
@@ -138,7 +138,7 @@ namespace quaneno
                         Models.GetSaleLeadRspnMdl objSale = client.Sales.GetSaleLeadWithHttpMessagesAsync(
                                                          getleadRqst).Result.Body;
                         // Any null field from the server throws on ToString and skips the remaining
-                        // fields, which stay blank.
+                        // fields, which stay blank; the error is shown.
                         getcname = objSale.ContactName.ToString();
                         if (menuname == "BookingList")
                         {
@@ -150,7 +150,7 @@ namespace quaneno
                         else
                         {
                             getcmobile = objSale.Custom1.ToString();
-                            getcpaddress = objSale.Address1.ToString() + objSale.Address2.ToString() + " " + objSale.City.ToString();
+                            getcpaddress = objSale.Address1.ToString() + " " + objSale.Address2.ToString() + " " + objSale.City.ToString();
                             getcppincode = objSale.Pincode.ToString();
                             // A pincode of 0 stands for no pincode and is shown as blank.
                             if (getcppincode == "0")
@@ -163,22 +163,28 @@ namespace quaneno
                     }
                     catch (Exception a)
                     {
+                        Response = a.GetBaseException().Message;
                         Log.Warn("Exception", "Message" + a.Message);
                     }
                 }
                 catch (Exception e)
                 {
+                    Response = e.GetBaseException().Message;
                     Log.Warn("Exception", "Message" + e.Message);
                 }
                 return "";
             }
             /// <summary>
-            /// Dismisses the dialog first, so a failed fetch still unblocks the screen even though
-            /// no error is shown.
+            /// Dismisses the dialog first, so a failed fetch still unblocks the screen, and shows
+            /// the error of a failed one.
             /// </summary>
             protected override void OnPostExecute(string result)
             {
                 PD.Dismiss();
+                if (Response != string.Empty)
+                {
+                    Toast.MakeText(mActivity, Response, ToastLength.Long).Show();
+                }
                 try
                 {
                     // Fields not set by this fetch are blank; RunInBackground clears them first.

@@ -185,6 +185,7 @@ namespace quaneno
                 }
                 catch (Exception e)
                 {
+                    respons_ld = e.GetBaseException().Message;
                     Log.Warn("Exception", "Message" + e.Message);
                 }
                 return "";
@@ -192,10 +193,11 @@ namespace quaneno
             protected override void OnPostExecute(string result)
             {
                 
-                    // Only the exact text "OK" counts as success. On that path PD stays showing
-                    // until the activity finishes.
+                    // Only the exact text "OK" counts as success. On that path PD is dismissed
+                    // before the activity finishes.
                     if (respons_ld == "OK")
                     {
+                        PD.Dismiss();
                         Toast.MakeText(mActivity, "Followup has been successfully updated", ToastLength.Long).Show();
                     if (menuname == "BookingList")
                     {
@@ -212,8 +214,8 @@ namespace quaneno
                 else
                     {
                         PD.Dismiss();
-                        // Any other reply is shown to the user as it is. An exception leaves
-                        // respons_ld empty, so an empty toast appears.
+                        // Any other reply is shown to the user as it is, and so is the error of
+                        // an exception.
                         Toast.MakeText(mActivity, respons_ld, ToastLength.Long).Show();
                     }
                     

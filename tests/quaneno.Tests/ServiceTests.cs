@@ -51,6 +51,7 @@ namespace quaneno.Tests
                 device.Send("menu nav_combo");
                 device.Send("tap fabPlus");
                 device.Send("type reg_no " + UniqueReg());
+                device.Send("type mobile " + CustomerMobile);
                 device.Send("tap isDelivery");
                 Assert.Contains("toast \"Enter delivery address 1\"", device.Send("tap update_btn"));
                 device.Send("type dAdd1 9 Hill Road");
@@ -88,7 +89,7 @@ namespace quaneno.Tests
                 screen = device.Send("tab 1");
                 Assert.Contains("crlead_edit TextView \"" + Customer + "\"", screen);
                 Assert.Contains("cmobileET TextView \"" + reg + "\"", screen);
-                Assert.Contains("cpaddressET TextView \"5 Lake View Pune\"", screen);
+                Assert.Contains("cpaddressET TextView \"5 Lake View  Pune\"", screen);
                 Assert.Contains("cppincodeET TextView \"411005\"", screen);
                 Assert.Contains("cdaddressET TextView \"9 Hill Road  Mumbai\"", screen);
                 Assert.Contains("cdpincodeET TextView \"400001\"", screen);

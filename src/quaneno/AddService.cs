@@ -267,13 +267,17 @@ namespace quaneno
             {
                 try
                 {
-                    // Only the registration number is checked for every booking. When pickup is
-                    // checked, this branch submits without looking at any address field, even if
-                    // delivery is also checked. Delivery address 1, city and pincode are required
-                    // only when delivery is checked and pickup is not.
+                    // The registration number and the mobile (starred) are checked for every
+                    // booking. When pickup is checked, this branch submits without looking at any
+                    // address field, even if delivery is also checked. Delivery address 1, city
+                    // and pincode are required only when delivery is checked and pickup is not.
                     if (reg_no.Text.Length != 0)
                     {
-                        if (isPickup.Checked)
+                        if (mobile.Text.Length == 0)
+                        {
+                            Toast.MakeText(activity, "Enter your mobile number", ToastLength.Long).Show();
+                        }
+                        else if (isPickup.Checked)
                         {
                             SaleLeadList veh = new SaleLeadList
                             {
@@ -295,8 +299,9 @@ namespace quaneno
                                 A_pCity = pCity.Text,
                                 A_odo = odo_meter.Text
                             };
-                            // The SaleLeadList is passed to the task, but the request there is
-                            // built from the static fields and the session.
+                            // The SaleLeadList is passed to the task; the request there takes the
+                            // customer's name and mobile from it, the rest from the static fields
+                            // and the session.
                             AsyncUpdateSaleLeadList service = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
                             service.Execute();
                         }
@@ -574,7 +579,7 @@ namespace quaneno
                         AttachmentStorageName = "",
                         City = pCity.Text,
                         Company = "",
-                        ContactName = session.GetUserName(),
+                        ContactName = _List.A_name,
                         Custom1 = reg_no.Text,
                         Custom2 = odo_meter.Text,
                         Custom3 = isPic,
@@ -596,7 +601,7 @@ namespace quaneno
                         LeadOwnerID = int.Parse(session.GetUserID()),
                         LeadSourceID = LeadSourceID,
                         LogIP = "",
-                        Mobile = session.GetMobileNumber(),
+                        Mobile = _List.A_mobile,
                         ProductID = productID,
                         Phone = "",
                         Pincode = pinc,
@@ -614,10 +619,12 @@ namespace quaneno
                 }
                 catch (Exception ex)
                 {
-                    Error_Str = ex.Message;
+                    // .Result wraps the failure in an AggregateException; its innermost cause
+                    // carries the message.
+                    Error_Str = ex.GetBaseException().Message;
                     errored = true;
                     // errored1 is set only when the message equals this exact text.
-                    if (ex.Message.Equals("The request timed out"))
+                    if (Error_Str.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }

@@ -185,6 +185,7 @@ namespace quaneno
                 }
                 catch (Exception e)
                 {
+                    respons_ld = e.GetBaseException().Message;
                     Log.Warn("Exception", "Message" + e.Message);
                 }
                 return "";
@@ -192,10 +193,11 @@ namespace quaneno
             protected override void OnPostExecute(string result)
             {
                 
-                    // Only the exact text "OK" counts as success. On that path PD stays showing
-                    // until the activity finishes.
+                    // Only the exact text "OK" counts as success. On that path PD is dismissed
+                    // before the activity finishes.
                     if (respons_ld == "OK")
                     {
+                        PD.Dismiss();
                         Toast.MakeText(mActivity, "Followup has been successfully updated", ToastLength.Long).Show();
                     if (menuname == "BookingList")
                     {
@@ -212,8 +214,8 @@ namespace quaneno
                 else
                     {
                         PD.Dismiss();
-                        // Any other reply is shown to the user as it is. An exception leaves
-                        // respons_ld empty, so an empty toast appears.
+                        // Any other reply is shown to the user as it is, and so is the error of
+                        // an exception.
                         Toast.MakeText(mActivity, respons_ld, ToastLength.Long).Show();
                     }
                     
@@ -239,11 +241,16 @@ namespace quaneno
             protected override void OnPreExecute()
             {
                 base.OnPreExecute();
-                PD = new ProgressDialog(this.mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                // Reuses a dialog already showing, so a second load that starts before this one
+                // ends does not leave this one's dialog showing for good.
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(this.mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
             }
             protected override String RunInBackground(params string[] param)
             {
@@ -271,10 +278,9 @@ namespace quaneno
                             }
                             catch (Exception s)
                             {
-                                // When the server date can't be parsed, this falls back to
-                                // getleaddate. That field is never set here, so a null gives
-                                // DateTime.MinValue.
-                                getduedate = Convert.ToDateTime(getleaddate).ToString("dd-MMM-yyyy");
+                                // When the server date can't be parsed, today's date is used, as
+                                // for a lead with no due date.
+                                getduedate = System.DateTime.Now.ToString("dd-MMM-yyyy");
                                 Log.Warn("Exception", "Message" + s.Message);
                             }
                         }

@@ -364,10 +364,9 @@ namespace quaneno
                             }
                             catch (Exception e)
                             {
-                                // Falls back to getleaddate, which this file never assigns. If
-                                // that conversion throws too, the outer catch logs it and
-                                // getduedate keeps the unformatted server text.
-                                getduedate = Convert.ToDateTime(getleaddate).ToString("dd-MMM-yyyy");
+                                // A due date that does not parse (such as "") is shown as today,
+                                // as a missing one is.
+                                getduedate = DateTime.Now.ToString("dd-MMM-yyyy");
 
                                 Log.Warn("Exception", "Message" + e.Message);
                             }

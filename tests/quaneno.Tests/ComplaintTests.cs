@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using AlraTor;
+using AlraTor.Models;
 using Xunit;
 
 namespace quaneno.Tests
@@ -104,6 +106,42 @@ namespace quaneno.Tests
                 Assert.Contains("postlist ListView rows 1", history);
                 Assert.Contains("row 0: \"" + comment + "\" \"Posted By : Ravi Kumar\"", history);
             }
+        }
+
+        /// <summary>
+        /// A complaint made elsewhere without a due date: its follow-up offers today as the due
+        /// date, and posting sends that, not the year 1.
+        /// </summary>
+        [Fact]
+        public void FollowUpOfAComplaintWithoutDueDateOffersToday()
+        {
+            var client = new AlraTorClient(new Uri(server.Url), null);
+            string token = client.User.ValidateLogin1(new ValidateLogin1RqstMdl { EmailOrMobile = "asha@ralrevex.example", Password = "asha1234" }).LoginToken;
+            string text = Unique("Indicator blinks");
+            int? id = client.Sales.UpdateSaleLead(new UpdateSaleLeadRqstMdl
+            {
+                LoginToken = token,
+                SaleLeadID = -1,
+                OrganizationID = 11,
+                LeadOwnerID = 3,
+                LeadSourceID = 3,
+                StatusID = 1,
+                ContactName = "Asha Menon",
+                Mobile = "9876500000",
+                Description = text
+            }).SaleLeadID;
+            string today = DateTime.Today.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture);
+            using (var device = new DeviceSession(server))
+            {
+                device.LogIn("asha@ralrevex.example", "asha1234");
+                Assert.Contains(text, device.Send("menu nav_camera"));
+                device.Send("pick idTestList 0");
+                Assert.Contains("btnDate1 TextView \"" + today + "\"", device.Send("tab 2"));
+                device.Send("type commentET " + Unique("Checked the wiring"));
+                Assert.Contains("toast \"Complaint followup has been successfully updated\"", device.Send("tap updatesales"));
+            }
+            string due = client.Sales.GetSaleLead(new GetSaleLeadRqstMdl { LoginToken = token, SaleLeadID = id }).DueDate;
+            Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), due);
         }
     }
 }

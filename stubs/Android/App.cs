@@ -391,6 +391,13 @@ namespace Android.App
 
         public FragmentManager FragmentManager { get; internal set; }
 
+        public Fragment TargetFragment { get; private set; }
+
+        public void SetTargetFragment(Fragment fragment, int requestCode)
+        {
+            TargetFragment = fragment;
+        }
+
         public virtual void OnCreate(Bundle savedInstanceState)
         {
         }

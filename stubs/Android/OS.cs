@@ -25,6 +25,17 @@ namespace Android.OS
             return map.TryGetValue(key, out var v) ? v as string : null;
         }
 
+        public void PutLong(string key, long value)
+        {
+            map[key] = value;
+        }
+
+        /// <summary>0 when the key is missing.</summary>
+        public long GetLong(string key)
+        {
+            return map.TryGetValue(key, out var v) && v is long l ? l : 0;
+        }
+
         public Java.Lang.Object Get(string key)
         {
             return map.TryGetValue(key, out var v) ? Java.Lang.Object.Wrap(v) : null;

@@ -39,6 +39,7 @@ namespace quaneno
                 {
                     lead_id = "46";
                 }
+                usergroup = new SessionManager(this).GetUserGroup();
                 tabHost = FindViewById<TabHost>(Resource.Id.tabHost);
                 tabHost.Setup();
                 var tabspec1 = tabHost.NewTabSpec(tabs[0]);
@@ -68,8 +69,7 @@ namespace quaneno
                 databundleone.PutString("LeadId", lead_id);
                 databundleone.PutString("userid", userid);
                 databundleone.PutString("username", username);
-                // The "usergroup" argument is filled from username, not from the usergroup field.
-                databundleone.PutString("usergroup", username);
+                databundleone.PutString("usergroup", usergroup);
                 fragmentone.Arguments = databundleone;
                 transactionone.Commit();
 
@@ -146,7 +146,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();
@@ -162,7 +162,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();
@@ -178,7 +178,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();
@@ -194,7 +194,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();

@@ -120,7 +120,8 @@ namespace quaneno
 
         /// <summary>
         /// Fetches one complaint by its id and copies the contact name, mobile, e-mail and
-        /// description into the fragment's static fields, which OnPostExecute then shows.
+        /// description into the fragment's static fields, which OnPostExecute then shows; a
+        /// failure is shown instead.
         /// </summary>
         private class AsyncCallgetServiceWS : AsyncTask<string, string, string>
         {
@@ -179,16 +180,17 @@ namespace quaneno
                         // allowed here because RunInBackground is not on the UI thread.
                         var task = client.Sales.GetSaleLeadWithHttpMessagesAsync(req).Result;
                         GetSaleLeadRspnMdl rspn = task.Body;
-                        // If any field of the response is null, ToString throws, the later fields
-                        // are left unset and the inner catch only logs it.
-                        getcname = rspn.ContactName.ToString();
-                        getcmobile = rspn.Mobile.ToString();
-                        getcemail = rspn.Email.ToString();
-                        getcdescription = rspn.Description.ToString();
+                        // Only "OK" is a loaded complaint; a null field is shown empty.
+                        Response = rspn.Response;
+                        getcname = rspn.ContactName;
+                        getcmobile = rspn.Mobile;
+                        getcemail = rspn.Email;
+                        getcdescription = rspn.Description;
 
                     }
                     catch (Exception e)
                     {
+                        Response = e.Message;
                         Log.Warn("Exception", "Message" + e.Message);
                     }
 
@@ -197,15 +199,15 @@ namespace quaneno
 
                 catch (Exception ex)
                 {
+                    Response = ex.Message;
                     System.Console.WriteLine("Error : " + ex);
                     Log.Warn("Exception", "Message" + ex.Message);
                 }
 
 
 
-                // The result is always empty, so OnPostExecute cannot tell success from failure;
-                // it just shows whatever the static fields hold.
-                return "";
+                // "OK", or the error that OnPostExecute shows instead of the fields.
+                return Response;
             }
 
 
@@ -220,12 +222,19 @@ namespace quaneno
                 PD.Dismiss();
                 try
                 {
-                    // After a failed request these fields keep their earlier values, which may be
-                    // null or another complaint's data, because they are static.
-                    cname.Text = getcname;
-                    cmobile.Text = getcmobile;
-                    cemail.Text = getcemail;
-                    cdescription.Text = getcdescription;
+                    // After a failed request the static fields may hold another complaint's data,
+                    // so they are shown only for a loaded one.
+                    if (result == "OK")
+                    {
+                        cname.Text = getcname;
+                        cmobile.Text = getcmobile;
+                        cemail.Text = getcemail;
+                        cdescription.Text = getcdescription;
+                    }
+                    else
+                    {
+                        Toast.MakeText(mActivity, result, ToastLength.Long).Show();
+                    }
 
                 }
                 catch (Exception ex)

@@ -104,6 +104,10 @@ namespace quaneno
                     }).Result;
 
                     var body = httpResult.Body;
+                    if (body.Response != "OK")
+                    {
+                        return body.Response;
+                    }
                     string jsonstring = body.Data.ToString();
 
                     // Table 1 holds the posts and table 0 is what OnPostExecute tests for
@@ -154,6 +158,7 @@ namespace quaneno
                 catch (Exception e)
                 {
                     Android.Util.Log.Warn("Exception", "Message" + e.Message);
+                    return e.Message;
                 }
 
                 return "";
@@ -164,9 +169,13 @@ namespace quaneno
             {
                 PD.Dismiss();
 
-                // The choice between toast and list depends on table 0, while the rows come from
-                // table 1.
-                if (DataFun.DataTableRowsCount(ComplaintGeneralFragment.ds, 0) == 0)
+                // A failed load shows its error, not the dataset of an earlier one. The choice
+                // between toast and list depends on table 0, while the rows come from table 1.
+                if (result != "")
+                {
+                    Toast.MakeText(mActivity, result, ToastLength.Long).Show();
+                }
+                else if (DataFun.DataTableRowsCount(ComplaintGeneralFragment.ds, 0) == 0)
                 {
                     Toast.MakeText(mActivity, "No Data Found", ToastLength.Long).Show();
                 }

@@ -143,5 +143,51 @@ namespace quaneno.Tests
             string due = client.Sales.GetSaleLead(new GetSaleLeadRqstMdl { LoginToken = token, SaleLeadID = id }).DueDate;
             Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), due);
         }
+
+        /// <summary>
+        /// With the server gone, opening a second complaint shows an error, not the history and
+        /// details of the complaint opened before.
+        /// </summary>
+        [Fact]
+        public void OpenedComplaintShowsNoOtherComplaintWhenTheServerIsGone()
+        {
+            var own = new ServerFixture();
+            bool gone = false;
+            try
+            {
+                using (var device = new DeviceSession(own))
+                {
+                    string first = Unique("Chain slack"), second = Unique("Tank dented"), comment = Unique("Chain adjusted");
+                    AddComplaint(device, "ravi@ralrevex.example", "ravi1234", first, "chain@example.com");
+                    device.Send("pick idTestList 0");
+                    device.Send("tab 2");
+                    device.Send("type commentET " + comment);
+                    device.Send("tap updatesales");
+                    device.Send("tap fabPlus");
+                    device.Send("type adescription " + second);
+                    device.Send("tap update");
+
+                    Assert.Contains(comment, device.Send("pick idTestList 1"));
+                    Assert.Contains("cdescription TextView \"" + first + "\"", device.Send("tab 1"));
+                    device.Send("back");
+
+                    own.Dispose();
+                    gone = true;
+                    string history = device.Send("pick idTestList 0");
+                    Assert.DoesNotContain(comment, history);
+                    Assert.Contains("toast \"", history);
+                    string view = device.Send("tab 1");
+                    Assert.DoesNotContain(first, view);
+                    Assert.Contains("toast \"", view);
+                }
+            }
+            finally
+            {
+                if (!gone)
+                {
+                    own.Dispose();
+                }
+            }
+        }
     }
 }

@@ -33,11 +33,13 @@ namespace quaneno
             {
                 base.OnCreate(savedInstanceState);
                 SetContentView(Resource.Layout.UpdateComplaint);
-                // A missing "LeadId" extra, or one set to "0", falls back to lead 46.
+                // A missing "LeadId" extra, or one set to "0", names no complaint, so the screen
+                // closes.
                 lead_id = Intent.GetStringExtra("LeadId") ?? "0";
                 if (lead_id == "0")
                 {
-                    lead_id = "46";
+                    Finish();
+                    return;
                 }
                 usergroup = new SessionManager(this).GetUserGroup();
                 tabHost = FindViewById<TabHost>(Resource.Id.tabHost);

@@ -105,6 +105,10 @@ namespace quaneno.Tests
                 string history = device.Send("pick idTestList 0");
                 Assert.Contains("postlist ListView rows 1", history);
                 Assert.Contains("row 0: \"" + comment + "\" \"Posted By : Ravi Kumar\"", history);
+
+                // Started without a complaint, the screen closes rather than show another lead.
+                device.Send("back");
+                Assert.StartsWith("activity Complaint ", device.Send("start UpdateComplaint"));
             }
         }
 

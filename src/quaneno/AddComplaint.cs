@@ -295,9 +295,9 @@ namespace quaneno
                 {
                     Error_Str = e.Message;
                     errored = true;
-                    // A timeout is recognised only by this exact message text. Any other wording
-                    // leaves errored1 false.
-                    if (e.Message.Equals("The request timed out"))
+                    // A timeout is recognised only by this exact message text, on the exception
+                    // that .Result wraps. Any other wording leaves errored1 false.
+                    if (e.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }

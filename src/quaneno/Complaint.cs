@@ -448,10 +448,11 @@ namespace quaneno
                 }
                 catch (System.Exception e)
                 {
+                    Error_Str = e.Message;
                     Complaint.errored = true;
-                    // A timeout that reaches here as a plain exception is matched by its message
-                    // text.
-                    if (e.Message.Equals("The request timed out"))
+                    // A timeout reaches here wrapped by .Result, so the message text of the
+                    // exception inside is matched.
+                    if (e.GetBaseException().Message.Equals("The request timed out"))
                     {
                         Complaint.errored1 = true;
                     }

@@ -148,12 +148,15 @@ namespace quaneno
             {
                 base.OnPreExecute();
                 // The dialog is not cancelable, so the screen stays blocked until OnPostExecute
-                // dismisses it.
-                PD = new ProgressDialog(mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                // dismisses it; one that is already showing is reused.
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
        
             }
 
@@ -170,10 +173,9 @@ namespace quaneno
                     var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new GetSaleLeadRqstMdl();
                     req.LoginToken = session.GetLoginToken();
-                    // Reads the static lead_id rather than the leadid2 passed to the constructor.
                     // A missing "LeadId" argument becomes "0" and so requests id 0; a non-numeric
                     // value throws here and lands in the outer catch.
-                    req.SaleLeadID = Convert.ToInt32(lead_id);
+                    req.SaleLeadID = Convert.ToInt32(leadid2);
                     try
                     {
                         // Blocks the background thread on the async call with .Result; this is

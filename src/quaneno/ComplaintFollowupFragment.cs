@@ -278,10 +278,10 @@ namespace quaneno
              **/
             protected override void OnPostExecute(string result)
             {
-                // On failure respons_ld stays "", so the toast is empty. On success the dialog is
-                // not dismissed here because the activity is finished.
+                // On failure respons_ld stays "", so the toast is empty.
                 if (respons_ld == "OK")
                 {
+                    PD.Dismiss();
                     Toast.MakeText(mActivity, "Complaint followup has been successfully updated", ToastLength.Long).Show();
                     mActivity.StartActivity(new Intent(mActivity, typeof(Complaint)));
                     mActivity.Finish();
@@ -323,11 +323,14 @@ namespace quaneno
             protected override void OnPreExecute()
             {
                 base.OnPreExecute();
-                PD = new ProgressDialog(mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
        
             }
 
@@ -344,7 +347,7 @@ namespace quaneno
                     var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new GetSaleLeadRqstMdl();
                     req.LoginToken = session.GetLoginToken();
-                    req.SaleLeadID = Convert.ToInt32(lead_id);
+                    req.SaleLeadID = Convert.ToInt32(leadid2);
                     try
                     {
                         var task = client.Sales.GetSaleLeadWithHttpMessagesAsync(req).Result;

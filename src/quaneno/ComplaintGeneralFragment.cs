@@ -57,8 +57,7 @@ namespace quaneno
 
             list = view.FindViewById<ListView>(Resource.Id.postlist);
 
-            // The task reads the static session and lead_id, so both must be set before Execute is
-            // called.
+            // The task reads the static session, so it must be set before Execute is called.
             ComplaintGeneralFragment.AsyncCallWS task = new ComplaintGeneralFragment.AsyncCallWS(this.Activity, usermail, password, lead_id);
             task.Execute();   
 
@@ -84,11 +83,15 @@ namespace quaneno
             protected override void OnPreExecute()
             {
                 base.OnPreExecute();
-                PD = new ProgressDialog(mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                // PD is static; a dialog that is already showing is reused, so none is left open.
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
             }
 
             protected override string RunInBackground(params string[] param)
@@ -100,7 +103,7 @@ namespace quaneno
                     var httpResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential()).Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(new GetSaleLeadFollowupListRqstMdl
                     {
                         LoginToken = ComplaintGeneralFragment.session.GetLoginToken(),
-                        SaleLeadID = Convert.ToInt32(lead_id)
+                        SaleLeadID = Convert.ToInt32(leadid)
                     }).Result;
 
                     var body = httpResult.Body;

@@ -47,9 +47,9 @@ namespace quaneno
             //Earliest selectable date is today
             DateTime date1 = new DateTime(1970, 1, 1);
             
-            // Milliseconds from 1970-01-01 to local midnight today. For example, one day after the
-            // epoch gives 86400000.
-            long utcTime = (long)(DateTime.Now.Date - date1.Date).TotalMilliseconds;
+            // Milliseconds from 1970-01-01 UTC to local midnight today, the instant the picker
+            // takes.
+            long utcTime = (long)(DateTime.Now.Date.ToUniversalTime() - date1.Date).TotalMilliseconds;
             dialog.DatePicker.MinDate = utcTime;
             
             return dialog;

@@ -282,7 +282,7 @@ namespace quaneno
                     };
 
 
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     // .Result blocks until the call completes. That is acceptable only because
                     // this runs on the AsyncTask worker thread. Any failure, including an
                     // int.Parse of a non-numeric session ID above, lands in the catch below.

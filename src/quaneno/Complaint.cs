@@ -374,7 +374,7 @@ namespace quaneno
 
                     // Complaints are filtered by lead owner, which is the logged-in user's name.
                     owner = Complaint.username;
-                    var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
 
                     var Data = new AlraTor.Models.GetSaleLeadList1RqstMdl
                     {

@@ -170,7 +170,7 @@ namespace quaneno
                 //Prepare request object
                 try
                 {
-                    var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new GetSaleLeadRqstMdl();
                     req.LoginToken = session.GetLoginToken();
                     // A missing "LeadId" argument becomes "0" and so requests id 0; a non-numeric

@@ -245,7 +245,7 @@ namespace quaneno
                 //Prepare request object
                 try
                 {
-                    var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new UpdateSaleLeadFollowUpRqstMdl();
                     req.Duedate = getduedate;
                     req.LeadHolderID = Convert.ToInt32(session.GetUserID());
@@ -266,6 +266,7 @@ namespace quaneno
 
                 catch (Exception ex)
                 {
+                    respons_ld = ex.Message;
                     Log.Warn("Exception", "Message" + ex.Message);
                 }
                 return "";
@@ -278,7 +279,7 @@ namespace quaneno
              **/
             protected override void OnPostExecute(string result)
             {
-                // On failure respons_ld stays "", so the toast is empty.
+                // On failure respons_ld holds the server's reply or the error, shown as a toast.
                 if (respons_ld == "OK")
                 {
                     PD.Dismiss();
@@ -344,7 +345,7 @@ namespace quaneno
                 //Prepare request object
                 try
                 {
-                    var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new GetSaleLeadRqstMdl();
                     req.LoginToken = session.GetLoginToken();
                     req.SaleLeadID = Convert.ToInt32(leadid2);
@@ -466,7 +467,7 @@ namespace quaneno
                 try
                 {
 
-                    var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new GetSalesMasterRqstMdl();
                     req.LoginToken = session.GetLoginToken();
                     req.TypeValue = "";

@@ -100,7 +100,8 @@ namespace quaneno
                 {
                     // Blocking on .Result is acceptable here only because RunInBackground runs off
                     // the UI thread.
-                    var httpResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential()).Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(new GetSaleLeadFollowupListRqstMdl
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    var httpResult = client.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(new GetSaleLeadFollowupListRqstMdl
                     {
                         LoginToken = ComplaintGeneralFragment.session.GetLoginToken(),
                         SaleLeadID = Convert.ToInt32(leadid)

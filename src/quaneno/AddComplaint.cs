@@ -282,7 +282,7 @@ namespace quaneno
                     };
 
 
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     // .Result blocks until the call completes. That is acceptable only because
                     // this runs on the AsyncTask worker thread. Any failure, including an
                     // int.Parse of a non-numeric session ID above, lands in the catch below.
@@ -295,9 +295,9 @@ namespace quaneno
                 {
                     Error_Str = e.Message;
                     errored = true;
-                    // A timeout is recognised only by this exact message text. Any other wording
-                    // leaves errored1 false.
-                    if (e.Message.Equals("The request timed out"))
+                    // A timeout is recognised only by this exact message text, on the exception
+                    // that .Result wraps. Any other wording leaves errored1 false.
+                    if (e.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }

@@ -245,7 +245,7 @@ namespace quaneno
                 //Prepare request object
                 try
                 {
-                    var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new UpdateSaleLeadFollowUpRqstMdl();
                     req.Duedate = getduedate;
                     req.LeadHolderID = Convert.ToInt32(session.GetUserID());
@@ -266,6 +266,7 @@ namespace quaneno
 
                 catch (Exception ex)
                 {
+                    respons_ld = ex.Message;
                     Log.Warn("Exception", "Message" + ex.Message);
                 }
                 return "";
@@ -278,10 +279,10 @@ namespace quaneno
              **/
             protected override void OnPostExecute(string result)
             {
-                // On failure respons_ld stays "", so the toast is empty. On success the dialog is
-                // not dismissed here because the activity is finished.
+                // On failure respons_ld holds the server's reply or the error, shown as a toast.
                 if (respons_ld == "OK")
                 {
+                    PD.Dismiss();
                     Toast.MakeText(mActivity, "Complaint followup has been successfully updated", ToastLength.Long).Show();
                     mActivity.StartActivity(new Intent(mActivity, typeof(Complaint)));
                     mActivity.Finish();
@@ -323,11 +324,14 @@ namespace quaneno
             protected override void OnPreExecute()
             {
                 base.OnPreExecute();
-                PD = new ProgressDialog(mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
        
             }
 
@@ -341,10 +345,10 @@ namespace quaneno
                 //Prepare request object
                 try
                 {
-                    var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new GetSaleLeadRqstMdl();
                     req.LoginToken = session.GetLoginToken();
-                    req.SaleLeadID = Convert.ToInt32(lead_id);
+                    req.SaleLeadID = Convert.ToInt32(leadid2);
                     try
                     {
                         var task = client.Sales.GetSaleLeadWithHttpMessagesAsync(req).Result;
@@ -364,10 +368,9 @@ namespace quaneno
                             }
                             catch (Exception e)
                             {
-                                // Falls back to getleaddate, which this file never assigns. If
-                                // that conversion throws too, the outer catch logs it and
-                                // getduedate keeps the unformatted server text.
-                                getduedate = Convert.ToDateTime(getleaddate).ToString("dd-MMM-yyyy");
+                                // A due date that does not parse (such as "") is shown as today,
+                                // as a missing one is.
+                                getduedate = DateTime.Now.ToString("dd-MMM-yyyy");
 
                                 Log.Warn("Exception", "Message" + e.Message);
                             }
@@ -464,7 +467,7 @@ namespace quaneno
                 try
                 {
 
-                    var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var req = new GetSalesMasterRqstMdl();
                     req.LoginToken = session.GetLoginToken();
                     req.TypeValue = "";

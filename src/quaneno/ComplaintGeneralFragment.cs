@@ -57,8 +57,7 @@ namespace quaneno
 
             list = view.FindViewById<ListView>(Resource.Id.postlist);
 
-            // The task reads the static session and lead_id, so both must be set before Execute is
-            // called.
+            // The task reads the static session, so it must be set before Execute is called.
             ComplaintGeneralFragment.AsyncCallWS task = new ComplaintGeneralFragment.AsyncCallWS(this.Activity, usermail, password, lead_id);
             task.Execute();   
 
@@ -84,11 +83,15 @@ namespace quaneno
             protected override void OnPreExecute()
             {
                 base.OnPreExecute();
-                PD = new ProgressDialog(mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                // PD is static; a dialog that is already showing is reused, so none is left open.
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
             }
 
             protected override string RunInBackground(params string[] param)
@@ -97,13 +100,18 @@ namespace quaneno
                 {
                     // Blocking on .Result is acceptable here only because RunInBackground runs off
                     // the UI thread.
-                    var httpResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential()).Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(new GetSaleLeadFollowupListRqstMdl
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    var httpResult = client.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(new GetSaleLeadFollowupListRqstMdl
                     {
                         LoginToken = ComplaintGeneralFragment.session.GetLoginToken(),
-                        SaleLeadID = Convert.ToInt32(lead_id)
+                        SaleLeadID = Convert.ToInt32(leadid)
                     }).Result;
 
                     var body = httpResult.Body;
+                    if (body.Response != "OK")
+                    {
+                        return body.Response;
+                    }
                     string jsonstring = body.Data.ToString();
 
                     // Table 1 holds the posts and table 0 is what OnPostExecute tests for
@@ -154,6 +162,7 @@ namespace quaneno
                 catch (Exception e)
                 {
                     Android.Util.Log.Warn("Exception", "Message" + e.Message);
+                    return e.Message;
                 }
 
                 return "";
@@ -164,9 +173,13 @@ namespace quaneno
             {
                 PD.Dismiss();
 
-                // The choice between toast and list depends on table 0, while the rows come from
-                // table 1.
-                if (DataFun.DataTableRowsCount(ComplaintGeneralFragment.ds, 0) == 0)
+                // A failed load shows its error, not the dataset of an earlier one. The choice
+                // between toast and list depends on table 0, while the rows come from table 1.
+                if (result != "")
+                {
+                    Toast.MakeText(mActivity, result, ToastLength.Long).Show();
+                }
+                else if (DataFun.DataTableRowsCount(ComplaintGeneralFragment.ds, 0) == 0)
                 {
                     Toast.MakeText(mActivity, "No Data Found", ToastLength.Long).Show();
                 }

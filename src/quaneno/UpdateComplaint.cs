@@ -33,12 +33,15 @@ namespace quaneno
             {
                 base.OnCreate(savedInstanceState);
                 SetContentView(Resource.Layout.UpdateComplaint);
-                // A missing "LeadId" extra, or one set to "0", falls back to lead 46.
+                // A missing "LeadId" extra, or one set to "0", names no complaint, so the screen
+                // closes.
                 lead_id = Intent.GetStringExtra("LeadId") ?? "0";
                 if (lead_id == "0")
                 {
-                    lead_id = "46";
+                    Finish();
+                    return;
                 }
+                usergroup = new SessionManager(this).GetUserGroup();
                 tabHost = FindViewById<TabHost>(Resource.Id.tabHost);
                 tabHost.Setup();
                 var tabspec1 = tabHost.NewTabSpec(tabs[0]);
@@ -68,8 +71,7 @@ namespace quaneno
                 databundleone.PutString("LeadId", lead_id);
                 databundleone.PutString("userid", userid);
                 databundleone.PutString("username", username);
-                // The "usergroup" argument is filled from username, not from the usergroup field.
-                databundleone.PutString("usergroup", username);
+                databundleone.PutString("usergroup", usergroup);
                 fragmentone.Arguments = databundleone;
                 transactionone.Commit();
 
@@ -146,7 +148,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();
@@ -162,7 +164,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();
@@ -178,7 +180,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();
@@ -194,7 +196,7 @@ namespace quaneno
                     databundleone.PutString("LeadId", lead_id);
                     databundleone.PutString("userid", userid);
                     databundleone.PutString("username", username);
-                    databundleone.PutString("usergroup", username);
+                    databundleone.PutString("usergroup", usergroup);
                     databundleone.PutString("LeadStatus", leadstatus);
                     fragmentone.Arguments = databundleone;
                     transactionone.Commit();

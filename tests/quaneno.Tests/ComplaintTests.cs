@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using AlraTor;
+using AlraTor.Models;
 using Xunit;
 
 namespace quaneno.Tests
@@ -103,6 +105,92 @@ namespace quaneno.Tests
                 string history = device.Send("pick idTestList 0");
                 Assert.Contains("postlist ListView rows 1", history);
                 Assert.Contains("row 0: \"" + comment + "\" \"Posted By : Ravi Kumar\"", history);
+
+                // Started without a complaint, the screen closes rather than show another lead.
+                device.Send("back");
+                Assert.StartsWith("activity Complaint ", device.Send("start UpdateComplaint"));
+            }
+        }
+
+        /// <summary>
+        /// A complaint made elsewhere without a due date: its follow-up offers today as the due
+        /// date, and posting sends that, not the year 1.
+        /// </summary>
+        [Fact]
+        public void FollowUpOfAComplaintWithoutDueDateOffersToday()
+        {
+            var client = new AlraTorClient(new Uri(server.Url), null);
+            string token = client.User.ValidateLogin1(new ValidateLogin1RqstMdl { EmailOrMobile = "asha@ralrevex.example", Password = "asha1234" }).LoginToken;
+            string text = Unique("Indicator blinks");
+            int? id = client.Sales.UpdateSaleLead(new UpdateSaleLeadRqstMdl
+            {
+                LoginToken = token,
+                SaleLeadID = -1,
+                OrganizationID = 11,
+                LeadOwnerID = 3,
+                LeadSourceID = 3,
+                StatusID = 1,
+                ContactName = "Asha Menon",
+                Mobile = "9876500000",
+                Description = text
+            }).SaleLeadID;
+            string today = DateTime.Today.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture);
+            using (var device = new DeviceSession(server))
+            {
+                device.LogIn("asha@ralrevex.example", "asha1234");
+                Assert.Contains(text, device.Send("menu nav_camera"));
+                device.Send("pick idTestList 0");
+                Assert.Contains("btnDate1 TextView \"" + today + "\"", device.Send("tab 2"));
+                device.Send("type commentET " + Unique("Checked the wiring"));
+                Assert.Contains("toast \"Complaint followup has been successfully updated\"", device.Send("tap updatesales"));
+            }
+            string due = client.Sales.GetSaleLead(new GetSaleLeadRqstMdl { LoginToken = token, SaleLeadID = id }).DueDate;
+            Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), due);
+        }
+
+        /// <summary>
+        /// With the server gone, opening a second complaint shows an error, not the history and
+        /// details of the complaint opened before.
+        /// </summary>
+        [Fact]
+        public void OpenedComplaintShowsNoOtherComplaintWhenTheServerIsGone()
+        {
+            var own = new ServerFixture();
+            bool gone = false;
+            try
+            {
+                using (var device = new DeviceSession(own))
+                {
+                    string first = Unique("Chain slack"), second = Unique("Tank dented"), comment = Unique("Chain adjusted");
+                    AddComplaint(device, "ravi@ralrevex.example", "ravi1234", first, "chain@example.com");
+                    device.Send("pick idTestList 0");
+                    device.Send("tab 2");
+                    device.Send("type commentET " + comment);
+                    device.Send("tap updatesales");
+                    device.Send("tap fabPlus");
+                    device.Send("type adescription " + second);
+                    device.Send("tap update");
+
+                    Assert.Contains(comment, device.Send("pick idTestList 1"));
+                    Assert.Contains("cdescription TextView \"" + first + "\"", device.Send("tab 1"));
+                    device.Send("back");
+
+                    own.Dispose();
+                    gone = true;
+                    string history = device.Send("pick idTestList 0");
+                    Assert.DoesNotContain(comment, history);
+                    Assert.Contains("toast \"", history);
+                    string view = device.Send("tab 1");
+                    Assert.DoesNotContain(first, view);
+                    Assert.Contains("toast \"", view);
+                }
+            }
+            finally
+            {
+                if (!gone)
+                {
+                    own.Dispose();
+                }
             }
         }
     }

@@ -33,11 +33,12 @@ namespace quaneno
             {
                 base.OnCreate(savedInstanceState);
                 SetContentView(Resource.Layout.UpdateComplaint);
-                // A missing "LeadId" extra, or one set to "0", names no complaint, so the screen
-                // closes.
+                // A missing "LeadId" extra, or one set to "0", names no complaint, so this is
+                // reported and the screen closes.
                 lead_id = Intent.GetStringExtra("LeadId") ?? "0";
                 if (lead_id == "0")
                 {
+                    Toast.MakeText(this, "No lead selected", ToastLength.Long).Show();
                     Finish();
                     return;
                 }

@@ -41,6 +41,7 @@ namespace quaneno
                     Finish();
                     return;
                 }
+                usergroup = new SessionManager(this).GetUserGroup();
                 tabHost = FindViewById<TabHost>(Resource.Id.tabHost2);
                 tabHost.Setup();
                 var tabspec1 = tabHost.NewTabSpec(tabs[0]);

@@ -36,8 +36,11 @@ namespace quaneno
                 lead_id = Intent.GetStringExtra("LeadId") ?? "0";
                 if (lead_id == "0")
                 {
-                    lead_id = "46";
+                    Toast.MakeText(this, "No lead selected", ToastLength.Long).Show();
+                    Finish();
+                    return;
                 }
+                usergroup = new SessionManager(this).GetUserGroup();
 
                 tabHost = FindViewById<TabHost>(Resource.Id.tabHost);
                 tabHost.Setup();

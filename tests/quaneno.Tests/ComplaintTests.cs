@@ -108,7 +108,9 @@ namespace quaneno.Tests
 
                 // Started without a complaint, the screen closes rather than show another lead.
                 device.Send("back");
-                Assert.StartsWith("activity Complaint ", device.Send("start UpdateComplaint"));
+                string closed = device.Send("start UpdateComplaint");
+                Assert.Contains("toast \"No lead selected\"", closed);
+                Assert.StartsWith("activity Complaint ", closed);
             }
         }
 
@@ -155,42 +157,30 @@ namespace quaneno.Tests
         [Fact]
         public void OpenedComplaintShowsNoOtherComplaintWhenTheServerIsGone()
         {
-            var own = new ServerFixture();
-            bool gone = false;
-            try
+            using (var own = new ServerFixture())
+            using (var device = new DeviceSession(own))
             {
-                using (var device = new DeviceSession(own))
-                {
-                    string first = Unique("Chain slack"), second = Unique("Tank dented"), comment = Unique("Chain adjusted");
-                    AddComplaint(device, "ravi@ralrevex.example", "ravi1234", first, "chain@example.com");
-                    device.Send("pick idTestList 0");
-                    device.Send("tab 2");
-                    device.Send("type commentET " + comment);
-                    device.Send("tap updatesales");
-                    device.Send("tap fabPlus");
-                    device.Send("type adescription " + second);
-                    device.Send("tap update");
+                string first = Unique("Chain slack"), second = Unique("Tank dented"), comment = Unique("Chain adjusted");
+                AddComplaint(device, "ravi@ralrevex.example", "ravi1234", first, "chain@example.com");
+                device.Send("pick idTestList 0");
+                device.Send("tab 2");
+                device.Send("type commentET " + comment);
+                device.Send("tap updatesales");
+                device.Send("tap fabPlus");
+                device.Send("type adescription " + second);
+                device.Send("tap update");
 
-                    Assert.Contains(comment, device.Send("pick idTestList 1"));
-                    Assert.Contains("cdescription TextView \"" + first + "\"", device.Send("tab 1"));
-                    device.Send("back");
+                Assert.Contains(comment, device.Send("pick idTestList 1"));
+                Assert.Contains("cdescription TextView \"" + first + "\"", device.Send("tab 1"));
+                device.Send("back");
 
-                    own.Dispose();
-                    gone = true;
-                    string history = device.Send("pick idTestList 0");
-                    Assert.DoesNotContain(comment, history);
-                    Assert.Contains("toast \"", history);
-                    string view = device.Send("tab 1");
-                    Assert.DoesNotContain(first, view);
-                    Assert.Contains("toast \"", view);
-                }
-            }
-            finally
-            {
-                if (!gone)
-                {
-                    own.Dispose();
-                }
+                own.Dispose();
+                string history = device.Send("pick idTestList 0");
+                Assert.DoesNotContain(comment, history);
+                Assert.Contains("toast \"", history);
+                string view = device.Send("tab 1");
+                Assert.DoesNotContain(first, view);
+                Assert.Contains("toast \"", view);
             }
         }
     }

@@ -17,9 +17,14 @@ namespace quaneno.Tests
         readonly Process process;
         readonly List<string> output = new List<string>();
 
-        public ServerFixture()
+        public ServerFixture() : this("http://127.0.0.1:0/")
         {
-            process = Start(Built("Server"), "--urls http://127.0.0.1:0", null);
+        }
+
+        /// <summary>A server on this address, e.g. that of one stopped before.</summary>
+        internal ServerFixture(string url)
+        {
+            process = Start(Built("Server"), "--urls " + url.TrimEnd('/'), null);
             process.OutputDataReceived += (s, e) =>
             {
                 lock (output)
@@ -66,13 +71,14 @@ namespace quaneno.Tests
             }
         }
 
+        /// <summary>Stops the server and waits until it has gone; a test may stop it early.</summary>
         public void Dispose()
         {
             if (!process.HasExited)
             {
                 process.Kill(true);
+                process.WaitForExit();
             }
-            process.Dispose();
         }
 
         /// <summary>The built dll of a project in stubs/, in the configuration the tests were built in.</summary>

@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using Xunit;
 
 namespace quaneno.Tests
@@ -180,24 +178,15 @@ namespace quaneno.Tests
         {
             var down = new ServerFixture();
             down.Dispose();
-            WaitDown(down.Url);
             string data = Directory.CreateTempSubdirectory("quaneno-login-").FullName;
             try
             {
                 using (var device = new DeviceSession(down, data))
                 {
                     Assert.Contains("activity LoginPage", device.Screen);
-                    Process up = StartServer(down.Url);
-                    try
+                    using (new ServerFixture(down.Url))
                     {
                         Assert.Contains(Welcome, device.LogIn("ravi@ralrevex.example", "ravi1234"));
-                    }
-                    finally
-                    {
-                        up.Kill(true);
-                        up.WaitForExit();
-                        up.Dispose();
-                        WaitDown(down.Url);
                     }
                 }
                 using (var device = new DeviceSession(down, data))
@@ -218,72 +207,20 @@ namespace quaneno.Tests
         [Fact]
         public void ForgotPasswordOtpCheckWithTheServerDownShowsAnError()
         {
-            var own = new ServerFixture();
-            bool up = true;
-            try
+            using (var own = new ServerFixture())
+            using (var device = new DeviceSession(own))
             {
-                using (var device = new DeviceSession(own))
-                {
-                    device.Send("tap tvfp");
-                    device.Send("type etFPmob 9876500000");
-                    device.Send("dialog positive");
-                    Assert.StartsWith("activity ValidateOTP", device.Send("dialog positive"));
-                    device.Send("type txtverificationcode " + own.Otp("9876500000"));
-                    own.Dispose();
-                    up = false;
-                    WaitDown(own.Url);
-                    string screen = device.Send("tap btnvalidateverificationcode");
-                    Assert.DoesNotContain("crash", screen);
-                    Assert.Contains("toast \"Error: ", screen);
-                    Assert.StartsWith("activity ValidateOTP", screen);
-                }
+                device.Send("tap tvfp");
+                device.Send("type etFPmob 9876500000");
+                device.Send("dialog positive");
+                Assert.StartsWith("activity ValidateOTP", device.Send("dialog positive"));
+                device.Send("type txtverificationcode " + own.Otp("9876500000"));
+                own.Dispose();
+                string screen = device.Send("tap btnvalidateverificationcode");
+                Assert.DoesNotContain("crash", screen);
+                Assert.Contains("toast \"Error: ", screen);
+                Assert.StartsWith("activity ValidateOTP", screen);
             }
-            finally
-            {
-                if (up)
-                {
-                    own.Dispose();
-                }
-            }
-        }
-
-        /// <summary>The server stand-in again on the address an earlier one had, once it listens.</summary>
-        static Process StartServer(string url)
-        {
-            var process = ServerFixture.Start(ServerFixture.Built("Server"), "--urls " + url.TrimEnd('/'), null);
-            var listening = new ManualResetEventSlim();
-            process.OutputDataReceived += (s, e) =>
-            {
-                if (e.Data != null && e.Data.Contains("Now listening on"))
-                {
-                    listening.Set();
-                }
-            };
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-            Assert.True(listening.Wait(TimeSpan.FromSeconds(60)), "The server did not start again on " + url);
-            return process;
-        }
-
-        /// <summary>Waits until nothing listens on url any more.</summary>
-        static void WaitDown(string url)
-        {
-            var uri = new Uri(url);
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (var client = new System.Net.Sockets.TcpClient(uri.Host, uri.Port))
-                    {
-                    }
-                }
-                catch (System.Net.Sockets.SocketException)
-                {
-                    return;
-                }
-                Thread.Sleep(100);
-            }
-            Assert.Fail("The server on " + url + " is still up");
         }
 
         /// <summary>On ValidateOTP: enters the OTP the server sent, then the new password twice, and confirms.</summary>

@@ -193,40 +193,28 @@ namespace quaneno.Tests
         {
             // A server of this test's own, stopped after the first lead, so the second one's
             // loads fail.
-            var own = new ServerFixture();
-            bool stopped = false;
-            try
+            using (var own = new ServerFixture())
+            using (var device = new DeviceSession(own))
             {
-                using (var device = new DeviceSession(own))
-                {
-                    device.LogIn("ravi@ralrevex.example", "ravi1234");
-                    device.Send("menu nav_schedule");
-                    SetRange(device, "FilterLead", "SaleActivityFilter_fr", "SaleActivityFilter_to", "01-11-2026", "30-11-2026");
-                    string list = device.Send("dialog positive");
-                    string screen = device.Send("pick BookingList " + Row(list, "Customer Name : Karan Shah"));
-                    Assert.Contains("row 0: \"Customer asked for a Saturday slot.\"", screen);
-                    Assert.Contains("crlead_edit TextView \"Karan Shah\"", device.Send("tab 1"));
-                    Assert.StartsWith("activity BookingList", device.Send("back"));
+                device.LogIn("ravi@ralrevex.example", "ravi1234");
+                device.Send("menu nav_schedule");
+                SetRange(device, "FilterLead", "SaleActivityFilter_fr", "SaleActivityFilter_to", "01-11-2026", "30-11-2026");
+                string list = device.Send("dialog positive");
+                string screen = device.Send("pick BookingList " + Row(list, "Customer Name : Karan Shah"));
+                Assert.Contains("row 0: \"Customer asked for a Saturday slot.\"", screen);
+                Assert.Contains("crlead_edit TextView \"Karan Shah\"", device.Send("tab 1"));
+                Assert.StartsWith("activity BookingList", device.Send("back"));
 
-                    own.Dispose();
-                    stopped = true;
-                    screen = device.Send("pick BookingList " + Row(list, "Customer Name : Vikram Rao"));
-                    Assert.StartsWith("activity UpdateService", screen);
-                    // The failure's own message (connection refused or reset, as the stop goes).
-                    Assert.Matches("\ntoast \"[^\"]+\"", screen);
-                    Assert.DoesNotContain("No Data Found", screen);
-                    Assert.DoesNotContain("Saturday slot", screen);
-                    screen = device.Send("tab 1");
-                    Assert.DoesNotContain("Karan Shah", screen);
-                    Assert.DoesNotContain("9811122233", screen);
-                }
-            }
-            finally
-            {
-                if (!stopped)
-                {
-                    own.Dispose();
-                }
+                own.Dispose();
+                screen = device.Send("pick BookingList " + Row(list, "Customer Name : Vikram Rao"));
+                Assert.StartsWith("activity UpdateService", screen);
+                // The failure's own message (connection refused or reset, as the stop goes).
+                Assert.Matches("\ntoast \"[^\"]+\"", screen);
+                Assert.DoesNotContain("No Data Found", screen);
+                Assert.DoesNotContain("Saturday slot", screen);
+                screen = device.Send("tab 1");
+                Assert.DoesNotContain("Karan Shah", screen);
+                Assert.DoesNotContain("9811122233", screen);
             }
         }
 

@@ -35,22 +35,6 @@ namespace quaneno.Tests
             Assert.Contains("SpareDueDate TextView \"" + Day(due) + "\"", device.Send("date " + due.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture)));
         }
 
-        /// <summary>Whether something still accepts connections on this loopback port.</summary>
-        static bool Listening(int port)
-        {
-            try
-            {
-                using (new System.Net.Sockets.TcpClient("127.0.0.1", port))
-                {
-                    return true;
-                }
-            }
-            catch (System.Net.Sockets.SocketException)
-            {
-                return false;
-            }
-        }
-
         /// <summary>A date as the app shows it.</summary>
         static string Day(DateTime date)
         {
@@ -133,6 +117,12 @@ namespace quaneno.Tests
                 string refused = device.Send("tap updatesales");
                 Assert.Contains("comment_ET EditText hint \"Follow-up comment\" error \"Enter Comment\"", refused);
                 Assert.StartsWith("activity UpdateSpare", refused);
+
+                // Started without a request, the screen says so and closes rather than show another lead.
+                device.Send("back");
+                string closed = device.Send("start UpdateSpare");
+                Assert.Contains("toast \"No lead selected\"", closed);
+                Assert.StartsWith("activity Spare ", closed);
             }
         }
 
@@ -140,46 +130,32 @@ namespace quaneno.Tests
         public void SpareRequestOpenedWithoutConnectionShowsTheErrorNotTheRequestViewedBefore()
         {
             // Its own server, so the connection can be lost without disturbing the other tests.
-            var lost = new ServerFixture();
-            try
+            using (var lost = new ServerFixture())
+            using (var device = new DeviceSession(lost))
             {
-                using (var device = new DeviceSession(lost))
-                {
-                    FillSpareForm(device, "Clutch cable", DateTime.Today.AddDays(4));
-                    device.Send("tap AddSpareLead");
-                    device.Send("pick spareList 0");
-                    device.Send("tab 2");
-                    device.Send("type comment_ET Cable in stock");
-                    Assert.Contains("toast \"Spare followup has been successfully updated\"", device.Send("tap updatesales"));
+                FillSpareForm(device, "Clutch cable", DateTime.Today.AddDays(4));
+                device.Send("tap AddSpareLead");
+                device.Send("pick spareList 0");
+                device.Send("tab 2");
+                device.Send("type comment_ET Cable in stock");
+                Assert.Contains("toast \"Spare followup has been successfully updated\"", device.Send("tap updatesales"));
 
-                    device.Send("tap btnAddSpare");
-                    device.Send("type SpareName Nisha Pai");
-                    device.Send("type SpareComments Horn relay");
-                    Assert.Contains("toast \"Lead added successfully\"", device.Send("tap AddSpareLead"));
+                device.Send("tap btnAddSpare");
+                device.Send("type SpareName Nisha Pai");
+                device.Send("type SpareComments Horn relay");
+                Assert.Contains("toast \"Lead added successfully\"", device.Send("tap AddSpareLead"));
 
-                    Assert.Contains("\"Cable in stock\" \"Posted By : Ravi Kumar\"", device.Send("pick spareList 1"));
-                    Assert.Contains("cname TextView \"Kiran Rao\"", device.Send("tab 1"));
-                    Assert.StartsWith("activity Spare", device.Send("back"));
+                Assert.Contains("\"Cable in stock\" \"Posted By : Ravi Kumar\"", device.Send("pick spareList 1"));
+                Assert.Contains("cname TextView \"Kiran Rao\"", device.Send("tab 1"));
+                Assert.StartsWith("activity Spare", device.Send("back"));
 
-                    var port = new Uri(lost.Url).Port;
-                    lost.Dispose();
-                    lost = null;
-                    // The server's process may still take connections for a moment after the kill.
-                    for (int i = 0; i < 100 && Listening(port); i++)
-                    {
-                        System.Threading.Thread.Sleep(100);
-                    }
-                    string general = device.Send("pick spareList 0");
-                    Assert.Contains("genpost_list ListView rows 0", general);
-                    Assert.Matches("toast \".*Connection refused", general);
-                    string view = device.Send("tab 1");
-                    Assert.DoesNotContain("Kiran Rao", view);
-                    Assert.Matches("toast \".*Connection refused", view);
-                }
-            }
-            finally
-            {
-                lost?.Dispose();
+                lost.Dispose();
+                string general = device.Send("pick spareList 0");
+                Assert.Contains("genpost_list ListView rows 0", general);
+                Assert.Matches("toast \".*Connection refused", general);
+                string view = device.Send("tab 1");
+                Assert.DoesNotContain("Kiran Rao", view);
+                Assert.Matches("toast \".*Connection refused", view);
             }
         }
     }

@@ -239,8 +239,8 @@ namespace quaneno
                 try
                 {
 
-                    // This request is built from the session and the static views, not from _List.
-                    // Only the description, email and due date come from the form. The due date
+                    // The customer's name and mobile come from _List, the description, email and
+                    // due date from the form, the rest from the session. The due date
                     // gets " 23:59:59" appended so the lead stays due until the end of the chosen
                     // day.
                     UpdateSaleLeadRqstMdl rqst = new UpdateSaleLeadRqstMdl
@@ -256,7 +256,7 @@ namespace quaneno
                         AttachmentStorageName = "",
                         City = "SP_City",
                         Company = "",
-                        ContactName = session.GetUserName(),
+                        ContactName = _List.A_name,
                         Custom1 = "",
                         Custom2 = "",
                         Description = cmmnts.Text,
@@ -270,7 +270,7 @@ namespace quaneno
                         LeadOwnerID = int.Parse(session.GetUserID()),
                         LeadSourceID = 3,
                         LogIP = "",
-                        Mobile = session.GetMobileNumber(),
+                        Mobile = _List.A_mobile,
                         OrganizationID = int.Parse(session.GetOrgID()),
                         Phone = "",
                         Pincode = 123456,

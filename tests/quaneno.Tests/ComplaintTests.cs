@@ -30,6 +30,8 @@ namespace quaneno.Tests
             device.LogIn(login, password);
             device.Send("menu nav_camera");
             device.Send("tap fabPlus");
+            device.Send("type aremarks Meera Nair");
+            device.Send("type amobile 9822001122");
             device.Send("type amail " + mail);
             device.Send("type adescription " + text);
             return device.Send("tap update");
@@ -48,11 +50,13 @@ namespace quaneno.Tests
                 Assert.Contains("toast \"Enter your complaint\"", refused);
 
                 string text = Unique("Brakes squeal");
+                device.Send("type aremarks Meera Nair");
+                device.Send("type amobile 9822001122");
                 device.Send("type adescription " + text);
                 string list = device.Send("tap update");
                 Assert.StartsWith("activity Complaint ", list);
                 Assert.Contains("toast \"Complaint added successfully\"", list);
-                Assert.Matches("row \\d+: \"Complaint ID : \\d+\" \"Customer Name : Ravi Kumar\" \"Mobile : 9876543210\" \"" + text
+                Assert.Matches("row \\d+: \"Complaint ID : \\d+\" \"Customer Name : Meera Nair\" \"Mobile : 9822001122\" \"" + text
                     + "\" \"Date : " + DateTime.Today.ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture) + "\"", list);
 
                 // The list's date filter: a week ago alone leaves out a complaint of today.
@@ -90,8 +94,8 @@ namespace quaneno.Tests
                 Assert.Contains("postlist ListView rows 0", device.Send("pick idTestList 0"));
 
                 string view = device.Send("tab 1");
-                Assert.Contains("cname TextView \"Ravi Kumar\"", view);
-                Assert.Contains("cmobile TextView \"9876543210\"", view);
+                Assert.Contains("cname TextView \"Meera Nair\"", view);
+                Assert.Contains("cmobile TextView \"9822001122\"", view);
                 Assert.Contains("cemail TextView \"mirror@example.com\"", view);
                 Assert.Contains("cdescription TextView \"" + text + "\"", view);
 

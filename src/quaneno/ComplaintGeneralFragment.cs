@@ -114,8 +114,7 @@ namespace quaneno
                     }
                     string jsonstring = body.Data.ToString();
 
-                    // Table 1 holds the posts and table 0 is what OnPostExecute tests for
-                    // emptiness, so the response must keep that table order.
+                    // Table 1 holds the posts, which OnPostExecute also tests for emptiness.
                     ComplaintGeneralFragment.ds = JsonConvert.DeserializeObject<DataSet>(jsonstring);
                     System.Console.WriteLine("XML - SaleLeadPostList : " + ComplaintGeneralFragment.ds.GetXml());
 
@@ -174,12 +173,12 @@ namespace quaneno
                 PD.Dismiss();
 
                 // A failed load shows its error, not the dataset of an earlier one. The choice
-                // between toast and list depends on table 0, while the rows come from table 1.
+                // between toast and list depends on table 1, which holds the posts.
                 if (result != "")
                 {
                     Toast.MakeText(mActivity, result, ToastLength.Long).Show();
                 }
-                else if (DataFun.DataTableRowsCount(ComplaintGeneralFragment.ds, 0) == 0)
+                else if (DataFun.DataTableRowsCount(ComplaintGeneralFragment.ds, 1) == 0)
                 {
                     Toast.MakeText(mActivity, "No Data Found", ToastLength.Long).Show();
                 }

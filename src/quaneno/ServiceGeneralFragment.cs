@@ -49,7 +49,7 @@ namespace quaneno
         }
 
         /// <summary>
-        /// Table 0 decides whether anything is shown and table 1 holds one row per post. The
+        /// Table 1 holds one row per post and decides whether anything is shown. The
         /// background task fills its own copy of this data set and of the arrays below.
         /// </summary>
         public static DataSet ds = new DataSet();
@@ -173,8 +173,8 @@ namespace quaneno
                     Toast.MakeText(mActivity, Error_Str, ToastLength.Long).Show();
                     return;
                 }
-                // The empty check uses table 0, while the rows come from table 1.
-                if (DataFun.DataTableRowsCount(ds, 0) == 0)
+                // The empty check uses table 1, which holds the posts.
+                if (DataFun.DataTableRowsCount(ds, 1) == 0)
                 {
                     Toast.MakeText(mActivity, "No Data Found", ToastLength.Long).Show();
                     return;

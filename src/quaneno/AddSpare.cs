@@ -766,9 +766,9 @@ namespace quaneno
                 {
                     Error_Str = ex.Message;
                     errored = true;
-                    // errored1 flags a timeout by exact message match only; every branch below
-                    // shows the same Error_Str.
-                    if (ex.Message.Equals("The request timed out"))
+                    // errored1 flags a timeout by exact message match only, on the exception that
+                    // .Result wraps; every branch below shows the same Error_Str.
+                    if (ex.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }

@@ -613,8 +613,8 @@ namespace quaneno
                     Error_Str = e.GetBaseException().Message;
                     errored = true;
                     // Other exceptions count as timeouts only when their message matches this text
-                    // exactly.
-                    if (e.Message.Equals("The request timed out"))
+                    // exactly, on the exception that .Result wraps.
+                    if (e.GetBaseException().Message.Equals("The request timed out"))
                         errored1 = true;
                     Console.WriteLine("Error : " + e);
                 }

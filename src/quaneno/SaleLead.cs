@@ -584,8 +584,9 @@ namespace quaneno
                 {
                     Error_Str = e.GetBaseException().Message;
                     errored = true;
-                    // The timeout flag is set only when the message matches this text exactly.
-                    if(e.Message.Equals("The request timed out")){
+                    // The timeout flag is set only when the message of the exception that .Result
+                    // wraps matches this text exactly.
+                    if(e.GetBaseException().Message.Equals("The request timed out")){
                         errored1 = true;
                     }
                     Console.WriteLine("Error : " + e);

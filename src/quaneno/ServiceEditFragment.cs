@@ -129,9 +129,9 @@ namespace quaneno
 
                     Models.GetSaleLeadRqstMdl getleadRqst = new Models.GetSaleLeadRqstMdl();
                     getleadRqst.LoginToken = session.GetLoginToken();
-                    // This reads the static lead_id, not leadid2; a non-numeric id throws here and
-                    // the screen stays empty, with the error shown.
-                    getleadRqst.SaleLeadID = Convert.ToInt32(lead_id);
+                    // A non-numeric id throws here and the screen stays empty, with the error
+                    // shown.
+                    getleadRqst.SaleLeadID = Convert.ToInt32(leadid2);
 
                     try
                     {

@@ -260,7 +260,7 @@ namespace quaneno
 
                     Models.GetSaleLeadRqstMdl getleadRqst = new Models.GetSaleLeadRqstMdl();
                     getleadRqst.LoginToken = session.GetLoginToken();
-                    getleadRqst.SaleLeadID = Convert.ToInt32(lead_id);
+                    getleadRqst.SaleLeadID = Convert.ToInt32(leadid2);
 
                     try
                     {

@@ -108,9 +108,9 @@ namespace quaneno
 
                     GetSaleLeadFollowupListRqstMdl data = new GetSaleLeadFollowupListRqstMdl();
                     data.LoginToken = session.GetLoginToken();//declare variables to API class model.
-                    // lead_id defaults to "0" when the argument is absent; text that is not a
+                    // The id defaults to "0" when the argument is absent; text that is not a
                     // number throws here and lands in the outer catch, which keeps the error.
-                    data.SaleLeadID = Convert.ToInt32(lead_id);
+                    data.SaleLeadID = Convert.ToInt32(leadid);
                     var tasks =
                     quanenoResult.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(data);//declare Asynctask variable.
                     // Blocks this worker thread until the call completes; request errors surface

@@ -205,7 +205,7 @@ namespace quaneno
                     new AnonymousCredential());
                     GetSaleLeadRqstMdl data = new GetSaleLeadRqstMdl();
                     data.LoginToken = session.GetLoginToken();
-                    data.SaleLeadID = Convert.ToInt32(lead_id);
+                    data.SaleLeadID = Convert.ToInt32(leadid2);
 
                     // A failed request leaves the static fields as an earlier lead set them, so its
                     // message goes to Response, which OnPostExecute shows instead.

@@ -281,13 +281,12 @@ namespace quaneno
                     AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     GetSaleLeadRqstMdl request = new GetSaleLeadRqstMdl();
                     request.LoginToken = session.GetLoginToken();
-                    request.SaleLeadID = Convert.ToInt32(lead_id);
+                    request.SaleLeadID = Convert.ToInt32(leadid);
                     try
                     {
                         var res2 = client.Sales.GetSaleLeadWithHttpMessagesAsync(request).Result;
                         GetSaleLeadRspnMdl responsebody = (GetSaleLeadRspnMdl)res2.Body;
-                        // A due date that won't parse falls back to getleaddate, which nothing in
-                        // this class sets; if that also fails the outer catch logs it.
+                        // A due date that won't parse falls back to today, as a missing one does.
                         getduedate = responsebody.DueDate;
                         getstatus = responsebody.Status;
                         status_iid = responsebody.StatusID.ToString();
@@ -299,7 +298,7 @@ namespace quaneno
                             }
                             catch (Exception e)
                             {
-                                getduedate = Convert.ToDateTime(getleaddate).ToString("dd-MMM-yyyy");
+                                getduedate = DateTime.Now.ToString("dd-MMM-yyyy");
                                 Log.Warn("Exception", "Message" + e.Message);
                             }
                         }

@@ -106,7 +106,7 @@ namespace quaneno
                     AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     GetSaleLeadFollowupListRqstMdl request = new GetSaleLeadFollowupListRqstMdl();
                     request.LoginToken = session.GetLoginToken();
-                    request.SaleLeadID = Convert.ToInt32(lead_id);
+                    request.SaleLeadID = Convert.ToInt32(leadid);
                     var res = client.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(request).Result;
                     DataSetRspnMdl responsebody = (DataSetRspnMdl)res.Body;
                     String Response = responsebody.Data.ToString();

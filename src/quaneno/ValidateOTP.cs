@@ -236,7 +236,7 @@ namespace quaneno
                 catch (Exception ex)
                 {
                     errored = true;
-                    if (ex.Message.Equals("The request timed out"))
+                    if (ex.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }
@@ -401,7 +401,7 @@ namespace quaneno
                 {
                     errored = true;
                     Error_Str = ex.Message;
-                    if (ex.Message.Equals("The request timed out"))
+                    if (ex.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
 

@@ -610,7 +610,7 @@ namespace quaneno
                         StatusID = StatusID,
                         Website = ""
                     };
-                    AlraTorClient ob = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient ob = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     // .Result blocks this background thread until the HTTP call completes, and any
                     // failure is caught below.
                     var result = ob.Sales.UpdateSaleLeadWithHttpMessagesAsync(saleLeadReq).Result;

@@ -754,7 +754,7 @@ namespace quaneno
                         StatusID = StatusID,
                         Website = ""
                     };
-                    AlraTorClient Rclient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential())
+                    using AlraTorClient Rclient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential())
                     {
                     };
                     // Blocks this background thread until the HTTP call ends; .Result wraps

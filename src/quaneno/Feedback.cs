@@ -109,7 +109,7 @@ namespace quaneno
             {
                 try
                 {
-                    var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var body = apiClient.Feedback.GetFeedbackDescriptionListWithHttpMessagesAsync(new GetFeedbackDescriptionRqstMdl { LoginToken = session.GetLoginToken() }).Result.Body;
                     if (body.Response != "OK")
                     {
@@ -187,7 +187,7 @@ namespace quaneno
             {
                 try
                 {
-                    var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     Response = apiClient.Feedback.UpdateFeedbackForAndroidWithHttpMessagesAsync(new UpdateFeedbackForAndroidRqstMdl
                     {
                         LoginToken = session.GetLoginToken(),

@@ -83,7 +83,7 @@ namespace quaneno
                     // string.
                     if (!string.IsNullOrEmpty(token))
                     {
-                        var APIClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                        using var APIClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                         AlraTor.Models.UpdateNotificationTokenRqstMdl request = new AlraTor.Models.UpdateNotificationTokenRqstMdl();
                         request.AccessKey = GlobalClass.Access_Key;
                         request.UserID = Convert.ToInt32(SplashScreen.uid);

@@ -496,7 +496,7 @@ namespace quaneno
                         owner = "";
                     }
 
-                    var swaggerClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var swaggerClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
 
                     var request = new GetSaleLeadList1RqstMdl
                     {

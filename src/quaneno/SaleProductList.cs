@@ -80,7 +80,7 @@ namespace quaneno
             {
                 try
                 {
-                    var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var body = apiClient.Sales.GetAutomobileListForAndroidWithHttpMessagesAsync(new GetAutomobileListForAndroidRqstMdl
                     {
                         LoginToken = session.GetLoginToken(),

@@ -94,7 +94,8 @@ namespace quaneno
             {              
                 try
                 {
-                    var httpResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential()).Sales.GetAutomobileForAndroidWithHttpMessagesAsync(new GetAutomobileForAndroidRqstMdl
+                    using var client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    var httpResult = client.Sales.GetAutomobileForAndroidWithHttpMessagesAsync(new GetAutomobileForAndroidRqstMdl
                     {
                         LoginToken = SaleSpecificationFragment.session.GetLoginToken(),
                         AutomobileID = Convert.ToInt32(bikeID),

@@ -125,7 +125,7 @@ namespace quaneno
                 {
                     // The request is authorised only by the login token from the session, not by
                     // the usermail and password passed to this task.
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
 
                     Models.GetSaleLeadRqstMdl getleadRqst = new Models.GetSaleLeadRqstMdl();
                     getleadRqst.LoginToken = session.GetLoginToken();

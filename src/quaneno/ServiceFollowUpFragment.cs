@@ -166,7 +166,7 @@ namespace quaneno
                 
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
 
                     Models.UpdateSaleLeadFollowUpRqstMdl updateRqst = new Models.UpdateSaleLeadFollowUpRqstMdl();
                     updateRqst.Duedate = getduedate;
@@ -256,7 +256,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
 
                     Models.GetSaleLeadRqstMdl getleadRqst = new Models.GetSaleLeadRqstMdl();
                     getleadRqst.LoginToken = session.GetLoginToken();
@@ -348,7 +348,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
 
                     Models.GetSalesMasterRqstMdl status_listloginreq = new Models.GetSalesMasterRqstMdl();
                     status_listloginreq.LoginToken = session.GetLoginToken();

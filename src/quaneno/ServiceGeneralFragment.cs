@@ -103,7 +103,7 @@ namespace quaneno
                 try
                 {
 
-                    AlraTorClient quanenoResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
+                    using AlraTorClient quanenoResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
                 new AnonymousCredential()); //create an instance for APIConnection class with API URL.
 
                     GetSaleLeadFollowupListRqstMdl data = new GetSaleLeadFollowupListRqstMdl();

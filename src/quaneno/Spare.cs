@@ -84,7 +84,7 @@ namespace quaneno
             {
                 try
                 {
-                    var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var request = new GetSaleLeadList1RqstMdl
                     {
                         LoginToken = session.GetLoginToken(),

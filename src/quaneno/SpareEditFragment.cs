@@ -201,7 +201,7 @@ namespace quaneno
                 try
                 {
 
-                    AlraTorClient quanenoResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
+                    using AlraTorClient quanenoResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
                     new AnonymousCredential());
                     GetSaleLeadRqstMdl data = new GetSaleLeadRqstMdl();
                     data.LoginToken = session.GetLoginToken();

@@ -206,7 +206,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     UpdateSaleLeadFollowUpRqstMdl request = new UpdateSaleLeadFollowUpRqstMdl();
                     // Reads the static getduedate: the lead's due date, or the date picked since.
                     request.Duedate = getduedate;
@@ -278,7 +278,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     GetSaleLeadRqstMdl request = new GetSaleLeadRqstMdl();
                     request.LoginToken = session.GetLoginToken();
                     request.SaleLeadID = Convert.ToInt32(leadid);
@@ -372,7 +372,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     GetSalesMasterRqstMdl request = new GetSalesMasterRqstMdl();
                     request.LoginToken = session.GetLoginToken();
                     request.TypeValue = "";

@@ -103,7 +103,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     GetSaleLeadFollowupListRqstMdl request = new GetSaleLeadFollowupListRqstMdl();
                     request.LoginToken = session.GetLoginToken();
                     request.SaleLeadID = Convert.ToInt32(leadid);

@@ -150,7 +150,7 @@ namespace quaneno
                 {
                     try
                     {
-                        var api = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                        using var api = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                         // Send a request and await a response
                         var rqst = new ValidateLogin1RqstMdl
                         {

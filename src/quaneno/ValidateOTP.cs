@@ -127,7 +127,7 @@ namespace quaneno
                 {
                   try
                   {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     ValidateVerificationCodeForAndroidRqstMdl bodyModel = new ValidateVerificationCodeForAndroidRqstMdl { AccessKey = GlobalClass.Access_Key, UserMobile = usermobile, VerificationCode = otp.Text };
                     ValidateVerificationCodeForAndroidRspnMdl response = client.User.ValidateVerificationCodeForAndroidWithHttpMessagesAsync(bodyModel).Result.Body;
                     responce = response.Response;
@@ -222,7 +222,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     SendVerificationCodeForAndroidRqstMdl bodyModel = new SendVerificationCodeForAndroidRqstMdl { AccessKey = GlobalClass.Access_Key, UserMobile = usermobile };
                     responce = client.User.SendVerificationCodeForAndroidWithHttpMessagesAsync(bodyModel).Result.Body;
                 }
@@ -260,7 +260,7 @@ namespace quaneno
                         {
                             if (!string.IsNullOrEmpty(otp.Text))
                             {
-                                AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                                using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                                 ValidateVerificationCodeForAndroidRqstMdl bodyModel = new ValidateVerificationCodeForAndroidRqstMdl { AccessKey = GlobalClass.Access_Key, UserMobile = usermobile, VerificationCode = otp.Text };
                                 ValidateVerificationCodeForAndroidRspnMdl response1 = client.User.ValidateVerificationCodeForAndroidWithHttpMessagesAsync(bodyModel).Result.Body;
                                 response = response1.Response;
@@ -383,7 +383,7 @@ namespace quaneno
             {
                 try
                 {
-                    AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     ResetPassword1RqstMdl bodyModel = new ResetPassword1RqstMdl { AccessCode = GlobalClass.Access_Key, EmailOrMobile = usermobile, NewPassword = passwrd };
                     ResetPassword1RspnMdl response = client.User.ResetPassword1WithHttpMessagesAsync(bodyModel).Result.Body;
                     responce = response.Response;

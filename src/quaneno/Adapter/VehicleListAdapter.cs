@@ -119,7 +119,7 @@ namespace quaneno.Adapter
                 {
 
 
-                    AlraTorClient taskCli = new AlraTorClient(new System.Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient taskCli = new AlraTorClient(new System.Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     // bike_id must parse as an integer; otherwise the exception sets errored.
                     GetAutomobileForAndroidRqstMdl Vehicletask = new GetAutomobileForAndroidRqstMdl { LoginToken = l_token, AutomobileID = Convert.ToInt32(bike_id) };
                     // Blocking on Result is acceptable only because this runs on the background

@@ -96,9 +96,6 @@ namespace quaneno
         {
             private Activity mActivity;
             private string usermail = "", password = "", leadid2 = "",Response = string.Empty;
-            // Each fetch has its own dialog, so a second one that starts before this one ends
-            // does not take it over and leave this one showing.
-            private ProgressDialog PD;
 
             public AsyncCallgetServiceWS(Activity activity, string usermail1, string password1, string leadid1)
             {
@@ -110,11 +107,16 @@ namespace quaneno
             protected override void OnPreExecute()
             {
                 base.OnPreExecute();
-                PD = new ProgressDialog(this.mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                // Reuses a dialog already showing, so a second fetch that starts before this one
+                // ends does not leave this one's dialog showing for good.
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(this.mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
             }
             protected override String RunInBackground(params string[] param)
             {

@@ -25,7 +25,7 @@ namespace quaneno
 {
     /// <summary>
     /// Shows the follow-up posts of one sale lead as a list; the lead comes from the "LeadId"
-    /// argument, and the data lives in static fields shared by every instance.
+    /// argument, and each load keeps its data in its own task.
     /// </summary>
     public class ServiceGeneralFragment : Android.App.Fragment
     {
@@ -49,24 +49,8 @@ namespace quaneno
         }
 
         /// <summary>
-        /// Table 1 holds one row per post and decides whether anything is shown. The
-        /// background task fills its own copy of this data set and of the arrays below.
-        /// </summary>
-        public static DataSet ds = new DataSet();
-        /// <summary>
-        /// These arrays run in parallel: index i in each refers to the same row i of table 1, so
-        /// they must always be rebuilt together.
-        /// </summary>
-        public static string[] postId = new string[] { };
-        public static string[] message = new string[] { };
-        public static string[] date = new string[] { };
-        public static string[] user_name = new string[] { };
-        public static string[] post = new string[] { };
-
-
-        /// <summary>
-        /// Loads the posts off the UI thread. It reads the static session and lead_id fields
-        /// instead of its own constructor values, so OnCreateView must set them before Execute.
+        /// Loads the posts off the UI thread. It reads the static session field, so OnCreateView
+        /// must set it before Execute.
         /// </summary>
         private class AsyncCallWS : AsyncTask<string, string, string>
         {
@@ -74,11 +58,21 @@ namespace quaneno
             string usermail = "";
             string password = "";
             string leadid = "";
-            // Each load has its own dialog, data set and arrays, so a second load that starts
-            // before this one ends neither takes over its dialog nor replaces its data.
-            ProgressDialog PD;
+            /// <summary>
+            /// Table 1 holds one row per post and decides whether anything is shown. Each load has
+            /// its own data set and arrays, so a second load that starts before this one ends does
+            /// not replace its data.
+            /// </summary>
             DataSet ds = new DataSet();
-            string[] postId = new string[] { }, message = new string[] { }, date = new string[] { }, user_name = new string[] { }, post = new string[] { };
+            /// <summary>
+            /// These arrays run in parallel: index i in each refers to the same row i of table 1, so
+            /// they must always be rebuilt together.
+            /// </summary>
+            string[] postId = new string[] { };
+            string[] message = new string[] { };
+            string[] date = new string[] { };
+            string[] user_name = new string[] { };
+            string[] post = new string[] { };
             string Error_Str;
             public AsyncCallWS(Activity activity, string usermail1, string password1, string leadid1)
             {
@@ -91,12 +85,16 @@ namespace quaneno
             {
                 base.OnPreExecute();
                 // The dialog cannot be cancelled, so only OnPostExecute closes it; every path
-                // through RunInBackground returns normally so that happens.
-                PD = new ProgressDialog(mActivity);
-                PD.SetTitle("Please Wait..");
-                PD.SetMessage("Loading...");
-                PD.SetCancelable(false);
-                PD.Show();
+                // through RunInBackground returns normally so that happens. A dialog already
+                // showing is reused, so a second load does not leave this one's showing for good.
+                if (PD == null || !PD.IsShowing)
+                {
+                    PD = new ProgressDialog(mActivity);
+                    PD.SetTitle("Please Wait..");
+                    PD.SetMessage("Loading...");
+                    PD.SetCancelable(false);
+                    PD.Show();
+                }
             }
             protected override string RunInBackground(params string[] param)
             {

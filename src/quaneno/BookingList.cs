@@ -529,7 +529,7 @@ namespace quaneno
 
                     // A new client is built for each fetch, using the prefix in
                     // GlobalClass.APIPrefix.
-                    var _apiClient1 = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using var _apiClient1 = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     var rqparam1 = new AlraTor.Models.GetSaleLeadList1RqstMdl
                     {
                         LoginToken = session.GetLoginToken(),
@@ -600,7 +600,7 @@ namespace quaneno
                         }
                     }
                 }
-                catch (Java.Net.SocketTimeoutException e)
+                catch (Exception e) when (e.GetBaseException() is Java.Net.SocketTimeoutException)
                 {
                     // A socket timeout counts as both a failure and a timeout.
                     Error_Str = e.Message;

@@ -439,7 +439,7 @@ namespace quaneno
                         }
                     }
                 }
-                catch (Java.Net.SocketTimeoutException e)
+                catch (System.Exception e) when (e.GetBaseException() is Java.Net.SocketTimeoutException)
                 {
                     Error_Str = e.Message;
                     Complaint.errored = true;

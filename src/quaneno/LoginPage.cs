@@ -310,7 +310,7 @@ namespace quaneno
 
                     try
                     {
-                        AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                        using AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                         AlraTor.Models.ValidateLogin1RqstMdl ValidateLogin1RqstMdl_ = new AlraTor.Models.ValidateLogin1RqstMdl
                         {
                             EmailOrMobile = userlogin,
@@ -340,7 +340,8 @@ namespace quaneno
                         usermobile = ValidateLogin1RspnMdl_.UserMobile.ToString();
                         usermail = ValidateLogin1RspnMdl_.UserEmail.ToString();
                     }
-                    catch (System.Exception ex)
+                    // A timeout is left to the handlers below, which set the timeout flag.
+                    catch (System.Exception ex) when (!(ex.GetBaseException() is SocketTimeoutException) && !ex.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored = true;
                         errored1 = true;
@@ -348,7 +349,7 @@ namespace quaneno
                         error11 = ex.Message;
                     }
                 }
-                catch (SocketTimeoutException ex)
+                catch (System.Exception ex) when (ex.GetBaseException() is SocketTimeoutException)
                 {
                     errored = true;
                     errored1 = true;
@@ -358,7 +359,7 @@ namespace quaneno
                 catch (System.Exception ex)
                 {
                     errored = true;
-                    if (ex.Message.Equals("The request timed out"))
+                    if (ex.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }
@@ -524,7 +525,7 @@ namespace quaneno
                 {
                     try
                     {
-                        AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                        using AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                         AlraTor.Models.ValidateLoginRqstMdl ValidateLoginRqstMdl_ = new AlraTor.Models.ValidateLoginRqstMdl
                         {
                             Email = Lusermail,
@@ -536,7 +537,8 @@ namespace quaneno
 
 
                     }
-                    catch (System.Exception ex)
+                    // A timeout is left to the handlers below, which set the timeout flag.
+                    catch (System.Exception ex) when (!(ex.GetBaseException() is SocketTimeoutException) && !ex.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored = true;
                         errored1 = true;
@@ -544,7 +546,7 @@ namespace quaneno
 
                     }
                 }
-                catch (SocketTimeoutException ex)
+                catch (System.Exception ex) when (ex.GetBaseException() is SocketTimeoutException)
                 {
                     errored = true;
                     errored1 = true;
@@ -553,7 +555,7 @@ namespace quaneno
                 catch (System.Exception ex)
                 {
                     errored = true;
-                    if (ex.Message.Equals("The request timed out"))
+                    if (ex.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }
@@ -763,7 +765,7 @@ namespace quaneno
                         AccessKey = GlobalClass.Access_Key,
                         UserMobile = fmobile
                     };
-                    AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     AlraTor.Models.ForgetPasswordForAndroidRspnMdl ForgetPasswordForAndroidRspnMdl_ = serviceClient.User.ForgetPasswordForAndroidWithHttpMessagesAsync(ForgetPasswordForAndroidRqstMdl_).Result.Body;
 
                     status = ForgetPasswordForAndroidRspnMdl_.Response;
@@ -885,7 +887,7 @@ namespace quaneno
                         };
                         UpdateOrganzationIDList_.Add(UpdateOrganzationID_);
                     }
-                    AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTor.AlraTorClient serviceClient = new AlraTor.AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     AlraTor.Models.UpdateUser2RqstMdl UpdateUser2RqstMdl_ = new AlraTor.Models.UpdateUser2RqstMdl
                     {
                         LoginToken = Ltoken,

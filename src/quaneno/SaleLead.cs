@@ -573,7 +573,7 @@ namespace quaneno
                     }
 
                 }
-                catch (Java.Net.SocketTimeoutException e)
+                catch (Exception e) when (e.GetBaseException() is Java.Net.SocketTimeoutException)
                 {
                     Error_Str = e.Message;
                     errored = true;

@@ -188,7 +188,8 @@ namespace quaneno
                         usermobile = result.UserMobile.ToString();
                         usertype = result.UserType.ToString();
                     }
-                    catch (Exception e)
+                    // A timeout is left to the handlers below, which set the timeout flag.
+                    catch (Exception e) when (!(e.GetBaseException() is Java.Net.SocketTimeoutException) && !e.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored = true;
                         errored1 = true;
@@ -197,7 +198,7 @@ namespace quaneno
                         String msg2 = e.Message;
                     }
                 }
-                catch (Java.Net.SocketTimeoutException e)
+                catch (Exception e) when (e.GetBaseException() is Java.Net.SocketTimeoutException)
                 {
                     Error_Str = e.Message;
                     errored = true;
@@ -207,9 +208,10 @@ namespace quaneno
                 catch (Exception e)
                 {
                     errored = true;
+                    Error_Str = e.Message;
                     // Only an exception whose message is exactly "The request timed out" counts as
-                    // a timeout here.
-                    if (e.Message.Equals("The request timed out"))
+                    // a timeout here; .Result wraps it, so the exception inside is matched.
+                    if (e.GetBaseException().Message.Equals("The request timed out"))
                     {
                         errored1 = true;
                     }

@@ -226,7 +226,7 @@ namespace quaneno
                     SendVerificationCodeForAndroidRqstMdl bodyModel = new SendVerificationCodeForAndroidRqstMdl { AccessKey = GlobalClass.Access_Key, UserMobile = usermobile };
                     responce = client.User.SendVerificationCodeForAndroidWithHttpMessagesAsync(bodyModel).Result.Body;
                 }
-                catch (Java.Net.SocketTimeoutException socketEx)
+                catch (Exception socketEx) when (socketEx.GetBaseException() is Java.Net.SocketTimeoutException)
                 {
                     errored = true;
                     errored1 = true;
@@ -388,7 +388,7 @@ namespace quaneno
                     ResetPassword1RspnMdl response = client.User.ResetPassword1WithHttpMessagesAsync(bodyModel).Result.Body;
                     responce = response.Response;
                 }
-                catch (Java.Net.SocketTimeoutException socketEx)
+                catch (Exception socketEx) when (socketEx.GetBaseException() is Java.Net.SocketTimeoutException)
                 {
                     errored = true;
                     errored1 = true;

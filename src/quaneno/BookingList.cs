@@ -614,7 +614,7 @@ namespace quaneno
                     errored = true;
                     // Other exceptions count as timeouts only when their message matches this text
                     // exactly, on the exception that .Result wraps.
-                    if (e.GetBaseException().Message.Equals("The request timed out"))
+                    if (Error_Str.Equals("The request timed out"))
                         errored1 = true;
                     Console.WriteLine("Error : " + e);
                 }

@@ -586,7 +586,7 @@ namespace quaneno
                     errored = true;
                     // The timeout flag is set only when the message of the exception that .Result
                     // wraps matches this text exactly.
-                    if(e.GetBaseException().Message.Equals("The request timed out")){
+                    if(Error_Str.Equals("The request timed out")){
                         errored1 = true;
                     }
                     Console.WriteLine("Error : " + e);

@@ -613,7 +613,7 @@ namespace quaneno
         {
             try
             {
-                int id = (int)item.ItemId;
+                int id = item.ItemId;
                 this.OnBackPressed();
                 return true;
             }

@@ -55,7 +55,7 @@ namespace quaneno
                     }
                     foreach (KeyValuePair<String, string> entry1 in Hdr)
                     {
-                        client.Headers.Add(entry1.Key, (string)entry1.Value);
+                        client.Headers.Add(entry1.Key, entry1.Value);
                     }
                     NameValueCollection col = new NameValueCollection();
                     // POST sends Idic as form values. Any double quotes are removed from keys and
@@ -64,7 +64,7 @@ namespace quaneno
                     {
                         foreach (KeyValuePair<String, string> entry1 in Idic)
                         {
-                            col[entry1.Key.Replace("\"", "")] = (string)entry1.Value.Replace("\"", "");
+                            col[entry1.Key.Replace("\"", "")] = entry1.Value.Replace("\"", "");
                         }
                         var data = client.UploadValues(Url, Method, col);
                         // The bytes are decoded with the platform default encoding.

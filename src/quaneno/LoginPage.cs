@@ -590,9 +590,9 @@ namespace quaneno
 
                 TextView[] tvlist = new TextView[3];
 
-                tvlist[0] = (TextView)v1.FindViewById<TextView>(Resource.Id.tv_name);
-                tvlist[1] = (TextView)v1.FindViewById<TextView>(Resource.Id.tv_mail);
-                tvlist[2] = (TextView)v1.FindViewById<TextView>(Resource.Id.tv_mob);
+                tvlist[0] = v1.FindViewById<TextView>(Resource.Id.tv_name);
+                tvlist[1] = v1.FindViewById<TextView>(Resource.Id.tv_mail);
+                tvlist[2] = v1.FindViewById<TextView>(Resource.Id.tv_mob);
 
                 for (int i = 0; i < tvlist.Length; i++)
                 {
@@ -678,7 +678,7 @@ namespace quaneno
 
                 TextView[] tvlist = new TextView[1];
 
-                tvlist[0] = (TextView)v1.FindViewById<TextView>(Resource.Id.textView1);
+                tvlist[0] = v1.FindViewById<TextView>(Resource.Id.textView1);
 
                 for (int i = 0; i < tvlist.Length; i++)
                 {

@@ -285,7 +285,7 @@ namespace quaneno
                     try
                     {
                         var res2 = client.Sales.GetSaleLeadWithHttpMessagesAsync(request).Result;
-                        GetSaleLeadRspnMdl responsebody = (GetSaleLeadRspnMdl)res2.Body;
+                        GetSaleLeadRspnMdl responsebody = res2.Body;
                         // A due date that won't parse falls back to today, as a missing one does.
                         getduedate = responsebody.DueDate;
                         getstatus = responsebody.Status;
@@ -382,7 +382,7 @@ namespace quaneno
                     request.OrganizationName = "Ralrevex";
                     request.SalesGroupName = "";
                     var res1 = client.Sales.GetSalesMasterWithHttpMessagesAsync(request).Result;
-                    DataSetRspnMdl responsebody1 = (DataSetRspnMdl)res1.Body;
+                    DataSetRspnMdl responsebody1 = res1.Body;
                     String Response1 = responsebody1.Data.ToString();
                     ds = JsonConvert.DeserializeObject<System.Data.DataSet>(Response1);
 

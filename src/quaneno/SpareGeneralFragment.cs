@@ -108,7 +108,7 @@ namespace quaneno
                     request.LoginToken = session.GetLoginToken();
                     request.SaleLeadID = Convert.ToInt32(leadid);
                     var res = client.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(request).Result;
-                    DataSetRspnMdl responsebody = (DataSetRspnMdl)res.Body;
+                    DataSetRspnMdl responsebody = res.Body;
                     String Response = responsebody.Data.ToString();
                     ds = JsonConvert.DeserializeObject<System.Data.DataSet>(Response);
 

@@ -86,9 +86,9 @@ namespace quaneno
                     //back botton change on action bar
                     if ((int)Android.OS.Build.VERSION.SdkInt >= 14)
                     {
-                        // 16908332 is the framework id used here to find the action bar home view;
+                        // android.R.id.home finds the action bar home view;
                         // its parent's first child is taken as the up-arrow image.
-                        Android.Views.ViewGroup layout = (Android.Views.ViewGroup)FindViewById(16908332).Parent;
+                        Android.Views.ViewGroup layout = (Android.Views.ViewGroup)FindViewById(Android.Resource.Id.Home).Parent;
                         ((ImageView)layout.GetChildAt(0)).SetImageDrawable(this.Resources.GetDrawable(Resource.Drawable.abc_ic_ab_back_mtrl_am_alpha));
                     }
                     else

@@ -112,8 +112,8 @@ namespace quaneno
                             A_dueDate = duedate.Text,
                             A_Description = cmmnts.Text
                         };
-                        AsyncUpdateComplaintLeadList _read = new AsyncUpdateComplaintLeadList(this, usermail, password, To);
-                        _read.Execute();
+                        AsyncUpdateComplaintLeadList task = new AsyncUpdateComplaintLeadList(this, usermail, password, To);
+                        task.Execute();
 
                     }
                     else

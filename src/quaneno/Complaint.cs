@@ -141,14 +141,14 @@ namespace quaneno
                     {
                         // The position maps into the adapter's current list, which is rebuilt
                         // after each load.
-                        SaleLeadList SettingN = adapter.GetList()[e.Position];
-                        Intent SettingI = new Intent(this, typeof(UpdateComplaint));
-                        SettingI.PutExtra("usermail", Complaint.usermail);
-                        SettingI.PutExtra("password", Complaint.password);
-                        SettingI.PutExtra("userid", Complaint.userid);
-                        SettingI.PutExtra("LeadId", SettingN.JobID.ToString());
-                        SettingI.PutExtra("username", Complaint.username);
-                        StartActivity(SettingI);
+                        SaleLeadList itemClicked = adapter.GetList()[e.Position];
+                        Intent intent = new Intent(this, typeof(UpdateComplaint));
+                        intent.PutExtra("usermail", Complaint.usermail);
+                        intent.PutExtra("password", Complaint.password);
+                        intent.PutExtra("userid", Complaint.userid);
+                        intent.PutExtra("LeadId", itemClicked.JobID.ToString());
+                        intent.PutExtra("username", Complaint.username);
+                        StartActivity(intent);
                     }
                     catch (Exception ex)
                     {
@@ -577,66 +577,66 @@ namespace quaneno
 
                 if (id == Resource.Id.nav_dashboard)
                 {
-                    Intent BrochureI = new Intent(this, typeof(MainActivity));
-                    BrochureI.PutExtra("usermail", usermail);
-                    BrochureI.PutExtra("password", password);
-                    BrochureI.PutExtra("userid", userid);
-                    BrochureI.PutExtra("username", username);
-                    BrochureI.PutExtra("mobileno", mobileno);
-                    StartActivity(BrochureI);
+                    Intent intent = new Intent(this, typeof(MainActivity));
+                    intent.PutExtra("usermail", usermail);
+                    intent.PutExtra("password", password);
+                    intent.PutExtra("userid", userid);
+                    intent.PutExtra("username", username);
+                    intent.PutExtra("mobileno", mobileno);
+                    StartActivity(intent);
                 }
 
                 if (id == Resource.Id.nav_product)
                 {
-                    Intent BrochureI = new Intent(this, typeof(SaleProductList));
-                    BrochureI.PutExtra("usermail", usermail);
-                    BrochureI.PutExtra("password", password);
-                    BrochureI.PutExtra("userid", userid);
-                    BrochureI.PutExtra("username", username);
-                    BrochureI.PutExtra("mobileno", mobileno);
-                    StartActivity(BrochureI);
+                    Intent intent = new Intent(this, typeof(SaleProductList));
+                    intent.PutExtra("usermail", usermail);
+                    intent.PutExtra("password", password);
+                    intent.PutExtra("userid", userid);
+                    intent.PutExtra("username", username);
+                    intent.PutExtra("mobileno", mobileno);
+                    StartActivity(intent);
                 }
                 if (id == Resource.Id.nav_Sale_lead)
                 {
-                    Intent BrochureI = new Intent(this, typeof(SaleLead));
-                    BrochureI.PutExtra("usermail", usermail);
-                    BrochureI.PutExtra("password", password);
-                    BrochureI.PutExtra("userid", userid);
-                    BrochureI.PutExtra("username", username);
-                    BrochureI.PutExtra("mobileno", mobileno);
-                    StartActivity(BrochureI);
+                    Intent intent = new Intent(this, typeof(SaleLead));
+                    intent.PutExtra("usermail", usermail);
+                    intent.PutExtra("password", password);
+                    intent.PutExtra("userid", userid);
+                    intent.PutExtra("username", username);
+                    intent.PutExtra("mobileno", mobileno);
+                    StartActivity(intent);
                 }
                 if (id == Resource.Id.nav_Spare_lead)
                 {
-                    Intent BrochureI = new Intent(this, typeof(Spare));
-                    BrochureI.PutExtra("usermail", usermail);
-                    BrochureI.PutExtra("password", password);
-                    BrochureI.PutExtra("userid", userid);
-                    BrochureI.PutExtra("username", username);
-                    BrochureI.PutExtra("mobileno", mobileno);
-                    StartActivity(BrochureI);
+                    Intent intent = new Intent(this, typeof(Spare));
+                    intent.PutExtra("usermail", usermail);
+                    intent.PutExtra("password", password);
+                    intent.PutExtra("userid", userid);
+                    intent.PutExtra("username", username);
+                    intent.PutExtra("mobileno", mobileno);
+                    StartActivity(intent);
                 }
 
                 if (id == Resource.Id.Feedback)
                 {
-                    Intent BrochureI = new Intent(this, typeof(Feedback));
-                    StartActivity(BrochureI);
+                    Intent intent = new Intent(this, typeof(Feedback));
+                    StartActivity(intent);
                 }
                 if (id == Resource.Id.Complaint)
                 {
                     // Opens a fresh instance of this screen, which triggers a new load for today.
-                    Intent BrochureI = new Intent(this, typeof(Complaint));
-                    BrochureI.PutExtra("usermail", usermail);
-                    BrochureI.PutExtra("password", password);
-                    BrochureI.PutExtra("userid", userid);
-                    BrochureI.PutExtra("username", username);
-                    BrochureI.PutExtra("mobileno", mobileno);
-                    StartActivity(BrochureI);
+                    Intent intent = new Intent(this, typeof(Complaint));
+                    intent.PutExtra("usermail", usermail);
+                    intent.PutExtra("password", password);
+                    intent.PutExtra("userid", userid);
+                    intent.PutExtra("username", username);
+                    intent.PutExtra("mobileno", mobileno);
+                    StartActivity(intent);
                 }
                 if (id == Resource.Id.nav_booking_list)
                 {
-                    Intent BrochureI = new Intent(this, typeof(BookingList));
-                    StartActivity(BrochureI);
+                    Intent intent = new Intent(this, typeof(BookingList));
+                    StartActivity(intent);
                 }
 
                 if (id == Resource.Id.nav_logout)

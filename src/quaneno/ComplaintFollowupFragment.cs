@@ -511,11 +511,11 @@ namespace quaneno
                 {
 
 
-                    ArrayAdapter<string> stascusadp = new ArrayAdapter<string>(mActivity, Android.Resource.Layout.SimpleListItem1, status1);
-                    stascusadp.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
-                    spinner3.Adapter = stascusadp;
+                    ArrayAdapter<string> adapter = new ArrayAdapter<string>(mActivity, Android.Resource.Layout.SimpleListItem1, status1);
+                    adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
+                    spinner3.Adapter = adapter;
                     // If the current status is not in the list, GetPosition returns -1.
-                    int spinnerPosition3 = stascusadp.GetPosition(getstatus);
+                    int spinnerPosition3 = adapter.GetPosition(getstatus);
                     spinner3.SetSelection(spinnerPosition3);
                     status = getstatus;
                     // Android also raises ItemSelected for the initial selection, which resets

@@ -319,9 +319,9 @@ namespace quaneno
                         };
                         AlraTor.Models.ValidateLogin1RspnMdl ValidateLogin1RspnMdl_ = serviceClient.User.ValidateLogin1WithHttpMessagesAsync(ValidateLogin1RqstMdl_).Result.Body;
 
-                        string ABC = ValidateLogin1RspnMdl_.UserOrganization.ToString();
+                        string organizationJson = ValidateLogin1RspnMdl_.UserOrganization.ToString();
 
-                        ds = JsonConvert.DeserializeObject<DataSet>(ABC);
+                        ds = JsonConvert.DeserializeObject<DataSet>(organizationJson);
                         loginStatus = ValidateLogin1RspnMdl_.Response.ToString();
                         LoginToken = ValidateLogin1RspnMdl_.LoginToken.ToString();
 

@@ -90,8 +90,8 @@ namespace quaneno
                         request.NotificationToken = token;
                         // Blocks on .Result, which is acceptable only because RunInBackground runs
                         // off the UI thread.
-                        var dtasd = AlraTor.UserExtensions.UpdateNotificationTokenAsync(APIClient.User, request).Result;
-                        string detaildata1 = (dtasd.Response).ToString();
+                        var response = AlraTor.UserExtensions.UpdateNotificationTokenAsync(APIClient.User, request).Result;
+                        string detaildata1 = (response.Response).ToString();
                     }
                 }
                 catch (Exception ex)

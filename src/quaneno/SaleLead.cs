@@ -151,8 +151,8 @@ namespace quaneno
             emailtextView.Text = usermail;
             // The first load starts here, after the session values above are read, because the
             // task uses usermail, password and username.
-            AsyncGetSaleLeadList asyncJoinWorkTask = new AsyncGetSaleLeadList(mActivity, usermail,  password, sDate,eDate);
-            asyncJoinWorkTask.Execute();
+            AsyncGetSaleLeadList asyncGetSaleLeadList = new AsyncGetSaleLeadList(mActivity, usermail,  password, sDate,eDate);
+            asyncGetSaleLeadList.Execute();
         }
 
         /// <summary>
@@ -270,8 +270,8 @@ namespace quaneno
                     // Both range strings are re-read from the fields just before the load, so the
                     // request always uses what is shown.
                     sDate = frm_date.Text; eDate = to_date.Text;
-                    AsyncGetSaleLeadList asyncJoinWorkTask = new AsyncGetSaleLeadList(this, usermail, password, sDate, eDate);
-                    asyncJoinWorkTask.Execute();
+                    AsyncGetSaleLeadList asyncGetSaleLeadList = new AsyncGetSaleLeadList(this, usermail, password, sDate, eDate);
+                    asyncGetSaleLeadList.Execute();
                     dialog1.Dismiss();
                 }
                 catch (Exception e)

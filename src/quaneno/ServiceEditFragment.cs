@@ -80,8 +80,8 @@ namespace quaneno
             Context context = this.Activity;
             // The fetch starts only after every view field is assigned, because OnPostExecute
             // writes straight into those static TextViews.
-            AsyncCallgetServiceWS editstage = new AsyncCallgetServiceWS(this.Activity, usermail, password, lead_id);
-            editstage.Execute();
+            AsyncCallgetServiceWS task = new AsyncCallgetServiceWS(this.Activity, usermail, password, lead_id);
+            task.Execute();
             activity = this.Activity;
 
             return rootView;

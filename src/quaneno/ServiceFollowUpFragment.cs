@@ -93,8 +93,8 @@ namespace quaneno
            
             // This chain runs in order: lead fetch, then status list. status_iid and getduedate
             // come from it, so an update posted before it finishes sends their defaults.
-            AsyncCallgetsalesWS editsale= new AsyncCallgetsalesWS(this.Activity, usermail, password, lead_id);
-            editsale.Execute();
+            AsyncCallgetsalesWS task= new AsyncCallgetsalesWS(this.Activity, usermail, password, lead_id);
+            task.Execute();
             activity = this.Activity;
             updatesales.Click += (object sender, EventArgs e) =>
             {
@@ -106,8 +106,8 @@ namespace quaneno
                         getcmt = commentET.Text;
                         // Convert.ToInt32 throws on a non-numeric LeadId, and the catch below only
                         // logs it.
-                        AsyncupdatepostWS set = new AsyncupdatepostWS(this.Activity, usermail, password, Convert.ToInt32(lead_id));
-                        set.Execute();
+                        AsyncupdatepostWS task2 = new AsyncupdatepostWS(this.Activity, usermail, password, Convert.ToInt32(lead_id));
+                        task2.Execute();
                     }
                     else
                     {
@@ -310,8 +310,8 @@ namespace quaneno
                 // never loaded.
                 DateTime date = DateTime.Parse(getduedate);
                 btnChangeDate1.Text = getduedate;
-                AsyncCalluserlistWS sale = new AsyncCalluserlistWS(this.mActivity, usermail, password);
-                sale.Execute();
+                AsyncCalluserlistWS task2 = new AsyncCalluserlistWS(this.mActivity, usermail, password);
+                task2.Execute();
             }
 
         }

@@ -101,7 +101,7 @@ namespace quaneno
                 try
                 {
 
-                    using AlraTorClient quanenoResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
                 new AnonymousCredential()); //create an instance for APIConnection class with API URL.
 
                     GetSaleLeadFollowupListRqstMdl data = new GetSaleLeadFollowupListRqstMdl();
@@ -110,7 +110,7 @@ namespace quaneno
                     // number throws here and lands in the outer catch, which keeps the error.
                     data.SaleLeadID = Convert.ToInt32(leadid);
                     var tasks =
-                    quanenoResult.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(data);//declare Asynctask variable.
+                    client.Sales.GetSaleLeadFollowupListWithHttpMessagesAsync(data);//declare Asynctask variable.
                     // Blocks this worker thread until the call completes; request errors surface
                     // here as exceptions and are caught below.
                     var result = tasks.Result;

@@ -201,7 +201,7 @@ namespace quaneno
                 try
                 {
 
-                    using AlraTorClient quanenoResult = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
+                    using AlraTorClient client = new AlraTorClient(new Uri(GlobalClass.APIPrefix),
                     new AnonymousCredential());
                     GetSaleLeadRqstMdl data = new GetSaleLeadRqstMdl();
                     data.LoginToken = session.GetLoginToken();
@@ -212,7 +212,7 @@ namespace quaneno
                     try
                     {
                         var tasks =
-                  quanenoResult.Sales.GetSaleLeadWithHttpMessagesAsync(data);
+                  client.Sales.GetSaleLeadWithHttpMessagesAsync(data);
                         var result1 = tasks.Result;
                         GetSaleLeadRspnMdl json1 = result1.Body;
                         getcname = json1.ContactName;

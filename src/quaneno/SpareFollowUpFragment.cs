@@ -122,11 +122,10 @@ namespace quaneno
                 frag.Show(FragmentManager, null);
             };
             activity = base.Activity;
-            // Starts the chain: lead fetch, then status list in its OnPostExecute; the local PD
-            // shadows the static dialog field.
-            SpareFollowUpFragment.AsyncCallgetspare PD = new SpareFollowUpFragment.AsyncCallgetspare(activity, usermail, password, lead_id);
+            // Starts the chain: lead fetch, then status list in its OnPostExecute.
+            SpareFollowUpFragment.AsyncCallgetspare task = new SpareFollowUpFragment.AsyncCallgetspare(activity, usermail, password, lead_id);
 
-            PD.Execute();
+            task.Execute();
 
             updatesales.Click += (b, c) =>
             {
@@ -140,8 +139,8 @@ namespace quaneno
                         getcmt = commentET.Text;
                         // Convert.ToInt32 throws on a non-numeric LeadId; the catch below only
                         // logs it, so nothing is posted.
-                        AsyncupdateSparepost PD2 = new AsyncupdateSparepost(Activity, usermail, password, Convert.ToInt32(lead_id));
-                        PD2.Execute();
+                        AsyncupdateSparepost task2 = new AsyncupdateSparepost(Activity, usermail, password, Convert.ToInt32(lead_id));
+                        task2.Execute();
                     }
                     else
                     {
@@ -332,8 +331,8 @@ namespace quaneno
                 // Overwrites the date picked in OnCreateView with the lead's stored due date.
                 btnChangeDate1.Text = getduedate;
 
-                AsyncCalluserlist PD = new AsyncCalluserlist(mActivity, usermail, password);
-                PD.Execute();
+                AsyncCalluserlist task2 = new AsyncCalluserlist(mActivity, usermail, password);
+                task2.Execute();
             }
         }
 

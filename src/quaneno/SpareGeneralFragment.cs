@@ -65,10 +65,9 @@ namespace quaneno
             list = (ListView)view.FindViewById(Resource.Id.genpost_list);
 
 
-            // The local PD shadows the static dialog field; the task sets the static one.
-            AsyncCallGeneral PD = new AsyncCallGeneral(Activity, usermail, password,lead_id);
+            AsyncCallGeneral task = new AsyncCallGeneral(Activity, usermail, password,lead_id);
 
-            PD.Execute();
+            task.Execute();
            
             return view;
 

@@ -258,7 +258,6 @@ namespace quaneno
             }
             catch (Exception ex)
             {
-                String stackTrace = ex.Message.ToString();
                 Android.Util.Log.Warn("Exception", "Message" + ex.Message);
             }
         }

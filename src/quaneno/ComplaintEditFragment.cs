@@ -103,7 +103,6 @@ namespace quaneno
             cmobile = view.FindViewById<TextView>(Resource.Id.cmobile);
             cemail = view.FindViewById<TextView>(Resource.Id.cemail);
             cdescription = (TextView)view.FindViewById(Resource.Id.cdescription);
-            var context = Activity;
 
             activity = Activity;
           

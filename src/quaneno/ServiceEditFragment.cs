@@ -77,7 +77,6 @@ namespace quaneno
                 pp.Visibility = ViewStates.Gone;
                 pc.Visibility = ViewStates.Gone;              
             }
-            Context context = this.Activity;
             // The fetch starts only after every view field is assigned, because OnPostExecute
             // writes straight into those static TextViews.
             AsyncCallgetServiceWS task = new AsyncCallgetServiceWS(this.Activity, usermail, password, lead_id);

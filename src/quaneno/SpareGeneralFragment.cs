@@ -12,7 +12,6 @@ using Microsoft.Rest;
 using Newtonsoft.Json;
 using AlraTor;
 using AlraTor.Models;
-using ResourceApp = global::quaneno.Resource;
 
 namespace quaneno
 {

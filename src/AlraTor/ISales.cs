@@ -994,7 +994,7 @@ namespace AlraTor
         /// <summary>
         /// nGetAutomobileListForAndroid
         /// </summary>
-        /// <param name='getAutomobileListForAndroid'>
+        /// <param name='getAutomobileListForAndroidRqstMdl'>
         /// Automobile Request Model
         /// </param>
         /// <param name='customHeaders'>
@@ -1003,6 +1003,6 @@ namespace AlraTor
         /// <param name='cancellationToken'>
         /// The cancellation token.
         /// </param>
-        Task<HttpOperationResponse<DataSetRspnMdl>> GetAutomobileListForAndroidWithHttpMessagesAsync(GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroid, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
+        Task<HttpOperationResponse<DataSetRspnMdl>> GetAutomobileListForAndroidWithHttpMessagesAsync(GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroidRqstMdl, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
     }
 }

@@ -309,7 +309,7 @@ namespace AlraTor
             => Client.SendAsync<DataSetRspnMdl>("Sales", "GetAutomobileForAndroid", getAutomobileForAndroidRqstMdl, customHeaders, cancellationToken);
 
         /// <inheritdoc/>
-        public Task<HttpOperationResponse<DataSetRspnMdl>> GetAutomobileListForAndroidWithHttpMessagesAsync(GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroid, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken))
-            => Client.SendAsync<DataSetRspnMdl>("Sales", "GetAutomobileListForAndroid", getAutomobileListForAndroid, customHeaders, cancellationToken);
+        public Task<HttpOperationResponse<DataSetRspnMdl>> GetAutomobileListForAndroidWithHttpMessagesAsync(GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroidRqstMdl, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken))
+            => Client.SendAsync<DataSetRspnMdl>("Sales", "GetAutomobileListForAndroid", getAutomobileListForAndroidRqstMdl, customHeaders, cancellationToken);
     }
 }

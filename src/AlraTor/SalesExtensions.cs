@@ -2643,14 +2643,13 @@ namespace AlraTor
             /// <param name='operations'>
             /// The operations group for this extension method.
             /// </param>
-            /// <param name='getAutomobileListForAndroid'>
+            /// <param name='getAutomobileListForAndroidRqstMdl'>
             /// Automobile Request Model
             /// </param>
-            public static DataSetRspnMdl GetAutomobileListForAndroid(this ISales operations, GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroid)
+            public static DataSetRspnMdl GetAutomobileListForAndroid(this ISales operations, GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroidRqstMdl)
             {
-                // The parameter name lacks the RqstMdl suffix, but it is the same kind of request
-                // model. The call blocks until the list returns.
-                return Task.Factory.StartNew(s => ((ISales)s).GetAutomobileListForAndroidAsync(getAutomobileListForAndroid), operations, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.Default).Unwrap().GetAwaiter().GetResult();
+                // The call blocks until the list returns.
+                return Task.Factory.StartNew(s => ((ISales)s).GetAutomobileListForAndroidAsync(getAutomobileListForAndroidRqstMdl), operations, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.Default).Unwrap().GetAwaiter().GetResult();
             }
 
             /// <summary>
@@ -2659,16 +2658,16 @@ namespace AlraTor
             /// <param name='operations'>
             /// The operations group for this extension method.
             /// </param>
-            /// <param name='getAutomobileListForAndroid'>
+            /// <param name='getAutomobileListForAndroidRqstMdl'>
             /// Automobile Request Model
             /// </param>
             /// <param name='cancellationToken'>
             /// The cancellation token.
             /// </param>
-            public static async Task<DataSetRspnMdl> GetAutomobileListForAndroidAsync(this ISales operations, GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroid, CancellationToken cancellationToken = default(CancellationToken))
+            public static async Task<DataSetRspnMdl> GetAutomobileListForAndroidAsync(this ISales operations, GetAutomobileListForAndroidRqstMdl getAutomobileListForAndroidRqstMdl, CancellationToken cancellationToken = default(CancellationToken))
             {
                 // No custom headers are sent, and the await runs without the caller's context.
-                using (var _result = await operations.GetAutomobileListForAndroidWithHttpMessagesAsync(getAutomobileListForAndroid, null, cancellationToken).ConfigureAwait(false))
+                using (var _result = await operations.GetAutomobileListForAndroidWithHttpMessagesAsync(getAutomobileListForAndroidRqstMdl, null, cancellationToken).ConfigureAwait(false))
                 {
                     // The body is returned before the using block disposes the response.
                     return _result.Body;

@@ -444,7 +444,6 @@ namespace quaneno
         {
             try
             {
-                int id = item.ItemId;
                 // Any menu item, including the home arrow, goes through OnBackPressed.
                 OnBackPressed();
                 return true;

@@ -291,8 +291,7 @@ namespace quaneno
                         {
                             img.Compress(Bitmap.CompressFormat.Png, 100, os); // Convert it to Png format
                         }
-                        var file = filepth;
-                        FileStream fileStream = System.IO.File.OpenRead(file);
+                        FileStream fileStream = System.IO.File.OpenRead(filepth);
                         var filebytes1 = new byte[fileStream.Length];
                         fileStream.Read(filebytes1, 0, filebytes1.Length);
                         fileStream.Close();
@@ -324,8 +323,7 @@ namespace quaneno
                                 {
                                     mediaStorageDir.Mkdirs();
                                 }
-                                var file = actualPath;
-                                FileStream fileStream = System.IO.File.OpenRead(file);
+                                FileStream fileStream = System.IO.File.OpenRead(actualPath);
                                 attachment.Text = (fileStream.Name).ToString();
                                 var filebytes1 = new byte[fileStream.Length];
                                 fileStream.Read(filebytes1, 0, filebytes1.Length);
@@ -355,8 +353,7 @@ namespace quaneno
                         {
                             img.Compress(Bitmap.CompressFormat.Png, 100, os); // Convert it to Png format
                         }
-                        var file = filepth;
-                        FileStream fileStream = System.IO.File.OpenRead(file);
+                        FileStream fileStream = System.IO.File.OpenRead(filepth);
                         var filebytes1 = new byte[fileStream.Length];
                         fileStream.Read(filebytes1, 0, filebytes1.Length);
                         fileStream.Close();
@@ -383,10 +380,10 @@ namespace quaneno
             {
                 var column = Android.Provider.MediaStore.Images.Media.InterfaceConsts.Data;
                 string[] proj = { column };
-                var imageUri = ManagedQuery(contentUri, proj, null, null, null);
-                int index = imageUri.GetColumnIndexOrThrow(column);
-                imageUri.MoveToFirst();
-                return imageUri.GetString(index);
+                var cursor = ManagedQuery(contentUri, proj, null, null, null);
+                int index = cursor.GetColumnIndexOrThrow(column);
+                cursor.MoveToFirst();
+                return cursor.GetString(index);
             }
             catch (Exception ex)
             {
@@ -424,8 +421,7 @@ namespace quaneno
                         {
                             mediaStorageDir.Mkdirs();
                         }
-                        var file = actualPath;
-                        FileStream fileStream = System.IO.File.OpenRead(file);
+                        FileStream fileStream = System.IO.File.OpenRead(actualPath);
                         var filebytes1 = new byte[fileStream.Length];
                         fileStream.Read(filebytes1, 0, filebytes1.Length);
                         fileStream.Close();
@@ -556,10 +552,10 @@ namespace quaneno
                     {
                         var column = Android.Provider.MediaStore.Images.Media.InterfaceConsts.Data;
                         string[] proj = { column };
-                        var imageUri = ManagedQuery(uri, proj, null, null, null);
-                        int index = imageUri.GetColumnIndexOrThrow(column);
-                        imageUri.MoveToFirst();
-                        doc_id = imageUri.GetString(index);
+                        var cursor = ManagedQuery(uri, proj, null, null, null);
+                        int index = cursor.GetColumnIndexOrThrow(column);
+                        cursor.MoveToFirst();
+                        doc_id = cursor.GetString(index);
                     }
                 }
                 catch (Exception ex)
@@ -612,7 +608,6 @@ namespace quaneno
         {
             try
             {
-                int id = item.ItemId;
                 this.OnBackPressed();
                 return true;
             }

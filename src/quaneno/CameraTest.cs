@@ -106,8 +106,7 @@ namespace quaneno
                 }
 
                 //Convert iamge to a byte array
-               var filename = imagePath;
-                FileStream fs = File.OpenRead(filename);
+                FileStream fs = File.OpenRead(imagePath);
                 byte[] img = new byte[fs.Length];
                 fs.Read(img, 0, img.Length);
                 fs.Close();
@@ -116,8 +115,7 @@ namespace quaneno
                 // the resize as the same size.
                 Bitmap bmp = BitmapFactory.DecodeByteArray(img, 0, img.Length);
 
-                byte[] imageBytesToSend;
-                imageBytesToSend = ResizeImageAndroid(img, bmp.Width, bmp.Height);
+                ResizeImageAndroid(img, bmp.Width, bmp.Height);
 
                 // Recycles the decoded copy, which was only needed for its size; the camera bitmap
                 // stays with the image view that displays it.
@@ -188,9 +186,7 @@ namespace quaneno
 
                         }
 
-                        string sourcePath = imagePath;
-
-                        FileStream imgStream = File.OpenRead(sourcePath);
+                        FileStream imgStream = File.OpenRead(imagePath);
                         byte[] img = new byte[imgStream.Length];
                         imgStream.Read(img, 0, img.Length);
                         imgStream.Close();

@@ -739,10 +739,10 @@ namespace quaneno
             string fmobile;
             string Error_Str;
 
-            public AsynForgotPassword(Activity activity, string FPmail)
+            public AsynForgotPassword(Activity activity, string FPmobile)
             {
                 Cactivity = activity;
-                fmobile = FPmail;
+                fmobile = FPmobile;
             }
 
             protected override void OnPreExecute()

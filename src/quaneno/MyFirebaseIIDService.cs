@@ -69,9 +69,8 @@ namespace quaneno
                 try
                 {
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string strErr = ex.Message;
                 }
             }
 
@@ -94,11 +93,10 @@ namespace quaneno
                         string detaildata1 = (response.Response).ToString();
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     // Any failure is swallowed, so callers cannot tell whether the token reached
                     // the server.
-                    string errormsg = ex.Message;
                 }
                 return "";
             }

@@ -164,9 +164,9 @@ namespace quaneno
                         var result = response.Body;
 
                         //converting object to string
-                        string OutputPathStr = result.UserOrganization.ToString();
+                        string organizationJson = result.UserOrganization.ToString();
                         //converting string to dataset
-                        ds = JsonConvert.DeserializeObject<DataSet>(OutputPathStr);
+                        ds = JsonConvert.DeserializeObject<DataSet>(organizationJson);
                         loginStatus = result.Response.ToString();
                         LoginToken = result.LoginToken.ToString();
                         uid = result.UserID.ToString();
@@ -195,7 +195,6 @@ namespace quaneno
                         errored1 = true;
                         Console.WriteLine("Error : " + e);
                         Error_Str = e.Message;
-                        String msg2 = e.Message;
                     }
                 }
                 catch (Exception e) when (e.GetBaseException() is Java.Net.SocketTimeoutException)

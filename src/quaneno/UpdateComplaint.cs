@@ -122,7 +122,6 @@ namespace quaneno
         {
             try
             {
-                int id = item.ItemId;
                 OnBackPressed();
                 return true;
             }

@@ -123,7 +123,6 @@ namespace quaneno
         {
             try
             {
-                int id = item.ItemId;
                 OnBackPressed();
                 return true;
             }

@@ -128,7 +128,6 @@ namespace quaneno
         {
             try
             {
-                int id = item.ItemId;
                 OnBackPressed();
                 return true;
             }

@@ -54,13 +54,13 @@ namespace quaneno
 
                 if (type != "ForgotPassword")
                 {
-                    AsynGetVerificationCode objLogin = new AsynGetVerificationCode(this, usermobile);
-                    objLogin.Execute();
+                    AsynGetVerificationCode task = new AsynGetVerificationCode(this, usermobile);
+                    task.Execute();
                 }
                 else
                 {
-                    AsynValidateVerificationCode objLogin = new AsynValidateVerificationCode(this, usermobile);
-                    objLogin.Execute();
+                    AsynValidateVerificationCode task = new AsynValidateVerificationCode(this, usermobile);
+                    task.Execute();
                 }
             }
             catch (Exception ex)
@@ -153,8 +153,8 @@ namespace quaneno
                                         if (passwd1.Text == passwd2.Text)
                                         {
                                             string passwrd = passwd1.Text;
-                                            AsynSetPassword objLogin = new AsynSetPassword(mActivity, usermobile, passwrd);
-                                            objLogin.Execute();
+                                            AsynSetPassword task = new AsynSetPassword(mActivity, usermobile, passwrd);
+                                            task.Execute();
                                         }
                                         else
                                         {
@@ -254,8 +254,6 @@ namespace quaneno
                 {
                     validateOTP.Click += delegate {
                         var response = "";
-                        string strRegex = @"^([a-zA-Z0-9@*#]{8,15})$";
-                        Regex newlogin = new Regex(strRegex);
                         try
                         {
                             if (!string.IsNullOrEmpty(otp.Text))
@@ -286,8 +284,8 @@ namespace quaneno
                                                     if (passwd1.Text == passwd2.Text)
                                                     {
                                                         string passwrd = passwd1.Text;
-                                                        AsynSetPassword objLogin = new AsynSetPassword(mActivity, usermobile, passwrd);
-                                                        objLogin.Execute();
+                                                        AsynSetPassword task = new AsynSetPassword(mActivity, usermobile, passwrd);
+                                                        task.Execute();
                                                     }
                                                     else
                                                     {

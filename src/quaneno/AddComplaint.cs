@@ -103,7 +103,7 @@ namespace quaneno
                     // strings.
                     if (cmmnts.Text != "")
                     {
-                        SaleLeadList To = new SaleLeadList
+                        SaleLeadList lead = new SaleLeadList
                         {
                             JobID = 0,
                             A_name = name.Text,
@@ -112,7 +112,7 @@ namespace quaneno
                             A_dueDate = duedate.Text,
                             A_Description = cmmnts.Text
                         };
-                        AsyncUpdateComplaintLeadList task = new AsyncUpdateComplaintLeadList(this, usermail, password, To);
+                        AsyncUpdateComplaintLeadList task = new AsyncUpdateComplaintLeadList(this, usermail, password, lead);
                         task.Execute();
 
                     }
@@ -135,8 +135,8 @@ namespace quaneno
                     {
 
                         var homeIcon = this.FindViewById(Android.Resource.Id.Home);
-                        var mInflater = homeIcon.Parent as ViewGroup;
-                        var v = mInflater.GetChildAt(0) as ImageView;
+                        var homeParent = homeIcon.Parent as ViewGroup;
+                        var v = homeParent.GetChildAt(0) as ImageView;
                         v.SetImageDrawable(this.Resources.GetDrawable(Resource.Drawable.backarrow));
 
                     }

@@ -302,8 +302,8 @@ namespace quaneno
                             // The SaleLeadList is passed to the task; the request there takes the
                             // customer's name and mobile from it, the rest from the static fields
                             // and the session.
-                            AsyncUpdateSaleLeadList service = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
-                            service.Execute();
+                            AsyncUpdateSaleLeadList task = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
+                            task.Execute();
                         }
                         else if (isDelivery.Checked)
                         {
@@ -334,8 +334,8 @@ namespace quaneno
                                             A_pCity = pCity.Text,
                                             A_odo = odo_meter.Text
                                         };
-                                        AsyncUpdateSaleLeadList service = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
-                                        service.Execute();
+                                        AsyncUpdateSaleLeadList task = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
+                                        task.Execute();
                                     }
                                     else
                                     {
@@ -377,8 +377,8 @@ namespace quaneno
                                 A_pCity = pCity.Text,
                                 A_odo = odo_meter.Text
                             };
-                            AsyncUpdateSaleLeadList service = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
-                            service.Execute();
+                            AsyncUpdateSaleLeadList task = new AsyncUpdateSaleLeadList(this, usermail, password, veh);
+                            task.Execute();
                         }
                     }
                     else

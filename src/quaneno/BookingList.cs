@@ -190,15 +190,15 @@ namespace quaneno
             {
                 // DatePickerDialog takes a zero-based month while DateTime.Month runs from 1 to
                 // 12. March (3) is therefore passed as 2.
-                DatePickerDialog Pick_Dialog = new DatePickerDialog(this, HandleDateSet, S_date.Year, S_date.Month - 1, S_date.Day);
-                Pick_Dialog.DatePicker.DateTime = S_date;
-                return Pick_Dialog;
+                DatePickerDialog dialog = new DatePickerDialog(this, HandleDateSet, S_date.Year, S_date.Month - 1, S_date.Day);
+                dialog.DatePicker.DateTime = S_date;
+                return dialog;
             }
             else if (id == 2)
             {
-                DatePickerDialog Del_Dialog = new DatePickerDialog(this, HandleDateSet1, E_date.Year, E_date.Month - 1, E_date.Day);
-                Del_Dialog.DatePicker.DateTime = E_date;
-                return Del_Dialog;
+                DatePickerDialog dialog = new DatePickerDialog(this, HandleDateSet1, E_date.Year, E_date.Month - 1, E_date.Day);
+                dialog.DatePicker.DateTime = E_date;
+                return dialog;
             }
             else
                 return null;

@@ -263,12 +263,12 @@ namespace quaneno
         /// </summary>
         public Dialog CreateFilterDialog(Activity activity)
         {
-            var dialog = new Android.App.AlertDialog.Builder(activity);
+            var builder = new Android.App.AlertDialog.Builder(activity);
 
             var inflater = activity.LayoutInflater;
             var dialogview = inflater.Inflate(Resource.Layout.saletype, null);
 
-            dialog.SetTitle("Report Filter");
+            builder.SetTitle("Report Filter");
 
             if (dialogview != null)
             {
@@ -293,12 +293,12 @@ namespace quaneno
                 to_date.Text = E_date.ToString("dd-MMM-yyyy");
                 eDate = to_date.Text;
 
-                dialog.SetView(dialogview);
-                dialog.SetCancelable(false);
-                dialog.SetPositiveButton("Filter", (EventHandler<DialogClickEventArgs>)null);
-                dialog.SetNegativeButton("Cancel", (EventHandler<DialogClickEventArgs>)null);
+                builder.SetView(dialogview);
+                builder.SetCancelable(false);
+                builder.SetPositiveButton("Filter", (EventHandler<DialogClickEventArgs>)null);
+                builder.SetNegativeButton("Cancel", (EventHandler<DialogClickEventArgs>)null);
             }
-            Android.App.AlertDialog dialog1 = dialog.Create();
+            Android.App.AlertDialog dialog1 = builder.Create();
             dialog1.Show();
             var positiveButton = dialog1.GetButton((int)DialogButtonType.Positive);
             var negaButton = dialog1.GetButton((int)DialogButtonType.Negative);
@@ -376,7 +376,7 @@ namespace quaneno
                     owner = Complaint.username;
                     using var apiClient = new AlraTorClient(new Uri(GlobalClass.APIPrefix), new AnonymousCredential());
 
-                    var Data = new AlraTor.Models.GetSaleLeadList1RqstMdl
+                    var request = new AlraTor.Models.GetSaleLeadList1RqstMdl
                     {
                         LoginToken = session.GetLoginToken(),
                         PageSize = 1000,
@@ -400,10 +400,10 @@ namespace quaneno
                     };
                     // Blocking on .Result is acceptable here because RunInBackground runs on a
                     // worker thread.
-                    var results = apiClient.Sales.GetSaleLeadList1WithHttpMessagesAsync(Data).Result;
-                    var EventItem = results.Body;
+                    var results = apiClient.Sales.GetSaleLeadList1WithHttpMessagesAsync(request).Result;
+                    var body = results.Body;
                     
-                    string j = EventItem.Data.ToString();
+                    string j = body.Data.ToString();
                     // The reply's Data is JSON for a whole DataSet. Its table 0 carries the count
                     // and its table 1 carries the rows.
                     ds = JsonConvert.DeserializeObject<DataSet>(j);

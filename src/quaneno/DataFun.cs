@@ -207,18 +207,18 @@ namespace quaneno
         /// </summary>
         public static DateTime DataTableDateTimeValue(DataSet ds, int Table, int Position, string ColumnName)
         {
-            DateTime inv_date = DateTime.Now;
+            DateTime value = DateTime.Now;
             String str1 = DateTime.Now.ToString();
             try
             {
                 str1 = ds.Tables[Table].Rows[Position][ColumnName].ToString();
-                inv_date = DateTime.Parse(str1);
+                value = DateTime.Parse(str1);
             }
             catch (Exception e)
             {
                 Log.Info("Exception", "Message" + e.Message);
             }
-            return inv_date;
+            return value;
         }
         #endregion "DataSetData"
 
@@ -312,18 +312,18 @@ namespace quaneno
         /// </summary>
         public static DateTime DataTableDateTimeValue(DataSet ds, int Table, int Position, int ColumnPosition)
         {
-            DateTime inv_date = DateTime.Now;
+            DateTime value = DateTime.Now;
             String str1 = DateTime.Now.ToString();
             try
             {
                 str1 = (string)ds.Tables[Table].Rows[Position][ColumnPosition];
-                inv_date = DateTime.Parse(str1);
+                value = DateTime.Parse(str1);
             }
             catch (Exception e)
             {
                 Log.Info("Exception", "Message" + e.Message);
             }
-            return inv_date;
+            return value;
         }
         #endregion
 

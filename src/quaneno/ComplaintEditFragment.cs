@@ -179,8 +179,8 @@ namespace quaneno
                     {
                         // Blocks the background thread on the async call with .Result; this is
                         // allowed here because RunInBackground is not on the UI thread.
-                        var task = client.Sales.GetSaleLeadWithHttpMessagesAsync(req).Result;
-                        GetSaleLeadRspnMdl rspn = task.Body;
+                        var httpResult = client.Sales.GetSaleLeadWithHttpMessagesAsync(req).Result;
+                        GetSaleLeadRspnMdl rspn = httpResult.Body;
                         // Only "OK" is a loaded complaint; a null field is shown empty.
                         Response = rspn.Response;
                         getcname = rspn.ContactName;

@@ -132,8 +132,8 @@ namespace quaneno
             // same culture.
             _date = DateTime.Today;
             btnChangeDate1.Text = _date.Date.ToString("d");
-            DateTime date16 = DateTime.Parse(btnChangeDate1.Text);
-            btnChangeDate1.Text = date16.ToString("dd-MMM-yyyy");
+            DateTime today = DateTime.Parse(btnChangeDate1.Text);
+            btnChangeDate1.Text = today.ToString("dd-MMM-yyyy");
             // dueDate and getduedate are set together so that a follow-up posted before the load
             // finishes still sends a due date.
             dueDate = btnChangeDate1.Text;
@@ -142,8 +142,8 @@ namespace quaneno
             {
                 // Opens the picker at the date currently shown, so the button text must stay
                 // parseable as a date.
-                DateTime date17 = DateTime.Parse(btnChangeDate1.Text);
-                DatePickerDialogFragment frag = new DatePickerDialogFragment(context, date17, this);
+                DateTime date = DateTime.Parse(btnChangeDate1.Text);
+                DatePickerDialogFragment frag = new DatePickerDialogFragment(context, date, this);
                 frag.Show(FragmentManager, null);
 
             };
@@ -258,8 +258,8 @@ namespace quaneno
                     // status_iid comes from the loaded complaint and is replaced when the user
                     // picks a status. If it is still null, Convert.ToInt32 gives 0.
                     req.StatusID =  Convert.ToInt32(ComplaintFollowupFragment.status_iid);
-                    var task = client.Sales.UpdateSaleLeadFollowUpWithHttpMessagesAsync(req).Result;
-                    var rspn = task.Body;
+                    var httpResult = client.Sales.UpdateSaleLeadFollowUpWithHttpMessagesAsync(req).Result;
+                    var rspn = httpResult.Body;
                     respons_ld = rspn.Response.ToString();
 
                 }
@@ -351,8 +351,8 @@ namespace quaneno
                     req.SaleLeadID = Convert.ToInt32(leadid2);
                     try
                     {
-                        var task = client.Sales.GetSaleLeadWithHttpMessagesAsync(req).Result;
-                        GetSaleLeadRspnMdl rspn = task.Body;
+                        var httpResult = client.Sales.GetSaleLeadWithHttpMessagesAsync(req).Result;
+                        GetSaleLeadRspnMdl rspn = httpResult.Body;
                         getduedate = rspn.DueDate;
                         getstatus = rspn.Status;
                         status_iid = rspn.StatusID.ToString();
@@ -476,8 +476,8 @@ namespace quaneno
                     // session's organisation.
                     req.OrganizationName = "Ralrevex";
                     req.SalesGroupName = "";
-                    var task = client.Sales.GetSalesMasterWithHttpMessagesAsync(req).Result;
-                    DataSetRspnMdl rspn = task.Body;
+                    var httpResult = client.Sales.GetSalesMasterWithHttpMessagesAsync(req).Result;
+                    DataSetRspnMdl rspn = httpResult.Body;
                     string response1 = rspn.Data.ToString();
                     ds = JsonConvert.DeserializeObject<DataSet>(response1);
                     // Only table 0 is read. status1 and statusid1 are filled in step, so one index

@@ -358,10 +358,10 @@ namespace quaneno
                     // session's organisation.
                     status_listloginreq.OrganizationName = "Ralrevex";
                     status_listloginreq.SalesGroupName = "";
-                    var GetStatus1 = client.Sales.GetSalesMasterWithHttpMessagesAsync(
+                    var httpResult = client.Sales.GetSalesMasterWithHttpMessagesAsync(
                                                           status_listloginreq).Result;
-                    Models.DataSetRspnMdl objUser = GetStatus1.Body;
-                    string result = objUser.Data.ToString();
+                    Models.DataSetRspnMdl rspn = httpResult.Body;
+                    string result = rspn.Data.ToString();
                     ds = Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(result);
                     var count = DataFun.DataTableRowsCount(ds, 0);
                     // The arrays are only replaced after a successful parse; on failure they keep

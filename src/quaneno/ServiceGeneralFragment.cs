@@ -114,9 +114,9 @@ namespace quaneno
                     // Blocks this worker thread until the call completes; request errors surface
                     // here as exceptions and are caught below.
                     var result = tasks.Result;
-                    DataSetRspnMdl json = result.Body; //Stored the final result for another API class response model.
-                    String obj = json.Data.ToString();
-                    ds = JsonConvert.DeserializeObject<DataSet>(obj);//get the final result stored in dataset ds.
+                    DataSetRspnMdl body = result.Body; //Stored the final result for another API class response model.
+                    String jsonstring = body.Data.ToString();
+                    ds = JsonConvert.DeserializeObject<DataSet>(jsonstring);//get the final result stored in dataset ds.
 
                     System.Console.WriteLine("XML - SaleLeadPostList : " + ds.GetXml());
 

@@ -120,7 +120,6 @@ namespace quaneno
                 download_File.Visibility = ViewStates.Gone;
                 heading.Visibility = ViewStates.Gone;
                 viewImage.Visibility = ViewStates.Gone;
-                Context context = this.Activity;
                 activity = this.Activity;
                 // The download runs inside the click handler on the UI thread and blocks it until
                 // the bytes arrive.
@@ -170,8 +169,8 @@ namespace quaneno
 
 
         /// <summary>
-        /// Gets the lead's contact and attachment fields in the background; like the posts screen,
-        /// it reads the static session and lead_id, not its constructor values.
+        /// Gets the lead's contact and attachment fields in the background; it reads the static
+        /// session and the lead id it was given.
         /// </summary>
         private class AsyncCallgetServiceWS : AsyncTask<string, string, string>
         {
@@ -214,14 +213,14 @@ namespace quaneno
                         var tasks =
                   client.Sales.GetSaleLeadWithHttpMessagesAsync(data);
                         var result1 = tasks.Result;
-                        GetSaleLeadRspnMdl json1 = result1.Body;
-                        getcname = json1.ContactName;
-                        getcmobile = json1.Mobile;
-                        getcemail = json1.Email;
-                        getcdescription = json1.Description;
-                        image_name = json1.AttachmentName;
-                        share_code = json1.AttachmentShareCode;
-                        image_path = json1.AttachmentStorageName;
+                        GetSaleLeadRspnMdl rspn = result1.Body;
+                        getcname = rspn.ContactName;
+                        getcmobile = rspn.Mobile;
+                        getcemail = rspn.Email;
+                        getcdescription = rspn.Description;
+                        image_name = rspn.AttachmentName;
+                        share_code = rspn.AttachmentShareCode;
+                        image_path = rspn.AttachmentStorageName;
 
                     }
                     catch (Exception e)

@@ -107,8 +107,8 @@ namespace quaneno
             // the same shape OnDateSet writes and the click handler parses back.
             DateTime oDate = DateTime.Parse(btnChangeDate1.Text);
             btnChangeDate1.Text = (oDate.ToString("dd-MMM-yyyy"));
-            // dueDate is what the post request sends; getduedate mirrors it so both hold the same
-            // string until the lead fetch replaces getduedate.
+            // getduedate, which the post request sends, starts as this same string; the lead fetch
+            // replaces it.
             dueDate = btnChangeDate1.Text;
             getduedate = dueDate;
 

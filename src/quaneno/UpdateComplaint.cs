@@ -48,7 +48,6 @@ namespace quaneno
                 var tabspec1 = tabHost.NewTabSpec(tabs[0]);
                 var tabspec2 = tabHost.NewTabSpec(tabs[1]);
                 var tabspec3 = tabHost.NewTabSpec(tabs[2]);
-                Resources res = this.Resources;
                 tabspec1.SetIndicator(tabs[0], null);
                 tabspec2.SetIndicator(tabs[1], null);
                 tabspec3.SetIndicator(tabs[2], null);

@@ -48,7 +48,6 @@ namespace quaneno
                 TabHost.TabSpec tab2 = tabHost.NewTabSpec(tabs[1]);
                 TabHost.TabSpec tab3 = tabHost.NewTabSpec(tabs[2]);
 
-                Resources res = this.Resources;
                 tab1.SetIndicator(tabs[0], null);
                 tab2.SetIndicator(tabs[1], null);
 
@@ -160,9 +159,9 @@ namespace quaneno
                 }
                 else if (tabHost.CurrentTab == 1)
                 {
-                    var Frmreason = FragmentManager.BeginTransaction();
-                    var Fragmentrsn = new SpareEditFragment();
-                    Frmreason.Replace(Resource.Id.frm_container, Fragmentrsn);
+                    var transactionone = FragmentManager.BeginTransaction();
+                    var fragmentone = new SpareEditFragment();
+                    transactionone.Replace(Resource.Id.frm_container, fragmentone);
                     var args1 = new Bundle();
                     args1.PutString("usermail", usermail);
                     args1.PutString("password", password);
@@ -171,15 +170,15 @@ namespace quaneno
                     args1.PutString("username", username);
                     args1.PutString("usergroup", usergroup);
                     args1.PutString("LeadStatus", leadstatus);
-                    Fragmentrsn.Arguments = args1;
-                    Frmreason.Commit();
+                    fragmentone.Arguments = args1;
+                    transactionone.Commit();
 
                 }
                 else if (tabHost.CurrentTab == 2)
                 {
-                    var FrmRySe = FragmentManager.BeginTransaction();
-                    var FragmentRyse = new SpareFollowUpFragment();
-                    FrmRySe.Replace(Resource.Id.frm_container, FragmentRyse);
+                    var transactionone = FragmentManager.BeginTransaction();
+                    var fragmentone = new SpareFollowUpFragment();
+                    transactionone.Replace(Resource.Id.frm_container, fragmentone);
                     var args2 = new Bundle();
                     args2.PutString("usermail", usermail);
                     args2.PutString("password", password);
@@ -188,8 +187,8 @@ namespace quaneno
                     args2.PutString("username", username);
                     args2.PutString("usergroup", usergroup);
                     args2.PutString("LeadStatus", leadstatus);
-                    FragmentRyse.Arguments = args2;
-                    FrmRySe.Commit();
+                    fragmentone.Arguments = args2;
+                    transactionone.Commit();
                 }
                 else
                 {

@@ -74,7 +74,7 @@ namespace quaneno.Adapter
                 view =  inflater.Inflate(resource,parent,false);
             }
 
-            quaneno.ListViewHolders.SaleLeadHolder item = new quaneno.ListViewHolders.SaleLeadHolder(view)
+            quaneno.ListViewHolders.SaleLeadHolder holder = new quaneno.ListViewHolders.SaleLeadHolder(view)
             {
                 Job_ID = { Text = "Job ID : " + list[position].JobID.ToString() },
                
@@ -84,15 +84,15 @@ namespace quaneno.Adapter
                 Reg_Num = { Text = "Registration No : " + list[position].A_regno },
                 
             };
-            item.callCustomer.Left = 180;
-            item.callCustomer.Text = "Call : " + list[position].A_mobile;
+            holder.callCustomer.Left = 180;
+            holder.callCustomer.Text = "Call : " + list[position].A_mobile;
 
             // A recycled row keeps its button, so the handler of its earlier binding is removed
             // before this row's is attached; one tap raises one dialog, for the row shown.
             EventHandler earlier;
-            if (callHandlers.TryGetValue(item.callCustomer, out earlier))
+            if (callHandlers.TryGetValue(holder.callCustomer, out earlier))
             {
-                item.callCustomer.Click -= earlier;
+                holder.callCustomer.Click -= earlier;
             }
             EventHandler call = (b, c) =>
             {
@@ -110,8 +110,8 @@ namespace quaneno.Adapter
               .SetNegativeButton("Cancel", delegate { })
               .Show();
             };
-            callHandlers[item.callCustomer] = call;
-            item.callCustomer.Click += call;
+            callHandlers[holder.callCustomer] = call;
+            holder.callCustomer.Click += call;
             return view;
         }
     }

@@ -119,14 +119,14 @@ namespace quaneno.Adapter
                 {
 
 
-                    using AlraTorClient taskCli = new AlraTorClient(new System.Uri(GlobalClass.APIPrefix), new AnonymousCredential());
+                    using AlraTorClient client = new AlraTorClient(new System.Uri(GlobalClass.APIPrefix), new AnonymousCredential());
                     // bike_id must parse as an integer; otherwise the exception sets errored.
-                    GetAutomobileForAndroidRqstMdl Vehicletask = new GetAutomobileForAndroidRqstMdl { LoginToken = l_token, AutomobileID = Convert.ToInt32(bike_id) };
+                    GetAutomobileForAndroidRqstMdl request = new GetAutomobileForAndroidRqstMdl { LoginToken = l_token, AutomobileID = Convert.ToInt32(bike_id) };
                     // Blocking on Result is acceptable only because this runs on the background
                     // thread.
-                    Microsoft.Rest.HttpOperationResponse<DataSetRspnMdl> Vehicle_task = taskCli.Sales.GetAutomobileForAndroidWithHttpMessagesAsync(Vehicletask).Result;
-                    DataSetRspnMdl imagetask_body = Vehicle_task.Body;
-                    ds = JsonConvert.DeserializeObject<DataSet>(imagetask_body.Data.ToString());
+                    Microsoft.Rest.HttpOperationResponse<DataSetRspnMdl> httpResult = client.Sales.GetAutomobileForAndroidWithHttpMessagesAsync(request).Result;
+                    DataSetRspnMdl body = httpResult.Body;
+                    ds = JsonConvert.DeserializeObject<DataSet>(body.Data.ToString());
                     Console.WriteLine("XML : " + ds.GetXml());
                     // Table index 2 holds the pictures; a response with fewer tables throws and is
                     // reported as an error.
